@@ -1,0 +1,7 @@
+namespace Landador.Android.Client
+{
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    public class Resource : global::_Microsoft.Android.Resource.Designer.ResourceConstant
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using Landador.Web.Data;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+
+#nullable disable
+
+namespace Landador.Web.Config.Migrations
+{
+    [DbContext(typeof(LandadorContext))]
+    partial class LandadorContextModelSnapshot : ModelSnapshot
+    {
+    }
+}

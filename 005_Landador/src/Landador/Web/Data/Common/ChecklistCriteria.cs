@@ -1,0 +1,9 @@
+namespace Landador.Web.Data.Common;
+
+public class ChecklistCriteria : DbEntity
+{
+    public string CriteriaID { get; set; }
+    public string Table { get; set; }
+    public string Column { get; set; }
+    public string Value { get; set; }
+}

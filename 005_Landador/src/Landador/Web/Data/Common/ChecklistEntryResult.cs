@@ -1,0 +1,17 @@
+namespace Landador.Web.Data.Common;
+
+/// <summary>
+/// An answer has string, number and date slots; which one applies depends on the question.
+/// </summary>
+public class ChecklistEntryResult : DbEntity
+{
+    public string QuestionID { get; set; }
+
+    public string AnswerString { get; set; }
+
+    public decimal AnswerNumber { get; set; }
+
+    public DateTime AnswerDate { get; set; }
+
+    public string Notes { get; set; }
+}

@@ -1,0 +1,9 @@
+namespace Landador.Web.Data.Equipment
+{
+  /// <summary>
+  /// Custom field values held for equipment models.
+  /// </summary>
+  public class ModelCustomField : BaseCustomField
+  {
+  }
+}

@@ -1,0 +1,6 @@
+namespace Landador.Web.Data.Jobs
+{
+    public partial class CodeJobClose : LookupStatus
+    {
+    }
+}

@@ -1,0 +1,8 @@
+#nullable disable
+
+namespace Landador.Web.Data.Jobs
+{
+    public partial class CodeJobEdiStatus : LookupStatus
+    {
+    }
+}

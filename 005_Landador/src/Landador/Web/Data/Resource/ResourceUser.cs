@@ -1,0 +1,10 @@
+namespace Landador.Web.Data.Resource;
+
+/// <summary>
+/// Links a record to a resource through the ResourceID string.
+/// </summary>
+public class ResourceUser : DbEntity
+{
+  public string ResourceID { get; set; }
+  public ResourceMaster Resource { get; set; }
+}

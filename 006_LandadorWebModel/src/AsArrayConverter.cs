@@ -1,0 +1,31 @@
+using System.Text.Json;
+using System.Text.Json.Serialization;
+
+namespace Landador.Web.Model {
+	/// <summary>
+	/// Reads a JSON array of strings into key/value items whose key is the one-based position in
+	/// the array.
+	/// </summary>
+	public class AsArrayConverter<TList, TItem> : JsonConverter<TList> where TList : class, ICollection<TItem>, new() where TItem : class, IKeyValue<int, string>, new() {
+		public override TList? Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options) {
+			// A JSON null gives a null collection rather than an empty one.
+			var items = JsonSerializer.Deserialize<List<string>>(ref reader, options);
+			if (items == null) return null;
+
+			// de-serialize
+			var result = new TList();
+			for (var i = 0; i < items.Count; i++) {
+				var item = items[i];
+				// Null or empty entries are skipped but still use up a position, so keys can have
+				// gaps: ["a","","c"] gives keys 1 and 3.
+				if (string.IsNullOrEmpty(item)) continue;
+
+				var newItem = new TItem();
+				newItem.Key = i + 1;
+				newItem.Value = item;
+				result.Add(newItem);
+			}
+			return result;
+		}
+	}
+}

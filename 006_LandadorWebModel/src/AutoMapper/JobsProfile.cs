@@ -1,0 +1,29 @@
+using System;
+using System.Linq;
+using System.Linq.Expressions;
+using AutoMapper;
+using Landador.Web.Data;
+using Landador.Web.Data.Common;
+using Landador.Web.Data.WOD;
+using Landador.Web.Model.Converters;
+using Landador.Web.Model.Jobs;
+using Landador.Web.Model.Models;
+using LinqKit;
+using static Landador.Web.Model.Jobs.KanbanCardUpdateModelResponse;
+
+namespace Landador.Web.Model.AutoMapper
+{
+    public partial class JobsProfile:Profile
+    {
+        /// <summary>
+        /// Expression trees rather than delegates, so a query provider can translate the lookup
+        /// into the query instead of calling it in memory.
+        /// </summary>
+        private Expression<Func<IQueryable<LanguageTable>,string, string,string>> Key1;
+        /// <summary>
+        /// Same shape as Key1: takes the language table and two strings, returns the translated
+        /// text.
+        /// </summary>
+        private Expression<Func<IQueryable<LanguageTable>, string, string, string>> Key2;
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using Android.Runtime;
+
+namespace DevExpress.Android.CollectionView {
+    using System;
+    
+    /// <summary>
+    /// Event data for a long press. It carries the single integer from the native callback.
+    /// </summary>
+    public class ItemLongPressEventArgs : EventArgs {
+        
+        private System.Int32 p0;
+        
+        public ItemLongPressEventArgs(System.Int32 p0) {
+            this.p0 = p0;
+        }
+        
+        public Int32 P0 {
+            get {
+                return this.p0;
+            }
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace DevExpress.Android.Grid {
+	public class Resource : _Microsoft.Android.Resource.Designer.Resource {
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Android.Editors.Pickers.Providers {
+
+	[global::Android.Runtime.Register ("com/devexpress/editors/pickers/providers/YearViewProvider", "", "DevExpress.Android.Editors.Pickers.Providers.IYearViewProviderInvoker")]
+	#if NET
+	public interface IYearViewProvider : IJavaObject, IDisposable, IJavaPeerable {
+	#else
+	public interface IYearViewProvider : IJavaObject, IJavaPeerable {
+	#endif
+		[global::Android.Runtime.Register ("check", "(Landroid/view/View;II)Z", "GetCheck_Landroid_view_View_IIHandler:DevExpress.Android.Editors.Pickers.Providers.IYearViewProviderInvoker, QuaroVan.a")]
+		bool Check (global::Android.Views.View view, int decade, int cellIndex);
+
+		[global::Android.Runtime.Register ("recycle", "(Landroid/view/View;)V", "GetRecycle_Landroid_view_View_Handler:DevExpress.Android.Editors.Pickers.Providers.IYearViewProviderInvoker, QuaroVan.a")]
+		void Recycle (global::Android.Views.View view);
+
+		[global::Android.Runtime.Register ("request", "(II)Landroid/view/View;", "GetRequest_IIHandler:DevExpress.Android.Editors.Pickers.Providers.IYearViewProviderInvoker, QuaroVan.a")]
+		global::Android.Views.View Request (int decade, int cellIndex);
+
+		[global::Android.Runtime.Register ("update", "(Landroid/view/View;II)V", "GetUpdate_Landroid_view_View_IIHandler:DevExpress.Android.Editors.Pickers.Providers.IYearViewProviderInvoker, QuaroVan.a")]
+		void Update (global::Android.Views.View view, int decade, int cellIndex);
+	}
+}
