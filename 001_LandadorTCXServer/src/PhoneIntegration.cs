@@ -25,6 +25,8 @@ namespace Landador.TCX.Server
         {
             // Registered first so shutdown disconnects even if the setup below fails.
             applicationLifetime.ApplicationStopping.Register(this.OnStopping);
+            // Runs once the host has started, after the connection below: wires the phone-system events and the queue timer.
+            applicationLifetime.ApplicationStarted.Register(this.OnStarting);
 
             _hubContext = hubContext;
             _logger = logger;
