@@ -10,7 +10,7 @@ namespace Landador.Web.Data
     /// Exposes these methods to Dynamic LINQ expressions. They are only there to be translated to
     /// SQL; calling them in memory always throws.
     /// </summary>
-    [System.Linq.Dynamic.Core.CustomTypeProviders.DynamicLinqTypeAttribute]
+    [global::System.Linq.Dynamic.Core.CustomTypeProviders.DynamicLinqTypeAttribute]
     public static class DbUtility
     {
         public static int DateDiffYear(DateTime startDate, DateTime endDate)
@@ -30,7 +30,7 @@ namespace Landador.Web.Data
             throw new InvalidOperationException("DateDiffMonth should be performed on database");
         }
 
-        public static string IgnoreCase(string operand)
+        public static string IgnoreCase(this string operand)
         {
             throw new InvalidOperationException("DateDiffMonth should be performed on database");
         }

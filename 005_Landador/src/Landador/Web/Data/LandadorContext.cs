@@ -102,7 +102,7 @@ namespace Landador.Web.Data
                     // EF Core does not add its own null checks; SQL Server itself returns NULL
                     // when a date is NULL.
                     return new SqlFunctionExpression(
-                        name: "DATEDIFF",
+                        functionName: "DATEDIFF",
                         arguments: sqlExpressions,
                         nullable: true,
                         argumentsPropagateNullability: sqlExpressions.Select(a => false),
@@ -587,7 +587,7 @@ namespace Landador.Web.Data
         public DbSet<DealerMaster> DealerMasters { get; set; } = null!;
         public DbSet<PostalCode> PostalCodes { get; set; } = null!;
         public DbSet<CompanyInfo> CompanyInfos { get; set; } = null!;
-        public DbSet<File> Files { get; set; } = null!;
+        public DbSet<Logistics.File> Files { get; set; } = null!;
         public DbSet<CodeZone> CodesZone { get; set; } = null!;
         public DbSet<Contract> Contracts { get; set; } = null!;
         public DbSet<CodeContractType> CodesContractType { get; set; } = null!;

@@ -5,6 +5,9 @@ namespace Landador.Web.Data.Common;
 /// </summary>
 public class ChecklistEntryResult : DbEntity
 {
+    public string ChecklistID { get; set; }
+    public string SourceID { get; set; }
+
     public string QuestionID { get; set; }
 
     public string AnswerString { get; set; }

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Text;
-using Landador.Web.Data.Common.Conventions;
 using Microsoft.EntityFrameworkCore.ChangeTracking;
 using Microsoft.EntityFrameworkCore;
 using System.Threading.Tasks;
@@ -425,7 +424,7 @@ namespace Landador.Web.Data.Common
             if (counter is not null)
             {
                 if (maxQuery != null)
-                    await MaxFromQuery(maxQuery, counter, value);
+                    value = await MaxFromQuery(maxQuery, counter, value);
                 // Width of the numeric part is Length minus the prefix length. For example, PreFix
                 // "INV" with Length 8 and value 42 gives "INV00042".
                 return counter.PreFix + value.ToString("D" + (counter.Length - counter.PreFix.Length).ToString());  
@@ -444,7 +443,7 @@ namespace Landador.Web.Data.Common
         /// and that change is kept only when SaveChanges runs.
         /// </summary>
         public static Task<string> NextCounter(this LandadorContext context,
-            string counterId, IQueryable<string>? maxQuery = null, bool final = true)
+            string counterId, IQueryable<string>? maxQuery, bool final = true)
         {
             if (final == false)
                 return NextPreliminaryCounter(context, counterId, maxQuery);

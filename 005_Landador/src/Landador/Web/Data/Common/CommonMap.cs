@@ -21,8 +21,15 @@ namespace Landador.Web.Data.Common
         IEntityTypeConfiguration<CompanyInfo>,
         IEntityTypeConfiguration<Landador.Web.Data.Logistics.File>,
         IEntityTypeConfiguration<CodeZone>, IEntityTypeConfiguration<WebLayout>,
-        IEntityTypeConfiguration<Checklist>, IEntityTypeConfiguration<ChecklistEntry>
+        IEntityTypeConfiguration<Checklist>, IEntityTypeConfiguration<ChecklistEntry>,
+        IEntityTypeConfiguration<NotificationMessage>
     {
+        public void Configure(EntityTypeBuilder<NotificationMessage> builder)
+        {
+            builder.ToTable("SJO_JobMessage").HasKey(c => c.MessageID);
+            builder.Property(c => c.Message).HasMaxLength(int.MaxValue);
+        }
+
         public void Configure(EntityTypeBuilder<CodeBank> builder)
         {
             builder.ToTable("YYY_CodeBank").HasKey(c => c.CodeID);

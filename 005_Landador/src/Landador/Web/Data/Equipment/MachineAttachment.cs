@@ -1,4 +1,3 @@
-using Landador.Web.Data.Website;
 
 namespace Landador.Web.Data.Equipment
 {
@@ -7,6 +6,8 @@ namespace Landador.Web.Data.Equipment
     /// </summary>
     public class MachineAttachment : DbEntity, IAttachment
     {
+        public string MachineID { get; set; }
+
         public string AttachmentID { get; set; }
         public string Source { get; set; }
         public string Type { get; set; }

@@ -2,6 +2,8 @@ namespace Landador.Web.Data.Equipment
 {
     public class MachineCategory : DbEntity
     {
+        public string MachineID { get; set; }
+
         /// <summary>
         /// LevelID is mapped by convention as an ordinary column; it is not part of the key.
         /// </summary>

@@ -4,6 +4,8 @@ namespace Landador.Web.Data.Equipment
 {
     public class MachineJournal : DbEntity
     {
+        public string MachineID { get; set; }
+
         /// <summary>
         /// Unique only within one machine, paired with MachineID.
         /// </summary>

@@ -10,6 +10,8 @@ namespace Landador.Web.Data.Equipment
   /// </summary>
   public class MachineSkillCategory : DbEntity
   {
+    public string MachineID { get; set; }
+
     public int LevelID { get; set; }
 
     [Key]

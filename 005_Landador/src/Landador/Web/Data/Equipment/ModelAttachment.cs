@@ -8,6 +8,8 @@ namespace Landador.Web.Data.Equipment
   /// </summary>
   public class ModelAttachment : DbEntity, IAttachment
   {
+    public string ModelID { get; set; }
+
     [Key]
     [StringLength(16)]
     public string AttachmentID { get; set; }

@@ -9,6 +9,8 @@ namespace Landador.Web.Data.Equipment
   /// </summary>
   public class ModelCategory : DbEntity
   {
+    public string ModelID { get; set; }
+
     public int LevelID { get; set; }
 
     [Key]

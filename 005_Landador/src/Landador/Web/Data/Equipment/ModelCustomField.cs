@@ -5,5 +5,6 @@ namespace Landador.Web.Data.Equipment
   /// </summary>
   public class ModelCustomField : BaseCustomField
   {
+    public string ModelID { get; set; }
   }
 }

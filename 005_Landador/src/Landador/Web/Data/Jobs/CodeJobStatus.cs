@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using System.Linq.Expressions;
 using EntityFrameworkCore.Projectables;
 
 namespace Landador.Web.Data.Jobs
@@ -34,5 +35,17 @@ namespace Landador.Web.Data.Jobs
         /// </summary>
         [Projectable]
         public string? Label => Types.Where(t => t.TypeID == "*").Select(t => t.Label).FirstOrDefault();
+
+        /// <summary>
+        /// The roles that may move a job away from this status.
+        /// </summary>
+        public static readonly Expression<Func<CodeJobStatus, IEnumerable<string>>> FromLabelExpression =
+            s => s.Settings.Where(x => x.AllowChangeFrom).Select(x => x.RoleID);
+
+        /// <summary>
+        /// The roles that may move a job to this status.
+        /// </summary>
+        public static readonly Expression<Func<CodeJobStatus, IEnumerable<string>>> ToLabelExpression =
+            s => s.Settings.Where(x => x.AllowChangeTo).Select(x => x.RoleID);
     }
 }

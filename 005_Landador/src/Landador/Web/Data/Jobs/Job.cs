@@ -6,7 +6,6 @@ using Landador.Web.Data.Contracts;
 using Landador.Web.Data.Equipment;
 using Landador.Web.Data.Finance;
 using Landador.Web.Data.Resource;
-using Landador.Web.Data.Security;
 namespace Landador.Web.Data.Jobs
 {
     public partial class Job : DbEntity
@@ -115,7 +114,7 @@ namespace Landador.Web.Data.Jobs
 
         [Projectable]
         public string ClaimPeriod => 
-            InvoiceDate != MinDate ? $"{InvoiceDate.Date}" : "(Current)";
+            InvoiceDate != DbEntity.MinDate ? $"{InvoiceDate.Date}" : "(Current)";
 
         [Projectable]
         public decimal? LinesAmount(string typeId) => 
@@ -132,6 +131,13 @@ namespace Landador.Web.Data.Jobs
         [Projectable]
         public DateTime PaymentDate =>
             Lines.DefaultIfEmpty().Max(l => l.RequestedDate);
+
+        /// <summary>
+        /// Date of the earliest visit with status "VISITED".
+        /// </summary>
+        [Projectable]
+        public DateTime FirstVisitedDate =>
+            Visits.Where(v => v.StatusID == "VISITED").DefaultIfEmpty().Min(v => v.VisitDate);
 
         public JobAddress? Address { get; set; }
 

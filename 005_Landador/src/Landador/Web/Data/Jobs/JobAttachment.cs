@@ -5,6 +5,8 @@ namespace Landador.Web.Data.Jobs
 {
     public partial class JobAttachment : DbEntity, IAttachment
     {
+        public string JobID { get; set; }
+
         public string AttachmentID { get; set; } = null!;
 
         public string? Source { get; set; }

@@ -4,6 +4,8 @@ namespace Landador.Web.Data.Jobs
 {
     public partial class JobEdi : DbEntity
     {
+        public string JobID { get; set; }
+
         public string EdiID { get; set; } = null!;
 
         public string StatusID { get; set; } = null!;

@@ -4,6 +4,8 @@ namespace Landador.Web.Data.Jobs
 {
     public partial class JobError : DbEntity
     {
+        public string JobID { get; set; }
+
         /// <summary>
         /// ErrorID "00" has a special meaning in Job: Error selects it and Owner ignores it.
         /// </summary>

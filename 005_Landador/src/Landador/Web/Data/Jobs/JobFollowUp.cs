@@ -26,6 +26,8 @@ namespace Landador.Web.Data.Jobs
 
         public string? Priority { get; set; }
 
+        public string? ContactID { get; set; }
+
         /// <summary>
         /// Integer flag; ClosedDate and ClosedBy apply only once the follow-up is closed.
         /// </summary>

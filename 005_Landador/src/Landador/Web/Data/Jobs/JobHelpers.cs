@@ -370,7 +370,7 @@ public static partial class JobHelpers
     /// visibility, then each request filter. Every step adds to the same untracked query.
     /// </summary>
     public static async Task<IQueryable<Job>> JobInnerQuery(this LandadorContext context, string uName,
-        Dictionary<string, string> queryParams, Func<string, bool> excludeFilter, bool strict, Func<string, string> cleanKey = null)
+        Dictionary<string, string> queryParams, Func<string, bool> excludeFilter = null, bool strict = false, Func<string, string> cleanKey = null)
     {
         var filters = BaseHelpers.ProcessParameters<Job>(queryParams, excludeFilter, cleanKey);
         // Exact status matching is used when a "jobday" filter is present or when strict is set.
@@ -422,7 +422,7 @@ public static partial class JobHelpers
         // is null, and setting Lines on it throws.
         var info = await jobLines.Select(j => new Invoice
         {
-            InvoiceDate = (DateTime) j.Field4,
+            InvoiceDate = Convert.ToDateTime(j.Field4),
             InvoiceNumber = j.Invoice,
             Resource = j.Job.Resource
         }).OrderBy(s => s.Resource.SupplierAccount).FirstOrDefaultAsync();

@@ -7,6 +7,8 @@ namespace Landador.Web.Data.Jobs;
 /// </summary>
 public class JobHold : DbEntity
 {
+    public string JobID { get; set; }
+
     public string HoldID { get; set; }
 
     public bool Cleared { get; set; }
@@ -18,11 +20,11 @@ public class JobHold : DbEntity
 
     /// <summary>
     /// Projectable so the status can be translated into SQL; any first character other than A or D
-    /// yields an empty string, and an empty HoldID makes the range throw in memory.
+    /// yields an empty string, and an empty HoldID makes Substring throw in memory.
     /// </summary>
     [Projectable]
     public string Status =>
-        HoldID[0..1] == "A" ? "Approved"
-        : HoldID[0..1] == "D" ? "Declined"
+        HoldID.Substring(0, 1) == "A" ? "Approved"
+        : HoldID.Substring(0, 1) == "D" ? "Declined"
         : string.Empty;
 }

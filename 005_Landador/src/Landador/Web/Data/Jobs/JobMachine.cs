@@ -10,6 +10,8 @@ namespace Landador.Web.Data.Jobs;
 /// </summary>
 public class JobMachine : DbEntity
 {
+    public string JobID { get; set; }
+
     public string Sequence { get; set; }
 
     public string ItemID { get; set; }

@@ -1,5 +1,4 @@
 using Landador.Web.Data;
-using Landador.Web.Data.RTA;
 
 namespace Landador.Web.Data.Jobs;
 

@@ -2,6 +2,8 @@ namespace Landador.Web.Data.Jobs;
 
 public partial class JobValidation : DbEntity
 {
+    public string JobID { get; set; }
+
     /// <summary>
     /// null! only suppresses warnings, and this stays null until EF Core populates it.
     /// </summary>

@@ -1,12 +1,12 @@
 using System;
 using Landador.Web.Data;
-using Landador.Web.Data.Dealers;
-using Landador.Web.Data.RTA;
 
 namespace Landador.Web.Data.Jobs;
 
 public partial class JobVisit : DbEntity
 {
+    public string JobID { get; set; }
+
     public string VisitID { get; set; } = null!;
 
     /// <summary>

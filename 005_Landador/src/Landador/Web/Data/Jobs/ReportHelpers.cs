@@ -4,11 +4,9 @@ using System.Linq;
 using System.Linq.Dynamic.Core;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
-using Landador.Web.Data.Admin;
 using Landador.Web.Data.Common;
 using Landador.Web.Data.Equipment;
 using Landador.Web.Data.Finance;
-using Landador.Web.Data.Models;
 using LinqKit;
 using Microsoft.EntityFrameworkCore;
 
@@ -357,7 +355,7 @@ public static class ReportHelpers
                 Visits = job.Visits.Count(v => v.StatusID == "VISITED"),
                 Errors = job.Errors.Count(e => e.Cleared == 0),
                 Days =
-                    DbUtility.DateDiff(job.LoggedDate,
+                    DbUtility.DateDiffDay(job.LoggedDate,
                         job.Closed >= 1 && job.Closed <= 8 ? job.FirstVisitedDate : today),
                 Days1 = job.CustomFields.Date1 < today.AddDays(-day1) ? 1 : 0,
                 Days2 = job.CustomFields.Date1 < today.AddDays(-day2) ? 1 : 0,
@@ -425,7 +423,7 @@ public static class ReportHelpers
                 JobID = job.JobID,
                 Resource = job.ResourceID,
                 Logged = job.LoggedDate,
-                ClosedDate = job.CloserDate,
+                ClosedDate = job.CustomFields.Date1,
                 NextActionDate = job.NextActionDate,
                 TypeID = job.TypeID,
                 MachineID = job.MachineID,
@@ -440,7 +438,7 @@ public static class ReportHelpers
                 Visits = job.Visits.Count(v => v.StatusID == "VISITED"),
                 Errors = job.Errors.Count(e => e.Cleared == 0),
                 Days =
-                    DbUtility.DateDiff(job.LoggedDate, job.CustomFields.Date1),
+                    DbUtility.DateDiffDay(job.LoggedDate, job.CustomFields.Date1),
             });
     }
 

@@ -1,18 +1,13 @@
 using System;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata.Builders;
-using Landador.Web.Data.Roles;
 using Landador.Web.Data.Finance;
-using Landador.Web.Data.Documents;
 using Microsoft.EntityFrameworkCore.ChangeTracking;
 using Landador.Web.Data.Common;
-using Landador.Web.Data.Security;
 using Landador.Web.Data.Equipment;
 using Landador.Web.Data.Jobs;
-using Landador.Web.Data.Sql;
 using Microsoft.Data.SqlClient.DataClassification;
 using LinqKit;
-using LinqKit.Microsoft.EntityFrameworkCore;
 
 namespace Landador.Web.Data.Logistics
 {

@@ -148,7 +148,7 @@ namespace Landador.Web.Data.Logistics
         /// <param name="id"></param>
         /// <returns></returns>
         [Projectable]
-        public bool EqualID(string id) => DbUtility.IgnoreCase(CodeID) == id;
+        public bool EqualID(string id) => CodeID.IgnoreCase() == id;
 
       #endregion
     }

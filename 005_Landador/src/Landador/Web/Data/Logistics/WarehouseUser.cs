@@ -2,6 +2,8 @@ namespace Landador.Web.Data.Logistics
 {
     public partial class WarehouseUser : DbEntity
     {
+        public string UserID { get; set; }
+
         public string WarehouseID { get; set; } = null!;
 
         /// <summary>

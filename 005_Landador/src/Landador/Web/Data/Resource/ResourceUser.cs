@@ -5,6 +5,8 @@ namespace Landador.Web.Data.Resource;
 /// </summary>
 public class ResourceUser : DbEntity
 {
+  public string UserID { get; set; }
+
   public string ResourceID { get; set; }
   public ResourceMaster Resource { get; set; }
 }

@@ -1,7 +1,6 @@
 using System;
 using Landador.Web.Data.Common;
 using Landador.Web.Data.Jobs;
-using Landador.Web.Data.Reporting;
 
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata.Builders;

@@ -10,14 +10,14 @@ public static class EncryptionHelper
     private static Aes CreateCipher()
     {
         var cipher = Aes.Create();
-        cipher.Key = Convert.FromBase64String("REPLACE_WITH_BASE64_AES_KEY");
-        cipher.IV = Convert.FromBase64String("REPLACE_WITH_BASE64_AES_IV");
+        cipher.Key = Convert.FromBase64String(Environment.GetEnvironmentVariable("LANDADOR_AES_KEY") ?? "REPLACE_WITH_BASE64_AES_KEY");
+        cipher.IV = Convert.FromBase64String(Environment.GetEnvironmentVariable("LANDADOR_AES_IV") ?? "REPLACE_WITH_BASE64_AES_IV");
         return cipher;
     }
     
     public static string Encrypt(string clearText, bool url = false)
     {
-        var clearBytes = System.Text.Encoding.Unicode.GetBytes(clearText);
+        var clearBytes = global::System.Text.Encoding.Unicode.GetBytes(clearText);
 
         using var ms = new MemoryStream();
         using (var cs = new CryptoStream(ms, DefaultCipher.CreateEncryptor(), CryptoStreamMode.Write))
@@ -37,6 +37,6 @@ public static class EncryptionHelper
             cs.Write(clearBytes, 0, clearBytes.Length);
         }
 
-        return System.Text.Encoding.Unicode.GetString(ms.ToArray());
+        return global::System.Text.Encoding.Unicode.GetString(ms.ToArray());
     }
 }

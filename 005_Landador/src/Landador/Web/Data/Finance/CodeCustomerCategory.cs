@@ -1,0 +1,9 @@
+namespace Landador.Web.Data.Finance
+{
+    /// <summary>
+    /// Customer category.
+    /// </summary>
+    public class CodeCustomerCategory : LookupStatus
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Landador.Web.Data.Finance
+{
+    public class CustomerUserCustomField : UserCustomField
+    {
+    }
+}

@@ -1,0 +1,18 @@
+namespace Landador.Web.Data.Finance
+{
+    public class DealerBranchAddress : DbEntity, IAddress
+    {
+        public string DealerID { get; set; }
+        public DealerMaster Dealer { get; set; }
+        public string BranchID { get; set; }
+        public string Name { get; set; }
+        public string Line1 { get; set; }
+        public string Line2 { get; set; }
+        public string Line3 { get; set; }
+        public string Line4 { get; set; }
+        public string Line5 { get; set; }
+        public string PostalCode { get; set; }
+        public string Country { get; set; }
+        public string FullGPSCoordinates { get; set; }
+    }
+}

@@ -1,0 +1,162 @@
+using System.Security.Cryptography;
+using Landador.Web.Data.Common;
+using Landador.Web.Data.Internals;
+using Landador.Web.Data.Jobs;
+using Landador.Web.Data.System;
+using Landador.Web.Data.Wallboard;
+using Microsoft.Data.Sqlite;
+using Microsoft.EntityFrameworkCore;
+
+namespace Landador.Web.Data.Tests;
+
+/// <summary>
+/// The data library's jobs on the SQL Server stand-in (dotnet test -p:SqlServerStandIn=true), with
+/// contexts built as the set-up tool (LandadorContext.BuildOptions) and the EDI workers build them.
+/// </summary>
+public class DataTests : IDisposable, IGetUsername
+{
+    private readonly string _dir = Directory.CreateTempSubdirectory("landador-data-").FullName;
+
+    public string Value => "tester";
+
+    // Optional references are stored as "" (BaseDbContext), so rows may name codes that no table holds.
+    private string Connection(string tenant) => $"Data Source={Path.Combine(_dir, tenant + ".db")};Foreign Keys=False";
+
+    private LandadorContext NewContext(string tenant = "tenant", bool create = true)
+    {
+        var options = LandadorContext.BuildOptions(new DbContextOptionsBuilder(), Connection(tenant), "core", "wallboard");
+        var context = new LandadorContext(options.Options, this);
+        if (create)
+            context.Database.EnsureCreated();
+        return context;
+    }
+
+    // As BaseBackgroundService.Opts in the EDI workers.
+    private LandadorContext NewWorkerContext() => new(new DbContextOptionsBuilder<LandadorContext>()
+        .UseSqlServer(Connection("tenant"))
+        .AddInterceptors(new DateTimeInterceptor())
+        .Options, this);
+
+    public void Dispose()
+    {
+        SqliteConnection.ClearAllPools();
+        Directory.Delete(_dir, true);
+    }
+
+    [Fact]
+    public void ModelCreatesItsSchemaWithEveryTableKeyed()
+    {
+        using var context = NewContext();
+        Assert.All(context.Model.GetEntityTypes().Where(t => t.GetTableName() is not null),
+            t => Assert.NotNull(t.FindPrimaryKey()));
+        Assert.Equal(0, context.Jobs.Count());
+    }
+
+    [Fact]
+    public async Task NextCounterDrawsSuccessiveNumbers()
+    {
+        using (var context = NewContext())
+        {
+            context.ProductCounters.Add(new ProductCounter
+            {
+                CounterID = "Job", PreFix = "J", Length = 6, Step = 2, Value = 10,
+                StartDate = DateTime.Today.AddDays(-1), EndDate = DateTime.Today.AddDays(1)
+            });
+            await context.SaveChangesAsync();
+        }
+
+        using var worker = NewWorkerContext();
+        Assert.Equal("J00012", await CommonHelpers.NextCounter(worker, "Job"));
+        Assert.Equal("J00014", await CommonHelpers.NextCounter(worker, "Job"));
+        // A counter with no row in its date window gives a GUID.
+        Assert.True(Guid.TryParse(await CommonHelpers.NextCounter(worker, "Unknown"), out _));
+    }
+
+    [Fact]
+    public async Task NewAttachmentsAreNumberedAndStoredUnderTheirJob()
+    {
+        using (var context = NewContext())
+        {
+            context.Jobs.Add(new Job { JobID = "J1", StatusID = "LOG", Attachments = new List<JobAttachment>() });
+            await context.SaveChangesAsync();
+        }
+
+        using (var worker = NewWorkerContext())
+        {
+            var job = await worker.Jobs.FirstAsync(j => j.JobID == "J1");
+            var first = JobEntity.NewAttachment(job);
+            first.Object = new byte[0];
+            Assert.Equal("1", first.AttachmentID);
+            var second = JobEntity.NewAttachment(job);
+            second.Object = new byte[0];
+            second.Link = "ABC_1.jpg";
+            Assert.Equal("2", second.AttachmentID);
+            await worker.SaveChangesAsync();
+        }
+
+        using var reader = NewContext();
+        var attachments = (await reader.Jobs.FirstAsync(j => j.JobID == "J1")).Attachments.OrderBy(a => a.AttachmentID).ToList();
+        Assert.Equal(new[] { "1", "2" }, attachments.Select(a => a.AttachmentID));
+        Assert.Equal("ABC_1.jpg", attachments[1].Link);
+        Assert.All(attachments, a => Assert.Equal("J1", a.JobID));
+    }
+
+    [Fact]
+    public async Task SavingFillsAuditFieldsAndClampsDates()
+    {
+        using (var worker = NewWorkerContext())
+        {
+            worker.Database.EnsureCreated();
+            worker.ErrorLogs.Add(new ErrorLog { Action = "Import", Date = DateTime.MinValue });
+            await worker.SaveChangesAsync();
+        }
+
+        using var context = NewContext();
+        var log = await context.ErrorLogs.SingleAsync();
+        Assert.Equal("tester", log.CreatedBy);
+        Assert.Equal("tester", log.LastModifiedBy);
+        Assert.True(log.CreatedDate > DateTime.Now.AddMinutes(-1));
+        Assert.NotEqual(Guid.Empty, log.RowGUID);
+        Assert.Equal(string.Empty, log.Text);
+        Assert.Equal(DbEntity.MinDate, log.Date);
+
+        // A date parameter below the column range is clamped too, so it finds the clamped row.
+        var minValue = DateTime.MinValue;
+        Assert.True(await context.ErrorLogs.AnyAsync(e => e.Date == minValue));
+    }
+
+    [Fact]
+    public async Task CoreAndWallboardTablesAreSharedByTenants()
+    {
+        using (var first = NewContext("tenant1"))
+        {
+            first.Logins.Add(new Login { LoginID = "admin", Username = "admin" });
+            first.CallGroups.Add(new CallGroup { GroupID = "G1", Description = "Group" });
+            await first.SaveChangesAsync();
+        }
+
+        // The second tenant's own database holds no tables at all.
+        using var second = NewContext("tenant2", create: false);
+        Assert.Equal("admin", (await second.Logins.SingleAsync()).Username);
+        Assert.Equal("Group", (await second.CallGroups.SingleAsync()).Description);
+    }
+
+    [Fact]
+    public void CoreDbInterceptorNamesTheDatabasesOnSqlServer()
+    {
+        using var command = new SqliteCommand("SELECT * FROM [{core}].[ZZZ_Login] JOIN [~wallboard~].[BWB_CallGroup]");
+        new CoreDbInterceptor("LandadorCore", "Wallboard").CommandInitialized(null, command);
+        Assert.Equal("SELECT * FROM [LandadorCore].[dbo].[ZZZ_Login] JOIN [Wallboard].[dbo].[BWB_CallGroup]", command.CommandText);
+    }
+
+    [Fact]
+    public void EncryptionRoundTripsWithTheKeyFromTheEnvironment()
+    {
+        Environment.SetEnvironmentVariable("LANDADOR_AES_KEY", Convert.ToBase64String(RandomNumberGenerator.GetBytes(32)));
+        Environment.SetEnvironmentVariable("LANDADOR_AES_IV", Convert.ToBase64String(RandomNumberGenerator.GetBytes(16)));
+
+        var cipher = EncryptionHelper.Encrypt("s3cret");
+        Assert.NotEqual("s3cret", cipher);
+        Assert.Equal("s3cret", EncryptionHelper.Decrypt(cipher));
+    }
+}
