@@ -1,6 +1,7 @@
 using System;
 using Android.Graphics;
 using Android.Runtime;
+using Java.Interop;
 using Android.Views;
 using DevExpress.Android.CollectionView.Core;
 using Java.Lang;

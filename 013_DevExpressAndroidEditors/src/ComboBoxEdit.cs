@@ -441,7 +441,7 @@ namespace DevExpress.Android.Editors {
 			}
 		}
 
-		protected DevExpress.Android.Editors.Dropdown.DXDropdownContainer Popup {
+		protected unsafe DevExpress.Android.Editors.Dropdown.DXDropdownContainer Popup {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.editors']/class[@name='ComboBoxEdit']/method[@name='getPopup' and count(parameter)=0]"
 			[Register ("getPopup", "()Lcom/devexpress/editors/dropdown/DXDropdownContainer;", "")]
 			get {

@@ -2,8 +2,6 @@ using System;
 using Android.Runtime;
 using Java.Lang;
 using Java.Util;
-using Java.Util.Functions;
-using Java.Util.Stream;
 
 namespace DevExpress.Android.Editors {
     public static class ComboBoxEditIOnFilterTextChangedListenerExtensions {

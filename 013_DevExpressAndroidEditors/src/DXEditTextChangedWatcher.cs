@@ -5,8 +5,6 @@ using Android.Runtime;
 using Android.Text;
 using Java.Interop;
 namespace DevExpress.Android.Editors {
-	[Register("com/devexpress/editors/DXEditTextChangedWatcher")]
-	public partial interface IDXEditTextChangedWatcher: ITextWatcher, INoCopySpan { }
 	/// <summary>
 	/// Invoker for a Java watcher that adds batch-edit and selection callbacks to the standard
 	/// TextWatcher ones.

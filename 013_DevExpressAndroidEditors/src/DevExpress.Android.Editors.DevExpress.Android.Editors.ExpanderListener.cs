@@ -203,7 +203,7 @@ namespace DevExpress.Android.Editors {
 		/// exists, the instance is being built from Java and construction stops early, leaving
 		/// sender null.
 		/// </summary>
-		public IExpanderListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IExpanderListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -6,8 +6,6 @@ using Java.Interop;
 using Java.Lang;
 
 namespace DevExpress.Android.Editors {
-	[Register("com/devexpress/editors/DisplayTextFormatter")]
-	public partial interface IDisplayTextFormatter { }
 	/// <summary>
 	/// Invoker for the Java formatter that turns a format and a text into the display text.
 	/// </summary>

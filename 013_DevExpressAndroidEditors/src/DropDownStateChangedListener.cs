@@ -5,8 +5,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace DevExpress.Android.Editors {
-	[Register("com/devexpress/editors/DropDownStateChangedListener")]
-	public partial interface IDropDownStateChangedListener { }
 	/// <summary>
 	/// Wraps a Java object that implements the listener so managed code can call it;
 	/// DoNotGenerateAcw stops a Java callable wrapper being generated for this type.

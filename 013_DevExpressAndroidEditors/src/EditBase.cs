@@ -687,6 +687,8 @@ namespace DevExpress.Android.Editors {
         /// </summary>
         WeakReference weak_implementor___SetOnEditActionListener;
 
+        static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/editors/EditBase", typeof (EditBase));
+
         [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
         public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;

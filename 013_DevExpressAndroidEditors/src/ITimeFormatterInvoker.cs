@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace DevExpress.Android.Editors {
 	[global::Android.Runtime.Register ("com/devexpress/editors/TimeFormatter", DoNotGenerateAcw=true)]

@@ -1,6 +1,7 @@
 using System;
 
 using Android.Runtime;
+using Java.Interop;
 
 namespace DevExpress.Android.Editors {
 	[global::Android.Runtime.Register ("com/devexpress/editors/ItemsEditBase", DoNotGenerateAcw=true)]

@@ -19,7 +19,6 @@ using DevExpress.Android.Editors.DataForm.Protocols;
 using DevExpress.Android.Editors.Pickers.Providers;
 using DevExpress.Android.Editors.Dropdown.Placement;
 using DevExpress.Android.Editors.DataForm.Layout;
-using Android.OS.Strictmode;
 
 namespace DevExpress.Android.Editors
 {

@@ -2,7 +2,6 @@ using Android.Runtime;
 using Android.Content;
 using Android.Views;
 using DevExpress.Android.Grid.Models;
-using Android.Opengl;
 using DevExpress.Android.Grid.Models.Appearance;
 using Android.OS;
 using Android.Graphics;

@@ -15,7 +15,6 @@ using Android.Widget;
 using Android.OS;
 using Java.Interop;
 using Android.Graphics.Drawables;
-using Java.Util.Zip;
 
 namespace DevExpress.Android.Grid.Providers;
 

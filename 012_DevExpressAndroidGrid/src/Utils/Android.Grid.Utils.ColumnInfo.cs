@@ -91,7 +91,7 @@ namespace DevExpress.Android.Grid.Utils {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.mivafen.utils']/class[@name='ColumnInfo']/field[@name='bottomColumn']"
-		public bool BottomColumn {
+		public unsafe bool BottomColumn {
 			// Each getter calls the Java getter nonvirtually, so it always runs this class's own
 			// Java implementation.
 			[global::Android.Runtime.Register ("getBottomColumn", "()Z", "")]
@@ -106,7 +106,7 @@ namespace DevExpress.Android.Grid.Utils {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.mivafen.utils']/class[@name='ColumnInfo']/field[@name='fixedColumnSeparatorStyle']"
-		public DevExpress.Android.Grid.Utils.FixedColumnSeparatorStyle FixedColumnSeparatorStyle {
+		public unsafe DevExpress.Android.Grid.Utils.FixedColumnSeparatorStyle FixedColumnSeparatorStyle {
 			[global::Android.Runtime.Register ("getFixedColumnSeparatorStyle", "()Lcom/devexpress/mivafen/utils/FixedColumnSeparatorStyle;", "")]
 			get {
 				const string __id = "getFixedColumnSeparatorStyle.()Lcom/devexpress/mivafen/utils/FixedColumnSeparatorStyle;";
@@ -120,7 +120,7 @@ namespace DevExpress.Android.Grid.Utils {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.mivafen.utils']/class[@name='ColumnInfo']/field[@name='gridColumnModel']"
-		public global::DevExpress.Android.Grid.Models.Columns.GridColumnModel GridColumnModel {
+		public unsafe global::DevExpress.Android.Grid.Models.Columns.GridColumnModel GridColumnModel {
 			[global::Android.Runtime.Register ("getGridColumnModel", "()Lcom/devexpress/mivafen/models/columns/GridColumnModel;", "")]
 			get {
 				const string __id = "getGridColumnModel.()Lcom/devexpress/mivafen/models/columns/GridColumnModel;";
@@ -132,7 +132,7 @@ namespace DevExpress.Android.Grid.Utils {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.mivafen.utils']/class[@name='ColumnInfo']/field[@name='index']"
-		public int Index {
+		public unsafe int Index {
 			[global::Android.Runtime.Register ("getIndex", "()I", "")]
 			get {
 				const string __id = "getIndex.()I";
@@ -145,7 +145,7 @@ namespace DevExpress.Android.Grid.Utils {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.mivafen.utils']/class[@name='ColumnInfo']/field[@name='left']"
-		public int Left {
+		public unsafe int Left {
 			[global::Android.Runtime.Register ("getLeft", "()I", "")]
 			get {
 				const string __id = "getLeft.()I";
@@ -158,7 +158,7 @@ namespace DevExpress.Android.Grid.Utils {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.mivafen.utils']/class[@name='ColumnInfo']/field[@name='right']"
-		public int Right {
+		public unsafe int Right {
 			// Right is read from Java and is never set by the constructor, which takes only left
 			// and width; how Java derives it is not shown here.
 			[global::Android.Runtime.Register ("getRight", "()I", "")]
@@ -173,7 +173,7 @@ namespace DevExpress.Android.Grid.Utils {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.mivafen.utils']/class[@name='ColumnInfo']/field[@name='rowIndex']"
-		public int RowIndex {
+		public unsafe int RowIndex {
 			[global::Android.Runtime.Register ("getRowIndex", "()I", "")]
 			get {
 				const string __id = "getRowIndex.()I";
@@ -186,7 +186,7 @@ namespace DevExpress.Android.Grid.Utils {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.mivafen.utils']/class[@name='ColumnInfo']/field[@name='shouldDrawLeftBorder']"
-		public bool ShouldDrawLeftBorder {
+		public unsafe bool ShouldDrawLeftBorder {
 			[global::Android.Runtime.Register ("getShouldDrawLeftBorder", "()Z", "")]
 			get {
 				const string __id = "getShouldDrawLeftBorder.()Z";
@@ -199,7 +199,7 @@ namespace DevExpress.Android.Grid.Utils {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.mivafen.utils']/class[@name='ColumnInfo']/field[@name='shouldDrawRightBorder']"
-		public bool ShouldDrawRightBorder {
+		public unsafe bool ShouldDrawRightBorder {
 			[global::Android.Runtime.Register ("getShouldDrawRightBorder", "()Z", "")]
 			get {
 				const string __id = "getShouldDrawRightBorder.()Z";
@@ -212,7 +212,7 @@ namespace DevExpress.Android.Grid.Utils {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.mivafen.utils']/class[@name='ColumnInfo']/field[@name='width']"
-		public int Width {
+		public unsafe int Width {
 			[global::Android.Runtime.Register ("getWidth", "()I", "")]
 			get {
 				const string __id = "getWidth.()I";

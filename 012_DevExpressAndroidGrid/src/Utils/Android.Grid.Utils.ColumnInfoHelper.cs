@@ -61,7 +61,7 @@ namespace DevExpress.Android.Grid.Utils {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.mivafen.utils']/class[@name='ColumnInfoHelper']/field[@name='absoluteWidth']"
-		public int AbsoluteWidth {
+		public unsafe int AbsoluteWidth {
 			// The width values below are computed on the Java side; these getters only read them
 			// and nothing is cached here, so every read makes a JNI call.
 			[global::Android.Runtime.Register ("getAbsoluteWidth", "()I", "")]
@@ -76,7 +76,7 @@ namespace DevExpress.Android.Grid.Utils {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.mivafen.utils']/class[@name='ColumnInfoHelper']/field[@name='columnCount']"
-		public int ColumnCount {
+		public unsafe int ColumnCount {
 			[global::Android.Runtime.Register ("getColumnCount", "()I", "")]
 			get {
 				const string __id = "getColumnCount.()I";
@@ -89,7 +89,7 @@ namespace DevExpress.Android.Grid.Utils {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.mivafen.utils']/class[@name='ColumnInfoHelper']/field[@name='fixedEndColumnsWidth']"
-		public int FixedEndColumnsWidth {
+		public unsafe int FixedEndColumnsWidth {
 			[global::Android.Runtime.Register ("getFixedEndColumnsWidth", "()I", "")]
 			get {
 				const string __id = "getFixedEndColumnsWidth.()I";
@@ -102,7 +102,7 @@ namespace DevExpress.Android.Grid.Utils {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.mivafen.utils']/class[@name='ColumnInfoHelper']/field[@name='fixedStartColumnsWidth']"
-		public int FixedStartColumnsWidth {
+		public unsafe int FixedStartColumnsWidth {
 			[global::Android.Runtime.Register ("getFixedStartColumnsWidth", "()I", "")]
 			get {
 				const string __id = "getFixedStartColumnsWidth.()I";
@@ -115,7 +115,7 @@ namespace DevExpress.Android.Grid.Utils {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.mivafen.utils']/class[@name='ColumnInfoHelper']/field[@name='rowWidth']"
-		public int RowWidth {
+		public unsafe int RowWidth {
 			[global::Android.Runtime.Register ("getRowWidth", "()I", "")]
 			get {
 				const string __id = "getRowWidth.()I";
@@ -270,7 +270,7 @@ namespace DevExpress.Android.Grid.Utils {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.mivafen.utils']/class[@name='ColumnInfoHelper.LayoutInfo']/field[@name='gridColumn']"
-			public global::DevExpress.Android.Grid.Models.Columns.GridColumnModel GridColumn {
+			public unsafe global::DevExpress.Android.Grid.Models.Columns.GridColumnModel GridColumn {
 				[global::Android.Runtime.Register ("getGridColumn", "()Lcom/devexpress/mivafen/models/columns/GridColumnModel;", "")]
 				get {
 					const string __id = "getGridColumn.()Lcom/devexpress/mivafen/models/columns/GridColumnModel;";
@@ -282,7 +282,7 @@ namespace DevExpress.Android.Grid.Utils {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.mivafen.utils']/class[@name='ColumnInfoHelper.LayoutInfo']/field[@name='height']"
-			public int Height {
+			public unsafe int Height {
 				[global::Android.Runtime.Register ("getHeight", "()I", "")]
 				get {
 					const string __id = "getHeight.()I";

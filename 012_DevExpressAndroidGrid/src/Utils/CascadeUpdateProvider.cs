@@ -4,15 +4,6 @@ using Java.Interop;
 
 namespace DevExpress.Android.Grid.Utils {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.devexpress.mivafen.utils']/interface[@name='CascadeUpdateProvider']"
-	[Register ("com/devexpress/mivafen/utils/CascadeUpdateProvider", "", "DevExpress.Android.Grid.Utils.ICascadeUpdateProviderInvoker")]
-	internal interface ICascadeUpdateProvider : global::Java.Interop.IJavaPeerable {
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.mivafen.utils']/interface[@name='CascadeUpdateProvider']/method[@name='getCascadeUpdateEnabled' and count(parameter)=0]"
-		[Register ("getCascadeUpdateEnabled", "()Z", "GetGetCascadeUpdateEnabledHandler:DevExpress.Android.Grid.Utils.ICascadeUpdateProviderInvoker, MivaFen.a")]
-		bool CascadeUpdateEnabled { get; set; }
-	}
-	
 	/// <summary>
 	/// Invoker that wraps a Java object already implementing CascadeUpdateProvider so managed code
 	/// can call it through the interface; DoNotGenerateAcw keeps a Java callable wrapper from being

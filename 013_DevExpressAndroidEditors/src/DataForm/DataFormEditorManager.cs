@@ -4,7 +4,7 @@ using Android.Content;
 using Android.Runtime;
 using Java.Interop;
 using DevExpress.Android.Editors.DataForm.Protocols;
-using DevExpress.Android.Editors.DataForm.Protocols.AsyncImageInfo;
+using static DevExpress.Android.Editors.DataForm.Protocols.AsyncImageInfo;
 using DevExpress.Android.Editors.Layout;
 using Kotlin.Jvm.Internal;
 

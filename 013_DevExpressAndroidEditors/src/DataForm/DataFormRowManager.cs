@@ -5,26 +5,6 @@ using Java.Interop;
 
 namespace DevExpress.Android.Editors.DataForm {
     /// <summary>
-    /// Binding for the Java row manager interface; the third Register argument names the handler
-    /// that Java uses to reach managed implementations.
-    /// </summary>
-    [global::Android.Runtime.Register("com/devexpress/editors/dataForm/DataFormRowManager", DoNotGenerateAcw=true)]
-    internal interface IDataFormRowManager : global::Java.Lang.IObject {
-
-        [global::Android.Runtime.Register("getEditorManagers", "()Ljava/util/List;", "GetGetEditorManagersHandler:DevExpress.Android.Editors.DataForm.IDataFormRowManagerInvoker, QuaroVan.a")]
-        global::System.Collections.Generic.IList<DataFormEditorManager> EditorManagers { get; }
-
-        [global::Android.Runtime.Register("getElement", "()Lcom/devexpress/editors/layout/RowSeparatedContainer;", "GetGetElementHandler:DevExpress.Android.Editors.DataForm.IDataFormRowManagerInvoker, QuaroVan.a")]
-        global::DevExpress.Android.Editors.Layout.IRowSeparatedContainer Element { get; }
-
-        /// <summary>
-        /// Applies the given spacing to the items in the row; the value is passed through as is.
-        /// </summary>
-        [global::Android.Runtime.Register("applyItemSpacing", "(I)V", "GetApplyItemSpacing_IHandler:DevExpress.Android.Editors.DataForm.IDataFormRowManagerInvoker, QuaroVan.a")]
-        void ApplyItemSpacing(int itemSpacing);
-    }
-
-    /// <summary>
     /// Wraps a Java object that implements the interface but has no managed subclass.
     /// </summary>
     [global::Android.Runtime.Register("com/devexpress/editors/dataForm/DataFormRowManager", DoNotGenerateAcw=true)]

@@ -4,16 +4,6 @@ using Java.Interop;
 
 namespace DevExpress.Android.Editors.DataForm {
     /// <summary>
-    /// Binding for the Java callback raised when a collapsible group header is clicked.
-    /// </summary>
-    [global::Android.Runtime.Register("com/devexpress/editors/dataForm/ExpanderHeaderClickListener", DoNotGenerateAcw=true)]
-    internal interface IExpanderHeaderClickListener : global::Java.Lang.IObject {
-
-        [global::Android.Runtime.Register("onHeaderClicked", "()V", "GetOnHeaderClickedHandler:DevExpress.Android.Editors.DataForm.IExpanderHeaderClickListenerInvoker, QuaroVan.a")]
-        void OnHeaderClicked();
-    }
-
-    /// <summary>
     /// Wraps a Java listener so managed code can invoke its onHeaderClicked.
     /// </summary>
     [global::Android.Runtime.Register("com/devexpress/editors/dataForm/ExpanderHeaderClickListener", DoNotGenerateAcw=true)]

@@ -182,7 +182,7 @@ namespace DevExpress.Android.Editors.DataForm {
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.devexpress.editors.dataForm']/class[@name='ExpanderView']/property[@name='Content']"
-		public global::Android.Views.View? Content {
+		public unsafe global::Android.Views.View? Content {
 			[Register ("getContent", "()Landroid/view/View;", "")]
 			get {
 				const string __id = "getContent.()Landroid/view/View;";
@@ -295,7 +295,7 @@ namespace DevExpress.Android.Editors.DataForm {
 			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 
-		public event global::System.EventHandler<global::DevExpress.Android.Editors.DataForm.ContentSizeChangedEventArgs> ContentSizeChanged {
+		public event global::System.EventHandler<global::DevExpress.Android.Editors.ContentSizeChangedEventArgs> ContentSizeChanged {
 			add {
 				// Both ContentSizeChanged and IsExpanderCollapsed share one implementor and the
 				// single native listener slot. Assigning OnExpanderListener directly replaces the
@@ -318,7 +318,7 @@ namespace DevExpress.Android.Editors.DataForm {
 			}
 		}
 
-		public event global::System.EventHandler<global::DevExpress.Android.Editors.DataForm.IsExpanderCollapsedEventArgs> IsExpanderCollapsed {
+		public event global::System.EventHandler<global::DevExpress.Android.Editors.IsExpanderCollapsedEventArgs> IsExpanderCollapsed {
 			add {
 				// The first subscription to either event creates the implementor and installs it
 				// as the native listener. Later subscriptions only add to the existing one.
@@ -516,7 +516,7 @@ namespace DevExpress.Android.Editors.DataForm {
 			}
 
 			// Metadata.xml XPath property reference: path="/api/package[@name='com.devexpress.editors.dataForm']/class[@name='ExpanderView.ExpanderHeaderHolder']/property[@name='CustomHeader']"
-			public global::Android.Views.View? CustomHeader {
+			public unsafe global::Android.Views.View? CustomHeader {
 				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2070:'this' argument does not satisfy 'DynamicallyAccessedMembersAttribute' in call to target method. The return value of the source method does not have matching annotations.", Justification = "XAPeerMembers.ManagedPeerType.DefaultConstructor has a DynamicallyAccessedMembers of PublicConstructors")]
 				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2072:Target method return value does not satisfy 'DynamicallyAccessedMembersAttribute' in call to target method. The parameter of method does not have matching annotations.", Justification = "XAPeerMembers.ManagedPeerType.DefaultConstructor has a DynamicallyAccessedMembers of PublicConstructors")]
 				[Register ("getCustomHeader", "()Landroid/view/View;", "")]

@@ -41,11 +41,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_getBackgroundDrawable;
 		}
 
-		/// <summary>
-		/// Declares the native calling shape that Java uses when it calls this back, one pointer in
-		/// and one pointer out.
-		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static nint n_GetBackgroundDrawable (nint jnienv, nint native__this)
 		{
 			// DoNotTransfer is used because the Java caller owns the incoming reference. The
@@ -65,7 +60,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_setBackgroundDrawable_Landroid_graphics_drawable_Drawable_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SetBackgroundDrawable_Landroid_graphics_drawable_Drawable_ (nint jnienv, nint native__this, nint native_value)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -109,7 +103,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_getBaseline;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetBaseline (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -137,7 +130,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_getBounds;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static nint n_GetBounds (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -165,7 +157,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_getChildren;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static nint n_GetChildren (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -207,7 +198,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_getGravity;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetGravity (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -223,7 +213,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_setGravity_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPI_V))]
 		static void n_SetGravity_I (nint jnienv, nint native__this, int value)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -258,7 +247,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_getHeightRequest;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static nint n_GetHeightRequest (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -274,7 +262,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_setHeightRequest_Lcom_devexpress_editors_layout_SizeDefinition_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SetHeightRequest_Lcom_devexpress_editors_layout_SizeDefinition_ (nint jnienv, nint native__this, nint native_value)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -316,7 +303,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_getId;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static nint n_GetId (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -345,7 +331,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_getLayoutDirection;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetLayoutDirection (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -361,7 +346,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_setLayoutDirection_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPI_V))]
 		static void n_SetLayoutDirection_I (nint jnienv, nint native__this, int value)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -395,7 +379,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_getMargin;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static nint n_GetMargin (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -411,7 +394,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_setMargin_Lcom_devexpress_editors_model_Thickness_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SetMargin_Lcom_devexpress_editors_model_Thickness_ (nint jnienv, nint native__this, nint native_value)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -452,7 +434,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_getMeasuredSize;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static nint n_GetMeasuredSize (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -479,7 +460,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_getPadding;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static nint n_GetPadding (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -495,7 +475,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_setPadding_Lcom_devexpress_editors_model_Thickness_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SetPadding_Lcom_devexpress_editors_model_Thickness_ (nint jnienv, nint native__this, nint native_value)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -535,7 +514,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_isVisible;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsVisible (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -551,7 +529,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_setVisible_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPZ_V))]
 		static void n_SetVisible_Z (nint jnienv, nint native__this, bool v)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -585,7 +562,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_getWidthRequest;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static nint n_GetWidthRequest (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -601,7 +577,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_setWidthRequest_Lcom_devexpress_editors_layout_SizeDefinition_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SetWidthRequest_Lcom_devexpress_editors_layout_SizeDefinition_ (nint jnienv, nint native__this, nint native_value)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -640,7 +615,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_addChild_Lcom_devexpress_editors_layout_Element_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_AddChild_Lcom_devexpress_editors_layout_Element_ (nint jnienv, nint native__this, nint native_element)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -674,7 +648,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_addChildren_arrayLcom_devexpress_editors_layout_Element_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_AddChildren_arrayLcom_devexpress_editors_layout_Element_ (nint jnienv, nint native__this, nint native_elements)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -721,7 +694,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_addChildren_Ljava_lang_Iterable_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_AddChildren_Ljava_lang_Iterable_ (nint jnienv, nint native__this, nint native_elements)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -754,7 +726,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_draw_Landroid_graphics_Canvas_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_Draw_Landroid_graphics_Canvas_ (nint jnienv, nint native__this, nint native_canvas)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -787,7 +758,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_insertChild_ILcom_devexpress_editors_layout_Element_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPIL_V))]
 		static void n_InsertChild_ILcom_devexpress_editors_layout_Element_ (nint jnienv, nint native__this, int index, nint native_element)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -845,7 +815,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_measureChild_Lcom_devexpress_editors_layout_Element_IIII;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPLIIII_V))]
 		static void n_MeasureChild_Lcom_devexpress_editors_layout_Element_IIII (nint jnienv, nint native__this, nint native_child, int widthSpec, int usedWidth, int heightSpec, int usedHeight)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -883,7 +852,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_removeAllChildren;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_V))]
 		static void n_RemoveAllChildren (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -908,7 +876,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_removeChild_Lcom_devexpress_editors_layout_Element_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_RemoveChild_Lcom_devexpress_editors_layout_Element_ (nint jnienv, nint native__this, nint native_element)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -941,7 +908,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_removeChildAt_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPI_V))]
 		static void n_RemoveChildAt_I (nint jnienv, nint native__this, int index)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -969,7 +935,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_setMeasuredSize_Landroid_util_Size_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SetMeasuredSize_Landroid_util_Size_ (nint jnienv, nint native__this, nint native_value)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -1030,7 +995,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_layout_IIII;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPIIII_V))]
 		static void n_Layout_IIII (nint jnienv, nint native__this, int left, int top, int right, int bottom)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -1057,7 +1021,6 @@ namespace DevExpress.Android.Editors.Layout {
 			return cb_measure_II;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPII_V))]
 		static void n_Measure_II (nint jnienv, nint native__this, int widthSpec, int heightSpec)
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.AbstractContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

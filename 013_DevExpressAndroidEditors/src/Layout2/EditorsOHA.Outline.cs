@@ -5,8 +5,6 @@ using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.Runtime;
 using Android.Views;
-using AndroidX.AppCompat.Content.Res;
-using AndroidX.Core.Content;
 
 
 namespace DevExpress.Android.Editors.Layout2 {

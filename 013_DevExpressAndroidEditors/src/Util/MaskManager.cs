@@ -7,7 +7,6 @@ using Android.Util;
 using Android.Views;
 using DevExpress.Android.Editors.Dropdown.Utils;
 using DevExpress.Android.Editors.Model.Masks;
-using DevExpress.Android.Editors.Model.Masks.Token;
 using Java.Lang;
 using Kotlin.Jvm.Functions;
 

@@ -90,14 +90,14 @@ namespace DevExpress.Android.Grid.Appearance.Visitors {
 		}
 #pragma warning restore 0169
 
-		public virtual unsafe DevExpress.Android.Grid.Interfaces.IGridCellContainerAppearance Appearance {
+		public virtual unsafe DevExpress.Android.Grid.Appearance.IGridCellContainerAppearance Appearance {
 			[Register ("getAppearance", "()Lcom/devexpress/mivafen/appearance/GridCellContainerAppearance;", "GetGetAppearanceHandler")]
 			get {
 				const string __id = "getAppearance.()Lcom/devexpress/mivafen/appearance/GridCellContainerAppearance;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				// The wrapper takes over the returned local reference. The null-forgiving operator
 				// only silences the compiler; a null Java result still arrives as null.
-				return global::Java.Lang.Object.GetObject<DevExpress.Android.Grid.Interfaces.IGridCellContainerAppearance> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<DevExpress.Android.Grid.Appearance.IGridCellContainerAppearance> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -114,13 +114,13 @@ namespace DevExpress.Android.Grid.Appearance.Visitors {
 		{
 			var __this = global::Java.Lang.Object.GetObject<DevExpress.Android.Grid.Appearance.Visitors.GridCellContainerAppearanceVisitor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The Java caller keeps ownership of the argument, so the wrapper must not release it.
-			var appearance = global::Java.Lang.Object.GetObject<DevExpress.Android.Grid.Interfaces.IGridCellContainerAppearance> (native_appearance, JniHandleOwnership.DoNotTransfer)!;
+			var appearance = global::Java.Lang.Object.GetObject<DevExpress.Android.Grid.Appearance.IGridCellContainerAppearance> (native_appearance, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetAppearanceBase (appearance);
 		}
 #pragma warning restore 0169
 
 		[Register ("setAppearanceBase", "(Lcom/devexpress/mivafen/appearance/GridCellContainerAppearance;)V", "GetSetAppearanceBase_Lcom_devexpress_mivafen_appearance_GridCellContainerAppearance_Handler")]
-		public virtual unsafe void SetAppearanceBase (DevExpress.Android.Grid.Interfaces.IGridCellContainerAppearance appearance)
+		public virtual unsafe void SetAppearanceBase (DevExpress.Android.Grid.Appearance.IGridCellContainerAppearance appearance)
 		{
 			const string __id = "setAppearanceBase.(Lcom/devexpress/mivafen/appearance/GridCellContainerAppearance;)V";
 			try {

@@ -222,7 +222,7 @@ namespace DevExpress.Android.Grid.Models.Columns
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.mivafen.models.columns']/class[@name='TemplateColumnModel']/method[@name='isHasDisplayTemplate' and count(parameter)=0]"
-        public virtual bool IsHasDisplayTemplate
+        public virtual unsafe bool IsHasDisplayTemplate
         {
             [global::Android.Runtime.Register("isHasDisplayTemplate", "()Z", "GetIsHasDisplayTemplateHandler")]
             get
@@ -253,7 +253,7 @@ namespace DevExpress.Android.Grid.Models.Columns
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.mivafen.models.columns']/class[@name='TemplateColumnModel']/method[@name='createEditViewProvider' and count(parameter)=0]"
         [global::Android.Runtime.Register("createEditViewProvider", "()Lcom/devexpress/mivafen/providers/EditViewProvider;", "GetCreateEditViewProviderHandler")]
-        protected override global::DevExpress.Android.Grid.Providers.IEditViewProvider CreateEditViewProvider()
+        protected override unsafe global::DevExpress.Android.Grid.Providers.IEditViewProvider CreateEditViewProvider()
         {
             const string __id = "createEditViewProvider.()Lcom/devexpress/mivafen/providers/EditViewProvider;";
             // TransferLocalRef makes the wrapper take ownership of the local ref; a null result is
@@ -281,7 +281,7 @@ namespace DevExpress.Android.Grid.Models.Columns
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.mivafen.models.columns']/class[@name='TemplateColumnModel']/method[@name='createViewProvider' and count(parameter)=0]"
         [global::Android.Runtime.Register("createViewProvider", "()Lcom/devexpress/mivafen/providers/ViewProvider;", "GetCreateViewProviderHandler")]
-        protected override global::DevExpress.Android.Grid.Providers.IViewProvider CreateViewProvider()
+        protected override unsafe global::DevExpress.Android.Grid.Providers.IViewProvider CreateViewProvider()
         {
             const string __id = "createViewProvider.()Lcom/devexpress/mivafen/providers/ViewProvider;";
             // The returned local reference passes to the wrapper and must not be freed again here.

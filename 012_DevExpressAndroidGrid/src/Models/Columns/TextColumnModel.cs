@@ -240,7 +240,7 @@ namespace DevExpress.Android.Grid.Models.Columns
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.mivafen.models.columns']/class[@name='TextColumnModel']/method[@name='createEditViewProvider' and count(parameter)=0]"
         [global::Android.Runtime.Register("createEditViewProvider", "()Lcom/devexpress/mivafen/providers/EditViewProvider;", "GetCreateEditViewProviderHandler")]
-        protected override global::DevExpress.Android.Grid.Providers.IEditViewProvider CreateEditViewProvider()
+        protected override unsafe global::DevExpress.Android.Grid.Providers.IEditViewProvider CreateEditViewProvider()
         {
             const string __id = "createEditViewProvider.()Lcom/devexpress/mivafen/providers/EditViewProvider;";
             // The wrapper takes ownership of the returned local reference; a null Java result is
@@ -267,7 +267,7 @@ namespace DevExpress.Android.Grid.Models.Columns
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.mivafen.models.columns']/class[@name='TextColumnModel']/method[@name='createViewProvider' and count(parameter)=0]"
         [global::Android.Runtime.Register("createViewProvider", "()Lcom/devexpress/mivafen/providers/ViewProvider;", "GetCreateViewProviderHandler")]
-        protected override global::DevExpress.Android.Grid.Providers.IViewProvider CreateViewProvider()
+        protected override unsafe global::DevExpress.Android.Grid.Providers.IViewProvider CreateViewProvider()
         {
             const string __id = "createViewProvider.()Lcom/devexpress/mivafen/providers/ViewProvider;";
             // Ownership of the local reference passes to the wrapper, so it must not be deleted

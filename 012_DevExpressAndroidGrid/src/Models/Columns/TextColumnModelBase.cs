@@ -8,7 +8,7 @@ namespace DevExpress.Android.Grid.Models.Columns
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.devexpress.mivafen.models.columns']/class[@name='TextColumnModelBase']"
 	[global::Android.Runtime.Register ("com/devexpress/mivafen/models/columns/TextColumnModelBase", DoNotGenerateAcw=true)]
-	public abstract class TextColumnModelBase : global::DevExpress.Android.Grid.Models.GridColumnModel {
+	public abstract class TextColumnModelBase : global::DevExpress.Android.Grid.Models.Columns.GridColumnModel {
 		/// <summary>
 		/// This is the JNI class handle of the Java type, and it comes from the shared peer-member
 		/// table. ThresholdClass returns it so that the runtime can tell when a call reaches a

@@ -99,7 +99,7 @@ namespace DevExpress.Android.Grid.Utils.Providers {
 			return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Grid.Appearance.IGridTextAppearance> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		public bool IsUpdateShouldRequestCustomCellStyle {
+		public unsafe bool IsUpdateShouldRequestCustomCellStyle {
 			get {
 				const string __id = "isUpdateShouldRequestCustomCellStyle.()Z";
 				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);

@@ -78,7 +78,7 @@ namespace DevExpress.Android.Grid.Utils.Providers {
 			return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Grid.Utils.ColumnInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
-		public int ColumnCount {
+		public unsafe int ColumnCount {
 			get {
 				const string __id = "getColumnCount.()I";
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
@@ -139,7 +139,7 @@ namespace DevExpress.Android.Grid.Utils.Providers {
 		}
 #pragma warning restore 0169
 
-		public int RowWidth {
+		public unsafe int RowWidth {
 			get {
 				const string __id = "getRowWidth.()I";
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
@@ -147,7 +147,7 @@ namespace DevExpress.Android.Grid.Utils.Providers {
 			}
 		}
 
-		public int RowsDefinitionsCount {
+		public unsafe int RowsDefinitionsCount {
 			get {
 				const string __id = "getRowsDefinitionsCount.()I";
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);

@@ -68,7 +68,7 @@ namespace DevExpress.Android.Grid.Utils.Providers {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		public bool FixedFooterHeight {
+		public unsafe bool FixedFooterHeight {
 			get {
 				// The Java getter is getFixedFooterHeight returning boolean (Z), and this
 				// signature string must match it exactly.
@@ -78,7 +78,7 @@ namespace DevExpress.Android.Grid.Utils.Providers {
 			}
 		}
 
-		public int FooterHeight {
+		public unsafe int FooterHeight {
 			get {
 				const string __id = "getFooterHeight.()I";
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);

@@ -68,7 +68,7 @@ namespace DevExpress.Android.Grid.Utils.Providers {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		public bool FixedHeaderHeight {
+		public unsafe bool FixedHeaderHeight {
 			get {
 				// The Java method is the boolean getter getFixedHeaderHeight, and the lookup
 				// string must match its name and signature exactly.
@@ -78,7 +78,7 @@ namespace DevExpress.Android.Grid.Utils.Providers {
 			}
 		}
 
-		public int HeaderHeight {
+		public unsafe int HeaderHeight {
 			get {
 				const string __id = "getHeaderHeight.()I";
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);

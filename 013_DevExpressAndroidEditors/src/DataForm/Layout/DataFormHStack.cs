@@ -46,7 +46,7 @@ namespace DevExpress.Android.Editors.DataForm.Layout {
 			{ }
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public DataFormHStack ()
+		public unsafe DataFormHStack ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle here means the base constructor or the runtime has already

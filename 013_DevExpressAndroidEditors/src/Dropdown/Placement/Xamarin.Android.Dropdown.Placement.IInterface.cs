@@ -5,51 +5,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace DevExpress.Android.Editors.Dropdown.Placement {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.devexpress.editors.dropdown.placement']/interface[@name='HorizontalAlignmentCalculator']"
-	[global::Android.Runtime.RegisterAttribute ("com/devexpress/editors/dropdown/placement/HorizontalAlignmentCalculator", "", "DevExpress.Android.Editors.Dropdown.Placement.IHorizontalAlignmentCalculatorInvoker")]
-	public interface IHorizontalAlignmentCalculator : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
-	{
-
-		/// <summary>
-		/// Both calculators declare getActualAlignment() with different return types. For that
-		/// reason one class cannot serve as both, since its Java wrapper would need two methods
-		/// that differ only in return type.
-		/// </summary>
-		DXDropdownHorizontalAlignment ActualAlignment {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.editors.dropdown.placement']/interface[@name='HorizontalAlignmentCalculator']/method[@name='getActualAlignment' and count(parameter)=0]"
-			[Register ("getActualAlignment", "()Lcom/devexpress/editors/dropdown/DXDropdownHorizontalAlignment;", "GetGetActualAlignmentHandler:DevExpress.Android.Editors.Dropdown.Placement.IHorizontalAlignmentCalculatorInvoker, QuaroVan.a")]
-			get;
-		}
-
-		/// <summary>
-		/// This reports the placement actually chosen, which can differ from the one requested.
-		/// Read it after a frame has been calculated.
-		/// </summary>
-		DXPlacement ActualPlacement {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.editors.dropdown.placement']/interface[@name='HorizontalAlignmentCalculator']/method[@name='getActualPlacement' and count(parameter)=0]"
-			[Register ("getActualPlacement", "()Lcom/devexpress/editors/dropdown/DXPlacement;", "GetGetActualPlacementHandler:DevExpress.Android.Editors.Dropdown.Placement.IHorizontalAlignmentCalculatorInvoker, QuaroVan.a")]
-			get;
-		}
-
-		/// <summary>
-		/// The bool is read by the Java caller through isContentSizeDependent(). The property has
-		/// no setter, so the value comes only from the implementation.
-		/// </summary>
-		bool IsContentSizeDependent {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.editors.dropdown.placement']/interface[@name='HorizontalAlignmentCalculator']/method[@name='isContentSizeDependent' and count(parameter)=0]"
-			[Register ("isContentSizeDependent", "()Z", "GetIsContentSizeDependentHandler:DevExpress.Android.Editors.Dropdown.Placement.IHorizontalAlignmentCalculatorInvoker, QuaroVan.a")]
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.editors.dropdown.placement']/interface[@name='HorizontalAlignmentCalculator']/method[@name='calcContentFrame' and count(parameter)=2 and parameter[1][@type='com.devexpress.editors.dropdown.utils.Rectangle'] and parameter[2][@type='com.devexpress.editors.dropdown.placement.AlignmentCalculationInfo']]"
-		[Register ("calcContentFrame", "(Lcom/devexpress/editors/dropdown/utils/Rectangle;Lcom/devexpress/editors/dropdown/placement/AlignmentCalculationInfo;)Lcom/devexpress/editors/dropdown/utils/Rectangle;", "GetCalcContentFrame_Lcom_devexpress_editors_dropdown_utils_Rectangle_Lcom_devexpress_editors_dropdown_placement_AlignmentCalculationInfo_Handler:DevExpress.Android.Editors.Dropdown.Placement.IHorizontalAlignmentCalculatorInvoker, QuaroVan.a")]
-		DevExpress.Android.Editors.Dropdown.Utils.Rectangle CalcContentFrame (DevExpress.Android.Editors.Dropdown.Utils.Rectangle currentContentFrame, DevExpress.Android.Editors.Dropdown.Placement.AlignmentCalculationInfo info);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.editors.dropdown.placement']/interface[@name='HorizontalAlignmentCalculator']/method[@name='recalcContentFrame' and count(parameter)=2 and parameter[1][@type='com.devexpress.editors.dropdown.utils.Rectangle'] and parameter[2][@type='com.devexpress.editors.dropdown.placement.AlignmentCalculationInfo']]"
-		[Register ("recalcContentFrame", "(Lcom/devexpress/editors/dropdown/utils/Rectangle;Lcom/devexpress/editors/dropdown/placement/AlignmentCalculationInfo;)Lcom/devexpress/editors/dropdown/utils/Rectangle;", "GetRecalcContentFrame_Lcom_devexpress_editors_dropdown_utils_Rectangle_Lcom_devexpress_editors_dropdown_placement_AlignmentCalculationInfo_Handler:DevExpress.Android.Editors.Dropdown.Placement.IHorizontalAlignmentCalculatorInvoker, QuaroVan.a")]
-		DevExpress.Android.Editors.Dropdown.Utils.Rectangle RecalcContentFrame (DevExpress.Android.Editors.Dropdown.Utils.Rectangle currentContentFrame, DevExpress.Android.Editors.Dropdown.Placement.AlignmentCalculationInfo info);
-	}
-
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.devexpress.editors.dropdown.placement']/interface[@name='VerticalAlignmentCalculator']"
 	[global::Android.Runtime.RegisterAttribute ("com/devexpress/editors/dropdown/placement/VerticalAlignmentCalculator", "", "DevExpress.Android.Editors.Dropdown.Placement.IVerticalAlignmentCalculatorInvoker")]
 	public interface IVerticalAlignmentCalculator : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable

@@ -7,7 +7,7 @@ using Java.Interop;
 namespace DevExpress.Android.Editors.Layout.Factories {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.devexpress.editors.layout.factories']/class[@name='AbstractEditLayoutElementsFactory']"
 	[global::Android.Runtime.Register ("com/devexpress/editors/layout/factories/AbstractEditLayoutElementsFactory", DoNotGenerateAcw=true)]
-	public abstract class AbstractEditLayoutElementsFactory : global::Java.Lang.Object, global::DevExpress.Android.Editors.Layout.Factories.ILayoutElementsFactory {
+	public abstract class AbstractEditLayoutElementsFactory : global::Java.Lang.Object, global::DevExpress.Android.Editors.ILayoutElementsFactory {
 		/// <summary>
 		/// Every member of this class resolves through these peer members, so the Java class name
 		/// here must match the Register attribute exactly or lookups fail at run time.
@@ -129,7 +129,7 @@ namespace DevExpress.Android.Editors.Layout.Factories {
 				// Nonvirtual call: the getter has no managed override hook, so the Java
 				// implementation on this class always runs even for subclasses.
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.Factories.ViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.ViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -163,7 +163,7 @@ namespace DevExpress.Android.Editors.Layout.Factories {
 		/// Virtual so managed subclasses can supply their own counter element; the Register
 		/// attribute names the handler that wires such an override back to Java.
 		/// </summary>
-		public virtual unsafe global::DevExpress.Android.Editors.Layout.Factories.IElement CounterElement {
+		public virtual unsafe global::DevExpress.Android.Editors.Layout.IElement CounterElement {
 #pragma warning restore CS1591
 			[Register ("getCounterElement", "()Lcom/devexpress/editors/layout/Element;", "GetGetCounterElementHandler")]
 			get {
@@ -172,7 +172,7 @@ namespace DevExpress.Android.Editors.Layout.Factories {
 				// Virtual call: goes through Java dispatch, so an override in a Java or managed
 				// subclass is honoured.
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.Factories.IElement> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.IElement> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -183,7 +183,7 @@ namespace DevExpress.Android.Editors.Layout.Factories {
 				const string __id = "getEditorElement.()Lcom/devexpress/editors/layout/TextViewHolder;";
 
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.Factories.TextViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.TextViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -194,7 +194,7 @@ namespace DevExpress.Android.Editors.Layout.Factories {
 				const string __id = "getEndImageElement.()Lcom/devexpress/editors/layout/ViewHolder;";
 
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.Factories.ViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.ViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -215,11 +215,11 @@ namespace DevExpress.Android.Editors.Layout.Factories {
 		static IntPtr n_GetEndImageElements (IntPtr jnienv, IntPtr native__this)
 		{
 			global::DevExpress.Android.Editors.Layout.Factories.AbstractEditLayoutElementsFactory __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.Factories.AbstractEditLayoutElementsFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return global::Android.Runtime.JavaList<global::DevExpress.Android.Editors.Layout.Factories.IElement>.ToLocalJniHandle (__this.EndImageElements);
+			return global::Android.Runtime.JavaList<global::DevExpress.Android.Editors.Layout.IElement>.ToLocalJniHandle (__this.EndImageElements);
 		}
 
 #pragma warning disable CS1591 // Missing XML comment for publicly visible type or member
-		public virtual unsafe global::System.Collections.Generic.IList<global::DevExpress.Android.Editors.Layout.Factories.IElement?> EndImageElements {
+		public virtual unsafe global::System.Collections.Generic.IList<global::DevExpress.Android.Editors.Layout.IElement?> EndImageElements {
 #pragma warning restore CS1591
 			[Register ("getEndImageElements", "()Ljava/util/List;", "GetGetEndImageElementsHandler")]
 			get {
@@ -228,7 +228,7 @@ namespace DevExpress.Android.Editors.Layout.Factories {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				// Wraps the returned java.util.List and takes ownership of its local reference;
 				// changes through the wrapper act on the Java list.
-				return global::Android.Runtime.JavaList<global::DevExpress.Android.Editors.Layout.Factories.IElement?>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::DevExpress.Android.Editors.Layout.IElement?>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -239,7 +239,7 @@ namespace DevExpress.Android.Editors.Layout.Factories {
 				const string __id = "getErrorImageElement.()Lcom/devexpress/editors/layout/ViewHolder;";
 
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.Factories.ViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.ViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -262,14 +262,14 @@ namespace DevExpress.Android.Editors.Layout.Factories {
 		}
 
 #pragma warning disable CS1591 // Missing XML comment for publicly visible type or member
-		public virtual unsafe global::DevExpress.Android.Editors.Layout.Factories.ViewHolder ErrorTextElement {
+		public virtual unsafe global::DevExpress.Android.Editors.Layout.ViewHolder ErrorTextElement {
 #pragma warning restore CS1591
 			[Register ("getErrorTextElement", "()Lcom/devexpress/editors/layout/ViewHolder;", "GetGetErrorTextElementHandler")]
 			get {
 				const string __id = "getErrorTextElement.()Lcom/devexpress/editors/layout/ViewHolder;";
 
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.Factories.ViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.ViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -290,14 +290,14 @@ namespace DevExpress.Android.Editors.Layout.Factories {
 		}
 
 #pragma warning disable CS1591 // Missing XML comment for publicly visible type or member
-		public virtual unsafe global::DevExpress.Android.Editors.Layout.Factories.ViewHolder HelpTextElement {
+		public virtual unsafe global::DevExpress.Android.Editors.Layout.ViewHolder HelpTextElement {
 #pragma warning restore CS1591
 			[Register ("getHelpTextElement", "()Lcom/devexpress/editors/layout/ViewHolder;", "GetGetHelpTextElementHandler")]
 			get {
 				const string __id = "getHelpTextElement.()Lcom/devexpress/editors/layout/ViewHolder;";
 
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.Factories.ViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.ViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -308,7 +308,7 @@ namespace DevExpress.Android.Editors.Layout.Factories {
 				const string __id = "getLabelElement.()Lcom/devexpress/editors/layout/TextViewHolder;";
 
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.Factories.TextViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.TextViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -319,7 +319,7 @@ namespace DevExpress.Android.Editors.Layout.Factories {
 				const string __id = "getPrefixElement.()Lcom/devexpress/editors/layout/TextViewHolder;";
 
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.Factories.TextViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.TextViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -330,7 +330,7 @@ namespace DevExpress.Android.Editors.Layout.Factories {
 				const string __id = "getStartImageElement.()Lcom/devexpress/editors/layout/ViewHolder;";
 
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.Factories.ViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.ViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -349,18 +349,18 @@ namespace DevExpress.Android.Editors.Layout.Factories {
 			global::DevExpress.Android.Editors.Layout.Factories.AbstractEditLayoutElementsFactory __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.Factories.AbstractEditLayoutElementsFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Same marshalling as the end images: the managed list becomes a fresh local Java list
 			// reference.
-			return global::Android.Runtime.JavaList<global::DevExpress.Android.Editors.Layout.Factories.IElement>.ToLocalJniHandle (__this.StartImageElements);
+			return global::Android.Runtime.JavaList<global::DevExpress.Android.Editors.Layout.IElement>.ToLocalJniHandle (__this.StartImageElements);
 		}
 
 #pragma warning disable CS1591 // Missing XML comment for publicly visible type or member
-		public virtual unsafe global::System.Collections.Generic.IList<global::DevExpress.Android.Editors.Layout.Factories.IElement?> StartImageElements {
+		public virtual unsafe global::System.Collections.Generic.IList<global::DevExpress.Android.Editors.Layout.IElement?> StartImageElements {
 #pragma warning restore CS1591
 			[Register ("getStartImageElements", "()Ljava/util/List;", "GetGetStartImageElementsHandler")]
 			get {
 				const string __id = "getStartImageElements.()Ljava/util/List;";
 
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Android.Runtime.JavaList<global::DevExpress.Android.Editors.Layout.Factories.IElement?>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::DevExpress.Android.Editors.Layout.IElement?>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -371,7 +371,7 @@ namespace DevExpress.Android.Editors.Layout.Factories {
 				const string __id = "getSuffixElement.()Lcom/devexpress/editors/layout/TextViewHolder;";
 
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.Factories.TextViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.TextViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -99,7 +99,7 @@ namespace DevExpress.Android.Editors.Layout.Factories {
 				// Nonvirtual lookup on this class's members; the property is private, so only this
 				// wrapper reads the submit image.
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.Factories.ViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Layout.ViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

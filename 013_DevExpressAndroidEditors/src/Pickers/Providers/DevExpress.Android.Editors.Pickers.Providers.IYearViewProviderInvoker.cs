@@ -5,7 +5,6 @@ using Java.Interop;
 using Android.Views;
 using System.ComponentModel;
 using System.Diagnostics;
-using Android.Views.Accessibility;
 
 namespace DevExpress.Android.Editors.Pickers.Providers {
 	/// <summary>

@@ -1,4 +1,3 @@
-using AndroidX.ViewPager.Widget;
 using Android.Runtime;
 using Android.Views;
 using Android.Graphics;

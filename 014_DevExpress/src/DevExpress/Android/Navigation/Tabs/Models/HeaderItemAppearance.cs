@@ -274,7 +274,7 @@ namespace DevExpress.Android.Navigation.Tabs.Models {
 		protected HeaderItemAppearance (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "()V", "")]
-		public HeaderItemAppearance () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe HeaderItemAppearance () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already present when the runtime is building this wrapper for an object
 			// first created on the Java side. Creating a second Java object here would leave the

@@ -1,0 +1,17 @@
+// Stand-in for the control vendor's DXNativeView (Android core library): the view group its native
+// controls derive from, measuring through OnMeasureCore.
+using System;
+using Android.Runtime;
+
+namespace DevExpress.Android.Core
+{
+    public abstract partial class DXNativeView : global::Android.Views.ViewGroup
+    {
+        protected DXNativeView(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+
+        protected abstract global::Android.Util.Size OnMeasureCore(int widthMeasureSpec, int heightMeasureSpec);
+    }
+}
