@@ -27,5 +27,12 @@ namespace Landador.Web.Model {
 			}
 			return result;
 		}
+		public override void Write(Utf8JsonWriter writer, TList value, JsonSerializerOptions options) {
+			// serialize: each value goes back to position Key - 1, and the gaps are written as
+			// empty strings, so Read gives the same keys again.
+			var items = new string[value.Count == 0 ? 0 : value.Max(i => i.Key)];
+			foreach (var item in value) items[item.Key - 1] = item.Value;
+			JsonSerializer.Serialize(writer, items.Select(i => i ?? string.Empty), options);
+		}
 	}
 }

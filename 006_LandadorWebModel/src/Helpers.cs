@@ -2,7 +2,7 @@ using System.Text.RegularExpressions;
 
 namespace Landador.Web.Model
 {
-	public static partial class Helpers
+	public static partial class ModelHelpers
 	{
 		/// <summary>
 		/// Removes every character that is not an ASCII digit, e.g. "+27 (11) 555" becomes

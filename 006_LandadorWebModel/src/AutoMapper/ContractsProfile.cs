@@ -117,7 +117,7 @@ namespace Landador.Web.Model.AutoMapper
                 .ForMember(d => d.Payments, o => o.MapFrom(s => s.InvoicePayments.OrderByDescending(p => p.Date).Take(1)))
                 .ReverseMap();
 
-            // Fields is a lookup keyed by TextID, so a duplicate TextID throws while mapping. It
+            // Fields is keyed by TextID on the wire (a duplicate TextID throws when written). It
             // only goes one way, because the reverse map ignores TextFields. Payments here keep
             // every record, newest first, and journals are newest first by CreatedDate.
             CreateMap<Contract, ContractDto>()
@@ -127,10 +127,12 @@ namespace Landador.Web.Model.AutoMapper
                 .ForMember(d => d.Journals, o => o.MapFrom(s => s.Journals.OrderByDescending(jj => jj.CreatedDate)))
                 .ForMember(d => d.ExtraList, o => o.MapFrom(s => s.CustomFields))
                 .ForMember(d => d.Extra, o => o.Ignore())
-                .ForMember(d => d.Fields, o => o.MapFrom(s => s.TextFields.ToDictionary(k => k.TextID, v => v.Field)))
+                .ForMember(d => d.Fields, o => o.MapFrom(s => s.TextFields))
                 .ReverseMap()
                 .ForMember(d => d.TextFields, o => o.Ignore())
                 .ForMember(d => d.Jobs, o => o.Ignore());
+
+            CreateMap<ContractText, ContractTextDto>();
 
             // Start and Last are renamed from the billing dates and map both ways.
             CreateMap<ContractBilling, ContractBillingDto>()

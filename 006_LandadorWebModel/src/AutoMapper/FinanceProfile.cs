@@ -1,4 +1,5 @@
 using AutoMapper;
+using AutoMapper.EquivalencyExpression;
 using Landador.Web.Data;
 using Landador.Web.Data.Common;
 using Landador.Web.Data.Contracts;
@@ -33,7 +34,9 @@ namespace Landador.Web.Model.AutoMapper
             RecognizePostfixes("Date");
 
             CreateMap<CustomerMaster, CoreCustomerMasterDto>()
+                .ForMember(d => d.Id, o => o.MapFrom(s => s.CustomerID))
                 .ForMember(d => d.Name, o => o.MapFrom(s => s.CustomerName)).ReverseMap()
+                .ForMember(d => d.CustomerID, o => o.MapFrom(s => s.Id))
                 .ForMember(d => d.Contracts, o => o.Ignore())
                 .ForMember(d => d.CustomerName, o => o.MapFrom(s => s.Name));
 
@@ -157,7 +160,7 @@ namespace Landador.Web.Model.AutoMapper
                 .ForMember(d => d.IsPrimaryContact, o => o.MapFrom(s => s.Primary));
 
             CreateMap<SupplierMaster, CoreCustomerMasterDto>()
-                .ForMember(d => d.CustomerId, o => o.MapFrom(s => s.SupplierID))
+                .ForMember(d => d.Id, o => o.MapFrom(s => s.SupplierID))
                 .ForMember(d => d.Name, o => o.MapFrom(s => s.CustomerName))
                 .ForMember(d => d.PriceList, o => o.Ignore())
                 .ForMember(d => d.CompanyName, o => o.Ignore());
@@ -212,7 +215,8 @@ namespace Landador.Web.Model.AutoMapper
                 .ForMember(d => d.Primary, o => o.Ignore())
                 .ForMember(d => d.AddressId, o => o.MapFrom(s => s.BranchID))
                 .ReverseMap();
-            CreateMap<DealerBranchAddress, DealerBranchAdddressDto>().IncludeBase<DealerBranchAddress, CustomerAddressDto>()
+            CreateMap<DealerBranchAddress, DealerBranchAdddressDto>().IncludeBase<IAddress, AddressDto>()
+                .ForMember(d => d.AddressId, o => o.MapFrom(s => s.BranchID))
                 .ForMember(d => d.AllBranches, o => o.MapFrom(s => s.Dealer.Returns != null ? s.Dealer.Returns.AllStoreReturns > 0 : false))
                 .ForMember(d => d.Id, o => o.MapFrom(s => s.DealerID));
 

@@ -28,8 +28,8 @@ namespace Landador.Web.Model.AutoMapper
 
             CreateMap<ScheduleHelperResources, ResourceScheduleDto>();
 
-            // All of these stay null and are passed to MapFrom as they are. Their mapping
-            // therefore depends on how AutoMapper treats a null expression.
+            // All of these stay null. A member whose expression is null keeps AutoMapper's
+            // mapping by name (Label from CodeJobStatus.Label), since MapFrom takes no null.
             Expression<Func<CodeJobStatus, string>> yesLbls = null;
             Expression<Func<CodeJobStatus, string>> noLbls = null;
             Expression<Func<CodeJobStatus, string>> yesConfs = null;
@@ -106,11 +106,11 @@ namespace Landador.Web.Model.AutoMapper
                 .ForMember(d => d.Active, o => o.MapFrom(s => true))
                 .ForMember(d => d.Labels, o => o.Ignore())
                 .ForMember(d => d.Confirmations, o => o.Ignore())
-                .ForMember(d => d.YesLabel, o => o.MapFrom(yesLbls))
-                .ForMember(d => d.NoLabel, o => o.MapFrom(noLbls))
-                .ForMember(d => d.YesConfirmation, o => o.MapFrom(yesConfs))
-                .ForMember(d => d.NoConfirmation, o => o.MapFrom(noCons))
-                .ForMember(d => d.Label, o => o.MapFrom(lables))
+                .ForMember(d => d.YesLabel, o => { if (yesLbls != null) o.MapFrom(yesLbls); })
+                .ForMember(d => d.NoLabel, o => { if (noLbls != null) o.MapFrom(noLbls); })
+                .ForMember(d => d.YesConfirmation, o => { if (yesConfs != null) o.MapFrom(yesConfs); })
+                .ForMember(d => d.NoConfirmation, o => { if (noCons != null) o.MapFrom(noCons); })
+                .ForMember(d => d.Label, o => { if (lables != null) o.MapFrom(lables); })
                 .ReverseMap();
 
             CreateMap<Job, BaseJobDto>()

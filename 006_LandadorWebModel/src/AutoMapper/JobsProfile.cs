@@ -4,12 +4,8 @@ using System.Linq.Expressions;
 using AutoMapper;
 using Landador.Web.Data;
 using Landador.Web.Data.Common;
-using Landador.Web.Data.WOD;
-using Landador.Web.Model.Converters;
 using Landador.Web.Model.Jobs;
-using Landador.Web.Model.Models;
 using LinqKit;
-using static Landador.Web.Model.Jobs.KanbanCardUpdateModelResponse;
 
 namespace Landador.Web.Model.AutoMapper
 {

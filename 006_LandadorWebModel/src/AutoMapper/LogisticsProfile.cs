@@ -60,7 +60,6 @@ namespace Landador.Web.Model.AutoMapper
                 .ForMember(d => d.Price, o => o.MapFrom(s => s.DefaultPrice))
                 .ForMember(d => d.LastModified, o => o.MapFrom(s => s.PriceModified))
                 .ForMember(d => d.Quantity, o => o.MapFrom(s => (int)s.Warehouses.Where(w => w.WarehouseID.ToLower() == warehouseId || string.IsNullOrEmpty(warehouseId)).Sum(w => w.QuantityBalance)))
-                .ForMember(d => d.SafetyLevel, o => o.MapFrom(s => s.SafetyStockLevel))
                 .ForMember(d => d.Categories, o => o.Ignore())
                 .ReverseMap();
 
@@ -111,13 +110,13 @@ namespace Landador.Web.Model.AutoMapper
 
             CreateMap<SalesOrderLineDelivery, OrderLineDeliveryDto>()
                 .EqualityComparison((a, b) => a.DeliveryID == b.DeliveryId)
-                .ForMember(d => d.Delivered, o => o.MapFrom(s => s.DeliveredQty))
-                .ForMember(d => d.Requested, o => o.MapFrom(s => s.RequestedQty))
-                .ForMember(d => d.Allocated, o => o.MapFrom(s => s.AllocatedQty))
+                .ForMember(d => d.QuantityDelivered, o => o.MapFrom(s => s.DeliveredQty))
+                .ForMember(d => d.QuantityRequested, o => o.MapFrom(s => s.RequestedQty))
+                .ForMember(d => d.QuantityAllocated, o => o.MapFrom(s => s.AllocatedQty))
                 .ReverseMap()
-                .ForMember(d => d.DeliveredQty, o => o.MapFrom(s => s.Delivered))
-                .ForMember(d => d.RequestedQty, o => o.MapFrom(s => s.Requested))
-                .ForMember(d => d.AllocatedQty, o => o.MapFrom(s => s.Allocated));
+                .ForMember(d => d.DeliveredQty, o => o.MapFrom(s => s.QuantityDelivered))
+                .ForMember(d => d.RequestedQty, o => o.MapFrom(s => s.QuantityRequested))
+                .ForMember(d => d.AllocatedQty, o => o.MapFrom(s => s.QuantityAllocated));
 
             CreateMap<SalesOrderLineReturn, OrderLineReturnDto>()
                 .ForMember(d => d.InvoiceDate, o => o.Ignore())
@@ -169,14 +168,14 @@ namespace Landador.Web.Model.AutoMapper
                 .EqualityComparison((a, b) => a.DeliveryID == b.DeliveryId)
                 .ForMember(d => d.DeliveryNoteId, o => o.MapFrom(s => s.ReceiptID))
                 .ForMember(d => d.PickListId, o => o.MapFrom(s => s.PutAwayID))
-                .ForMember(d => d.Delivered, o => o.MapFrom(s => s.DeliveredQty))
-                .ForMember(d => d.Requested, o => o.MapFrom(s => s.RequestedQty))
-                .ForMember(d => d.Allocated, o => o.MapFrom(s => s.AllocatedQty))
+                .ForMember(d => d.QuantityDelivered, o => o.MapFrom(s => s.DeliveredQty))
+                .ForMember(d => d.QuantityRequested, o => o.MapFrom(s => s.RequestedQty))
+                .ForMember(d => d.QuantityAllocated, o => o.MapFrom(s => s.AllocatedQty))
                 .ReverseMap()
                 .ForMember(d => d.ReceiptID, o => o.MapFrom(s => s.DeliveryNoteId))
-                .ForMember(d => d.DeliveredQty, o => o.MapFrom(s => s.Delivered))
-                .ForMember(d => d.RequestedQty, o => o.MapFrom(s => s.Requested))
-                .ForMember(d => d.AllocatedQty, o => o.MapFrom(s => s.Allocated));
+                .ForMember(d => d.DeliveredQty, o => o.MapFrom(s => s.QuantityDelivered))
+                .ForMember(d => d.RequestedQty, o => o.MapFrom(s => s.QuantityRequested))
+                .ForMember(d => d.AllocatedQty, o => o.MapFrom(s => s.QuantityAllocated));
 
             CreateMap<PurchaseOrderLine, OrderLineDto>()
                 .EqualityComparison((a, b) => a.LineID == b.LineId)

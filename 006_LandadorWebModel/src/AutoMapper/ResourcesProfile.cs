@@ -74,7 +74,7 @@ namespace Landador.Web.Model.AutoMapper
                 .ForMember(d => d.SkillRatings, o =>
                     o.MapFrom(s => s.SkillRatings))
                 .ForPath(d => d.CustomFields.Numeric1, o =>
-                    o.MapFrom(s => s.Collections ? 1 : 0));
+                    o.MapFrom(s => s.Collections == true ? 1 : 0));
             CreateMap<ResourceSkillCategory, ResourceSkillCategoryDto>()
                 .EqualityComparison((a, b) => a.CategoryID == b.CategoryId)
                 .ReverseMap();

@@ -8,7 +8,7 @@ using Landador.Web.Model.Jobs;
 using System;
 using System.Linq;
 using System.Linq.Expressions;
-using File = Landador.Web.Data.Common.File;
+using File = Landador.Web.Data.Logistics.File;
 
 namespace Landador.Web.Model.AutoMapper;
 
@@ -57,8 +57,8 @@ public class SharedProfile : Profile
             .ReverseMap();
 
         // Captured as null here; these act as parameters for projections, so a query that supplies
-        // lookupDescription or lastModifiedDate can override them, otherwise Description gets no
-        // value from it and the date falls back to MinDate.
+        // lookupDescription or lastModifiedDate can override them. While lookupDescription is null,
+        // Description maps by name from the row and the date falls back to MinDate.
         IQueryable<LanguageTable>? lookupDescription = null;
         DateTime lastModifiedDate = DbEntity.MinDate;
         // LastModifiedDate takes the later of the row's date and the captured lastModifiedDate, so
@@ -66,7 +66,7 @@ public class SharedProfile : Profile
         CreateMap<Lookup, LookupObjectDto>()
             .ForMember(d => d.Code, o => o.MapFrom(s => s.CodeID))
             .ForMember(d => d.Order, o => o.MapFrom(s => s.DisplaySequence))
-            .ForMember(d => d.Description, o => o.MapFrom(s => lookupDescription))
+            .ForMember(d => d.Description, o => { if (lookupDescription != null) o.MapFrom(s => lookupDescription); })
             .ForMember(d => d.Active, o => o.Ignore())
             .ForMember(d => d.LastModifiedDate, o => o.MapFrom(s => s.LastModifiedDate > lastModifiedDate ? s.LastModifiedDate : lastModifiedDate))
             .ReverseMap()

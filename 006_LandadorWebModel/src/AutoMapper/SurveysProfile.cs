@@ -8,7 +8,9 @@ using LinqKit;
 using System;
 using System.Linq;
 using System.Linq.Expressions;
-using static AutoMapper.EquivalencyExpression.EquivalentExpressions;
+using AutoMapper.EquivalencyExpression;
+using Question = Landador.Web.Data.Surveys.Question;
+using QuestionOption = Landador.Web.Data.Surveys.QuestionOption;
 
 namespace Landador.Web.Model.AutoMapper
 {
@@ -40,14 +42,14 @@ namespace Landador.Web.Model.AutoMapper
                 // name, so the braces keep it local to this map.
                 IQueryable<LanguageTable> questionOptionDescription = null;
                 CreateMap<QuestionOption, QuestionOptionDto>()
-                    .ForMember(d => d.Description, o => o.MapFrom(s => Key2.Invoke(questionOptionDescription, s.Question.ID, s.Option.ToString())));
+                    .ForMember(d => d.Description, o => o.MapFrom(s => Key2.Invoke(questionOptionDescription, s.QuestionID, s.AnswerOptionID)));
             }
             CreateMap<QuestionResponseStatus, QuestionResponseStatusDto>();
             {
                 // Same parameter pattern as above, using the name questionText.
                 IQueryable<LanguageTable> questionText = null;
                 CreateMap<Question, QuestionDto>()
-                    .ForMember(d => d.Text, o => o.MapFrom(s => Key2.Invoke(questionText, s.ID, s.ID)));
+                    .ForMember(d => d.Text, o => o.MapFrom(s => Key2.Invoke(questionText, s.QuestionID, s.QuestionID)));
             }
             CreateMap<Response, BaseResponseDto>()
                 .ForMember(d => d.ResourceId, o => o.MapFrom(s => s.Job.ResourceID))
@@ -61,11 +63,11 @@ namespace Landador.Web.Model.AutoMapper
 
             // Collection items are matched by call ID, so existing activities are updated in place
             // rather than removed and re-added.
-            EqualityComparison<ResponseActivity, ResponseActivityDto>(CreateMap<ResponseActivity, ResponseActivityDto>(), (a, b) => a.CallID == b.CallId)
+            EquivalentExpressions.EqualityComparison<ResponseActivity, ResponseActivityDto>(CreateMap<ResponseActivity, ResponseActivityDto>(), (a, b) => a.CallID == b.CallId)
                 .ReverseMap()
                 .ForMember(d => d.Contact, o => o.Ignore());
 
-            EqualityComparison<ResponseAnswer, ResponseAnswerDto>(CreateMap<ResponseAnswer, ResponseAnswerDto>(), (a, b) => a.QuestionID == b.QuestionId)
+            EquivalentExpressions.EqualityComparison<ResponseAnswer, ResponseAnswerDto>(CreateMap<ResponseAnswer, ResponseAnswerDto>(), (a, b) => a.QuestionID == b.QuestionId)
                 .ForMember(d => d.Answer, o=>o.MapFrom(s=>s.AnswerString))
                 .ReverseMap()
                 .ForMember(d => d.Notes, o => o.MapFrom(s=>s.Notes??string.Empty))

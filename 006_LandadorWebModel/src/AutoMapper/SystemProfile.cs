@@ -23,18 +23,28 @@ namespace Landador.Web.Model.AutoMapper
             // EqualityComparison lets AutoMapper.Collection match existing link rows to incoming
             // key strings, so matching rows are updated in place and unmatched ones are added or
             // removed rather than the whole collection being rebuilt.
-            CreateMap<LoginProductCompany, string>().EqualityComparison((a, b) => a.CompanyID == b).ConvertUsing(c => c.CompanyID).ReverseMap().ForMember(d => d.CompanyID, o => o.MapFrom(s => s));
+            var loginProductCompany = CreateMap<LoginProductCompany, string>().EqualityComparison((a, b) => a.CompanyID == b);
+            loginProductCompany.ReverseMap().ForMember(d => d.CompanyID, o => o.MapFrom(s => s));
+            loginProductCompany.ConvertUsing(c => c.CompanyID);
 
-            CreateMap<RoleUser, string>().EqualityComparison((a, b) => a.RoleID == b).ConvertUsing(c => c.RoleID).ReverseMap().ForMember(d => d.RoleID, o => o.MapFrom(s => s));
+            var roleUser = CreateMap<RoleUser, string>().EqualityComparison((a, b) => a.RoleID == b);
+            roleUser.ReverseMap().ForMember(d => d.RoleID, o => o.MapFrom(s => s));
+            roleUser.ConvertUsing(c => c.RoleID);
 
-            CreateMap<ResourceUser, string>().EqualityComparison((a, b) => a.ResourceID == b).ConvertUsing(c=>c.ResourceID).ReverseMap().ForMember(d => d.ResourceID, o => o.MapFrom(s => s));
+            var resourceUser = CreateMap<ResourceUser, string>().EqualityComparison((a, b) => a.ResourceID == b);
+            resourceUser.ReverseMap().ForMember(d => d.ResourceID, o => o.MapFrom(s => s));
+            resourceUser.ConvertUsing(c=>c.ResourceID);
 
-            CreateMap<WarehouseUser, string>().EqualityComparison((a, b) => a.WarehouseID == b).ConvertUsing(d => d.WarehouseID).ReverseMap().ForMember(d => d.WarehouseID, o => o.MapFrom(s => s));
+            var warehouseUser = CreateMap<WarehouseUser, string>().EqualityComparison((a, b) => a.WarehouseID == b);
+            warehouseUser.ReverseMap().ForMember(d => d.WarehouseID, o => o.MapFrom(s => s));
+            warehouseUser.ConvertUsing(d => d.WarehouseID);
 
             // Each link collapses to "DealerID_BranchID", e.g. dealer "D1", branch "B2" give
             // "D1_B2". The reverse split takes parts [0] and [1], so an ID that itself contains
             // '_' is cut at the first one, and a key with no '_' throws on [1].
-            CreateMap<DealerUser, string>().EqualityComparison((a, b) => a.DealerID + "_" + a.BranchID == b).ConvertUsing(d => d.DealerID + "_" + d.BranchID).ReverseMap().ForMember(d => d.DealerID, o => o.MapFrom(s => s.Split('_', System.StringSplitOptions.None)[0])).ForMember(d => d.BranchID, o => o.MapFrom(s => s.Split('_', System.StringSplitOptions.None)[1]));
+            var dealerUser = CreateMap<DealerUser, string>().EqualityComparison((a, b) => a.DealerID + "_" + a.BranchID == b);
+            dealerUser.ReverseMap().ForMember(d => d.DealerID, o => o.MapFrom(s => s.Split('_', global::System.StringSplitOptions.None)[0])).ForMember(d => d.BranchID, o => o.MapFrom(s => s.Split('_', global::System.StringSplitOptions.None)[1]));
+            dealerUser.ConvertUsing(d => d.DealerID + "_" + d.BranchID);
             #endregion
 
 

@@ -25,5 +25,7 @@ namespace Landador.Web.Model.Common
       public List<LookupObjectDto> ResultCodes { get; set; }
 
       public bool? Used { get; set; }
+
+      public bool LinkedToJob { get; set; }
    }
 }

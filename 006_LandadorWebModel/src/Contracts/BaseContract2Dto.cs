@@ -1,4 +1,5 @@
 using Landador.Web.Model.Jobs;
+using Landador.Web.Model.Machines;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -55,12 +56,12 @@ namespace Landador.Web.Model.Contracts
          }
       }
 
-      [System.Text.Json.Serialization.JsonIgnore]
+      [global::System.Text.Json.Serialization.JsonIgnore]
       public List<CustomFieldDto> ExtraList { get; set; }
       /// <summary>
       /// Serialised as a key-to-value object through IKeyValue rather than as an array.
       /// </summary>
-      [System.Text.Json.Serialization.JsonConverter(typeof(AsDictionaryConverter<List<ContractTextDto>, ContractTextDto, string, string>))]
+      [global::System.Text.Json.Serialization.JsonConverter(typeof(AsDictionaryConverter<List<ContractTextDto>, ContractTextDto, string, string>))]
       public List<ContractTextDto> Fields { get; set; }
    }
 
@@ -104,10 +105,8 @@ namespace Landador.Web.Model.Contracts
    /// <summary>
    /// Machine under contract, with its coverage period and value.
    /// </summary>
-   public class ContractMachineDto
+   public class ContractMachineDto : MachineMasterDto
    {
-      public string MachineId { get; set; }
-
       public DateTime? Start { get; set; }
 
       public DateTime? End { get; set; }

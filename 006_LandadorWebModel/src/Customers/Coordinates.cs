@@ -38,7 +38,7 @@ namespace Landador.Web.Model.Customers
             // a comma-decimal locale, e.g. [-33.9, 18.4] becomes "-33.9,18.4".
             if (reader.TokenType == JsonTokenType.EndArray)
             {
-               return string.Join(",", list.Select(x => x.ToString(System.Globalization.CultureInfo.InvariantCulture)));
+               return string.Join(",", list.Select(x => x.ToString(global::System.Globalization.CultureInfo.InvariantCulture)));
             }
             if (reader.TokenType != JsonTokenType.Number)
             {
@@ -61,7 +61,7 @@ namespace Landador.Web.Model.Customers
          {
             try
             {
-               List<double> list = stringValue.Split(",").Select(x => double.Parse(x, System.Globalization.CultureInfo.InvariantCulture)).ToList();
+               List<double> list = stringValue.Split(",").Select(x => double.Parse(x, global::System.Globalization.CultureInfo.InvariantCulture)).ToList();
                writer.WriteStartArray();
                foreach (double l in list)
                {

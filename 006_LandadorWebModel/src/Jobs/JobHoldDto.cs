@@ -11,6 +11,12 @@ public class JobHoldDto
 {
     public string HoldId { get; set; }
 
+    /// <summary>
+    /// The whole HoldID as the data side keys it; a view over HoldId, so it is not sent twice.
+    /// </summary>
+    [JsonIgnore]
+    public string FullHoldId { get => HoldId; set => HoldId = value; }
+
     public string Status { get; set; }
 
     public string TypeId { get; set; }

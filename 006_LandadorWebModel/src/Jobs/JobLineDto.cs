@@ -3,7 +3,6 @@ using System.Text.Json.Serialization;
 using Landador.Web.Model.Customers;
 using Landador.Web.Model.Inventory;
 using Landador.Web.Model.Distribution;
-using Landador.Web.Model.Contacts;
 
 namespace Landador.Web.Model.Jobs;
 

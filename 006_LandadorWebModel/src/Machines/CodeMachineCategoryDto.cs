@@ -4,6 +4,10 @@ namespace Landador.Web.Model.Machines
     {
         public string ParentId { get; set; }
         public string Filter { get; set; }
+        public List<string> Close { get; set; }
+        public List<string> Component { get; set; }
+        public List<string> Diagnostic { get; set; }
+        public List<string> Fault { get; set; }
 
     }
 }

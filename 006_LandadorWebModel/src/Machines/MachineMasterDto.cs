@@ -41,6 +41,8 @@ namespace Landador.Web.Model.Machines
 
         [JsonConverter(typeof(AsArrayConverter<List<KeyValue>, KeyValue>))]
         public List<KeyValue> Categories { get; set; }
+        [JsonConverter(typeof(AsArrayConverter<List<KeyValue>, KeyValue>))]
+        public List<KeyValue> Skills { get; set; }
         /// <summary>
         /// Five slots back Field1 to Field5. Replacing the list with a shorter one makes the higher
         /// accessors throw.

@@ -36,6 +36,8 @@ namespace Landador.Web.Model.Machines
         [JsonIgnore]
         public List<CustomFieldDto>? ExtraList { get; set; }
         public List<AttachmentDto>? Attachments { get; set; }
+        [JsonConverter(typeof(AsArrayConverter<List<KeyValue>, KeyValue>))]
+        public List<KeyValue>? Skills { get; set; }
 
         public Dictionary<string, CustomFieldDto>? Extra
         {

@@ -1,4 +1,3 @@
-using Landador.Web.Model.Extensions;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;
 

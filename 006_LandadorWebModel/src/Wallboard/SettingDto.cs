@@ -9,5 +9,7 @@ namespace Landador.Web.Model.Wallboard {
 		public decimal? NumericValue { get; set; }
 		public string GroupID { get; set; }
 		public bool? Status { get; set; }
+		public string Tenant { get; set; }
+		public string Login { get; set; }
 	}
 }
