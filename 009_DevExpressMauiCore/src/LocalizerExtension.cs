@@ -10,7 +10,7 @@ namespace DevExpress.Maui.Core {
 	/// Because Key is the content property, it can be given as the extension's positional argument.
 	/// </summary>
 	[ContentProperty(nameof(Key))]
-	[RequireService(typeof(IProvideValueTarget))]
+	[RequireService(new[] { typeof(IProvideValueTarget) })]
 	public class LocalizerExtension : DynamicMarkupExtensionBase {
 		/// <summary>
 		/// The localizer is fetched once for all instances, when the type is first used.

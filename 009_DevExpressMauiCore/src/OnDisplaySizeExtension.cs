@@ -7,7 +7,7 @@ using DevExpress.Maui.Core.Internal;
 using Size = Microsoft.Maui.Graphics.Size;
 
 namespace DevExpress.Maui.Core {
-	[RequireService(typeof(IProvideValueTarget))]
+	[RequireService(new[] { typeof(IProvideValueTarget) })]
 	public class OnDisplaySizeExtension : MarkupExtensionBase<object> {
 		public IValueConverter Converter { get; set; }
 		public object ConverterParameter { get; set; }

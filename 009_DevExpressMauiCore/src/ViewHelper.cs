@@ -8,7 +8,8 @@ using Microsoft.Maui.Layouts;
 using Microsoft.Maui.Dispatching;
 #if !IOS && !ANDROID && !WINDOWS
 using IPlatformViewHandler = DevExpress.Maui.Core.IPlatformViewHandlerCore;
-using Profile = Microsoft.Maui.Controls.Profile;
+using Profile = Microsoft.Maui.Controls.Internals.Profile;
+using DevExpress.Maui.Core.Internal;
 namespace DevExpress.Maui.Core {
     public
 #else
@@ -21,7 +22,7 @@ namespace DevExpress.Maui.Core.Internal {
         public static object GetTag(BindableObject x) { return x.GetValue(TagProperty); }
         public static void SetTag(BindableObject x, object v) { x.SetValue(TagProperty, v); }
         internal static Microsoft.Maui.IPlatformViewHandler ToHandler(VisualElement view) {
-            return view.ToHandler(GetMauiContext(view));
+            return view.ToHandler(GetMauiContext(view)) as Microsoft.Maui.IPlatformViewHandler;
         }
         internal static Microsoft.Maui.IFontManager GetFontManager(Element element) {
             return GetMauiContext(element)?.Services.GetRequiredService<Microsoft.Maui.IFontManager>();

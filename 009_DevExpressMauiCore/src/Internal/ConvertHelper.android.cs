@@ -33,7 +33,7 @@ namespace DevExpress.Maui.Core.Internal {
             RegisterXamlTypeConverter(typeof(Color), () => new ColorTypeConverter());
             RegisterXamlTypeConverter(typeof(Brush), () => new BrushTypeConverter());
             RegisterXamlTypeConverter(typeof(LayoutOptions), () => new LayoutOptionsConverter());
-            RegisterXamlTypeConverter(typeof(GridLength), () => new GridLengthTypeConverter());
+            RegisterXamlTypeConverter(typeof(GridLength), () => new Microsoft.Maui.Converters.GridLengthTypeConverter());
             RegisterXamlTypeConverter(typeof(RowDefinitionCollection), () => new RowDefinitionCollectionTypeConverter());
             RegisterXamlTypeConverter(typeof(ColumnDefinitionCollection), () => new ColumnDefinitionCollectionTypeConverter());
             RegisterXamlTypeConverter(typeof(FontAttributes), () => new FontAttributesConverter());

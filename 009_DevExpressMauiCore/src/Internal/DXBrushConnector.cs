@@ -140,7 +140,7 @@ namespace DevExpress.Maui.Core.Internal {
         /// A null brush, or an empty immutable brush, counts as "no brush". An empty mutable brush
         /// does not count, because it may be filled in later.
         /// </summary>
-        bool IsNullBrush(Brush brush) { return brush == null || IsImmutableBrush(brush) && brush.IsNullOrEmpty(); }
+        bool IsNullBrush(Brush brush) { return brush == null || IsImmutableBrush(brush) && Brush.IsNullOrEmpty(brush); }
         void UpdateBrushBindingContext(Brush brush) {
             if (Parent == null || IsImmutableBrush(brush))
                 return;
@@ -167,7 +167,7 @@ namespace DevExpress.Maui.Core.Internal {
                 Brush = null;
                 // A null or empty brush falls back to the given color. For example, (Red, null)
                 // gives Color = Red and IsBrush = false.
-                if (brush.IsNullOrEmpty())
+                if (Brush.IsNullOrEmpty(brush))
                     Color = color;
                 else {
                     if (brush is SolidColorBrush brush2)
@@ -206,7 +206,7 @@ namespace DevExpress.Maui.Core.Internal {
             public Drawable ToPlatformBrush(Context context) {
                 if (Brush == null)
                     return null;
-                return PaintExtensions.ToDrawable(Brush, context);
+                return ((Paint)Brush).ToDrawable(context);
             }
         }
     }

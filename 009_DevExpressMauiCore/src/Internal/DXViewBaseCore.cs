@@ -137,7 +137,7 @@ namespace DevExpress.Maui.Core.Internal
 			public Color DefaultRippleColor { get; set; }
 			public virtual Thickness Padding {
 				get {
-					if(Owner.Padding.IsNaN())
+					if(Owner.Padding.IsNaN)
 						return DefaultPadding;
 					return Owner.Padding;
 				}
@@ -151,7 +151,7 @@ namespace DevExpress.Maui.Core.Internal
 			}
 			public virtual Thickness BorderThickness {
 				get {
-					if(Owner.BorderThickness.IsNaN())
+					if(Owner.BorderThickness.IsNaN)
 						return DefaultBorderThickness;
 					return Owner.BorderThickness;
 				}
@@ -370,8 +370,8 @@ namespace DevExpress.Maui.Core.Internal
 		bool coreUseRippleEffect;
 		RippleEffectPosition coreRippleEffectPosition;
 		protected internal object Tag {
-			get => this.GetTag();
-			set => this.SetTag(value);
+			get => ViewHelper.GetTag(this);
+			set => ViewHelper.SetTag(this, value);
 		}
 		#endregion
 		#region Events

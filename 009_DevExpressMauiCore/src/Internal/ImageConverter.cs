@@ -43,7 +43,7 @@ namespace DevExpress.Maui.Core.Internal {
         public static async Task<Drawable> ToPlatformImageAsync(this ImageSource imageSource, IMauiContext mauiContext) {
             var result = await imageSource.GetPlatformImageAsync(mauiContext);
             // A null service result yields null, not an exception.
-            return result?.Value;
+            return result?.Value as Drawable;
         }
 
         class ImageLoaderSetter : IImageSourcePartSetter, IImageSourcePart {
@@ -69,6 +69,7 @@ namespace DevExpress.Maui.Core.Internal {
             public void SetImageSource(Drawable platformImage) {
                 completion(platformImage);
             }
+            void IImageSourcePartSetter.SetImageSource(object platformImage) => SetImageSource(platformImage as Drawable);
 
             /// <summary>
             /// Loading state is not tracked, so this ignores every call.

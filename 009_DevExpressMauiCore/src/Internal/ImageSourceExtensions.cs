@@ -16,12 +16,12 @@ namespace DevExpress.Maui.Core.Internal {
         public static async Task WriteToStreamAsync(this IImageSource imageSource, IMauiContext mauiContext, Stream stream) {
             if(MainThread.IsMainThread)
                 throw new InvalidOperationException("This method cannot be called from the main thread.");
-            IImageSourceServiceResult<Drawable> platformImage = null;
+            IImageSourceServiceResult<object> platformImage = null;
             if(ON.iOS)
                 await MainThread.InvokeOnMainThreadAsync(async () => platformImage = await imageSource.GetPlatformImageAsync(mauiContext));
             else
                 platformImage = await imageSource.GetPlatformImageAsync(mauiContext);
-            PlatformImageToPngStream(platformImage.Value, stream);
+            PlatformImageToPngStream((Drawable)platformImage.Value, stream);
         }
         public static async Task<MemoryStream> GetStreamAsync(this IImageSource imageSource, IMauiContext mauiContext) {
             // The stream is rewound to 0 so the caller reads from the start, and the caller

@@ -1,6 +1,7 @@
 using System;
 using DevExpress.Maui.Editors;
 using DevExpress.Maui.Editors.Internal;
+using DevExpress.Maui.Core.Internal;
 using Microsoft.Maui.Controls;
 
 namespace DevExpress.Maui.DataGrid.Internal {

@@ -1,0 +1,164 @@
+// Additions to the Android stand-in (stubs/Android) that the control libraries 007-010 call: Views-area members written from their calls (plain values, no Java side). Partial parts of the stand-in's classes.
+using System;
+using System.Collections.Generic;
+using Android.Content;
+using Android.Graphics;
+using Android.Graphics.Drawables;
+using Android.Runtime;
+
+namespace Android.Views {
+    public enum MeasureSpecMode { Unspecified = 0, AtMost = -2147483648, Exactly = 1073741824 }
+    public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3, Outside = 4, PointerDown = 5, PointerUp = 6, Mask = 255 }
+    public enum LayoutDirection { Ltr = 0, Rtl = 1, Inherit = 2, Locale = 3 }
+    public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
+
+    public partial interface IViewParent {
+        void RequestDisallowInterceptTouchEvent(bool disallowIntercept);
+        IViewParent Parent { get; }
+        LayoutDirection LayoutDirection { get; }
+    }
+
+    /// <summary>Plain view state: size, layout, children, drawables, focus; no drawing happens here.</summary>
+    public partial class View : Drawable.ICallback {
+        public View(Context context) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { Context = context; }
+        public Context Context { get; }
+        public virtual IViewParent Parent { get; internal set; }
+        int left, top, right, bottom, measuredWidth, measuredHeight;
+        public int Left => left;
+        public int Top => top;
+        public int Right => right;
+        public int Bottom => bottom;
+        public int Width => right - left;
+        public int Height => bottom - top;
+        public int MeasuredWidth => measuredWidth;
+        public int MeasuredHeight => measuredHeight;
+        public virtual int MinimumWidth { get; set; }
+        public virtual int MinimumHeight { get; set; }
+        public virtual Drawable Background { get; set; }
+        public virtual LayoutDirection LayoutDirection { get; set; }
+        public virtual bool IsFocused { get; protected set; }
+        public virtual bool Focusable { get; set; }
+        public virtual bool FocusableInTouchMode { get; set; }
+        public virtual ViewStates Visibility { get; set; }
+        public virtual bool Enabled { get; set; } = true;
+        public virtual bool Clickable { get; set; }
+        public virtual float Alpha { get; set; } = 1;
+        public virtual float Elevation { get; set; }
+        public virtual void Measure(int widthMeasureSpec, int heightMeasureSpec) => OnMeasure(widthMeasureSpec, heightMeasureSpec);
+        protected virtual void OnMeasure(int widthMeasureSpec, int heightMeasureSpec) {
+            SetMeasuredDimension(MeasureSpec.GetSize(widthMeasureSpec), MeasureSpec.GetSize(heightMeasureSpec));
+        }
+        protected void SetMeasuredDimension(int measuredWidth, int measuredHeight) {
+            this.measuredWidth = measuredWidth;
+            this.measuredHeight = measuredHeight;
+        }
+        public virtual void Layout(int l, int t, int r, int b) {
+            left = l; top = t; right = r; bottom = b;
+        }
+        public virtual void Invalidate() { }
+        public virtual void RequestLayout() { }
+        public virtual void ForceLayout() { }
+        public virtual void InvalidateDrawable(Drawable drawable) { }
+        public virtual void ScheduleDrawable(Drawable who, Java.Lang.IRunnable what, long when) { }
+        public virtual void UnscheduleDrawable(Drawable who, Java.Lang.IRunnable what) { }
+        public virtual void OnDrawForeground(Canvas canvas) { }
+        protected virtual void OnDraw(Canvas canvas) { }
+        protected virtual void DispatchDraw(Canvas canvas) { }
+        protected virtual void OnAttachedToWindow() { }
+        protected virtual void OnDetachedFromWindow() { }
+        public virtual bool DispatchTouchEvent(MotionEvent e) => OnTouchEvent(e);
+        public virtual bool OnTouchEvent(MotionEvent e) => false;
+        public virtual void SetWillNotDraw(bool willNotDraw) { }
+        public virtual void SetBackgroundColor(Color color) => Background = new ColorDrawable(color);
+        public virtual void SetPadding(int left, int top, int right, int bottom) { PaddingLeft = left; PaddingTop = top; PaddingRight = right; PaddingBottom = bottom; }
+        public int PaddingLeft { get; private set; }
+        public int PaddingTop { get; private set; }
+        public int PaddingRight { get; private set; }
+        public int PaddingBottom { get; private set; }
+        public virtual bool RequestFocus() { IsFocused = Focusable; return IsFocused; }
+        public virtual void ClearFocus() { IsFocused = false; }
+        public virtual void SetOnClickListener(IOnClickListener l) { }
+        public virtual void SetOnTouchListener(IOnTouchListener l) { }
+
+        public static partial class MeasureSpec {
+            public static MeasureSpecMode GetMode(int measureSpec) => (MeasureSpecMode)(measureSpec & unchecked((int)0xC0000000));
+            public static int GetSize(int measureSpec) => measureSpec & 0x3FFFFFFF;
+            public static int MakeMeasureSpec(int size, MeasureSpecMode mode) => (size & 0x3FFFFFFF) | ((int)mode & unchecked((int)0xC0000000));
+        }
+    }
+
+    public abstract partial class ViewGroup : IViewParent {
+        readonly List<View> children = new List<View>();
+        protected ViewGroup(Context context) : base(context) { }
+        public int ChildCount => children.Count;
+        public View GetChildAt(int index) => index >= 0 && index < children.Count ? children[index] : null;
+        public int IndexOfChild(View child) => children.IndexOf(child);
+        public virtual void AddView(View child) => AddView(child, -1);
+        public virtual void AddView(View child, int index) {
+            if(index < 0 || index > children.Count) children.Add(child); else children.Insert(index, child);
+            child.Parent = this;
+        }
+        public virtual void RemoveView(View child) {
+            if(children.Remove(child)) child.Parent = null;
+        }
+        public virtual void RemoveViewAt(int index) => RemoveView(children[index]);
+        public virtual void RemoveAllViews() {
+            foreach(var child in children) child.Parent = null;
+            children.Clear();
+        }
+        public virtual void SetClipChildren(bool clipChildren) { }
+        public virtual void SetClipToPadding(bool clipToPadding) { }
+        public virtual void RequestDisallowInterceptTouchEvent(bool disallowIntercept) { }
+        public virtual bool OnInterceptTouchEvent(MotionEvent ev) => false;
+    }
+
+    public sealed partial class MotionEvent {
+        public MotionEventActions Action { get; set; }
+        public MotionEventActions ActionMasked => Action & MotionEventActions.Mask;
+        public int PointerCount { get; set; } = 1;
+        public float RawX { get; set; }
+        public float RawY { get; set; }
+        public float X { get; set; }
+        public float Y { get; set; }
+        public float GetX() => X;
+        public float GetY() => Y;
+    }
+
+    public partial class GestureDetector {
+        public GestureDetector(Context context, IOnGestureListener listener) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
+        public virtual bool OnTouchEvent(MotionEvent e) => false;
+        public partial interface IOnGestureListener { }
+        public partial class SimpleOnGestureListener : IOnGestureListener {
+            public SimpleOnGestureListener() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
+            public virtual bool OnDown(MotionEvent e) => false;
+            public virtual bool OnSingleTapUp(MotionEvent e) => false;
+            public virtual bool OnDoubleTap(MotionEvent e) => false;
+            public virtual void OnLongPress(MotionEvent e) { }
+            public virtual bool OnFling(MotionEvent e1, MotionEvent e2, float velocityX, float velocityY) => false;
+            public virtual bool OnScroll(MotionEvent e1, MotionEvent e2, float distanceX, float distanceY) => false;
+        }
+    }
+
+    public partial class ScaleGestureDetector : Java.Lang.Object {
+        public ScaleGestureDetector(Context context, IOnScaleGestureListener listener) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
+        public virtual bool OnTouchEvent(MotionEvent e) => false;
+        public float ScaleFactor { get; } = 1;
+        public float FocusX { get; }
+        public float FocusY { get; }
+        public partial interface IOnScaleGestureListener { }
+        public partial class SimpleOnScaleGestureListener : Java.Lang.Object, IOnScaleGestureListener {
+            public SimpleOnScaleGestureListener() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
+            public virtual bool OnScaleBegin(ScaleGestureDetector detector) => true;
+            public virtual bool OnScale(ScaleGestureDetector detector) => false;
+            public virtual void OnScaleEnd(ScaleGestureDetector detector) { }
+        }
+    }
+
+    public partial class ViewConfiguration : Java.Lang.Object {
+        ViewConfiguration() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
+        public static ViewConfiguration Get(Context context) => new ViewConfiguration();
+        public int ScaledTouchSlop { get; } = 8;
+        public int ScaledMinimumFlingVelocity { get; } = 50;
+        public int ScaledMaximumFlingVelocity { get; } = 8000;
+    }
+}
