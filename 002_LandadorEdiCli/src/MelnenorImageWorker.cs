@@ -47,10 +47,13 @@ namespace Landador.Edi.Cli
             using var context = GetContext();
 
             // Only attachments of jobs that have a reference number and whose EDI marker is still
-            // empty are selected, so each attachment is sent once.
-            var exports = await context.Jobs.AsSplitQuery().SelectMany(job => job.Attachments, (job, attachment) => new { job, attachment })
-               .Where(h => !string.IsNullOrEmpty(h.job.OurReferenceNumber) && string.IsNullOrEmpty(h.attachment.EdiField1))
-               .Select(h => new { h.job.JobID, h.job.OurReferenceNumber, Attachment = h.attachment }).ToListAsync();
+            // empty are selected, so each attachment is sent once. The jobs are loaded first, as an
+            // owned attachment is only tracked together with its job.
+            var exports = (await context.Jobs.AsSplitQuery()
+               .Where(job => !string.IsNullOrEmpty(job.OurReferenceNumber) && job.Attachments.Any(a => string.IsNullOrEmpty(a.EdiField1))).ToListAsync())
+               .SelectMany(job => job.Attachments, (job, attachment) => new { job, attachment })
+               .Where(h => string.IsNullOrEmpty(h.attachment.EdiField1))
+               .Select(h => new { h.job.JobID, h.job.OurReferenceNumber, Attachment = h.attachment }).ToList();
             // When nothing is pending, no counter is drawn and no connection is opened.
             if (!exports.Any()) return;
             using var ftpClient = new FtpClient(_ftpConfig.Host, _ftpConfig.User, _ftpConfig.Password);

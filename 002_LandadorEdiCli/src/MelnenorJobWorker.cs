@@ -9,7 +9,6 @@ using Landador.Web.Data.Equipment;
 using Landador.Web.Data.Finance;
 using Landador.Web.Data.Jobs;
 using Landador.Web.Data.System;
-using EFCore.BulkExtensions;
 using FluentFTP;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
@@ -209,7 +208,7 @@ public class MelnenorJobWorker : BaseBackgroundService
             using var ftpClient = new FtpClient(_ftpConfig.Host, _ftpConfig.User, _ftpConfig.Password);
             await ftpClient.ConnectAsync();
             await ftpClient.SetWorkingDirectoryAsync("/in");
-            var files = await ftpClient.GetListingAsync("VXJ*.in");
+            var files = (await ftpClient.GetListingAsync()).Where(f => f.Name.StartsWith("VXJ") && f.Name.EndsWith(".in")).ToArray();
 
             var toDelete = new List<string>();
             if (!files.Any())
@@ -240,7 +239,7 @@ public class MelnenorJobWorker : BaseBackgroundService
             foreach (var file in files)
             {
                 using var stream = new MemoryStream();
-                await ftpClient.DownloadStreamAsync(stream, file.Name, 0, null);
+                await ftpClient.DownloadAsync(stream, file.Name, 0, null);
                 // The name is queued for deletion before parsing, so a file whose rows are all
                 // rejected is still removed from the server. Its copy in the history folder is
                 // then the only record of it.
@@ -262,9 +261,8 @@ public class MelnenorJobWorker : BaseBackgroundService
                 {
                     var jobRecord = csv.GetRecord<MelnenorJobImport>();
 
-                    // A record with over-long fields is only logged with code 200. There is no
-                    // continue, so it still goes through the duplicate, date and model checks and
-                    // may be imported.
+                    // A record with over-long fields is logged with code 200 and skipped, as an
+                    // over-long value would fail the save on a database that checks lengths.
                     var test = CheckFieldLengths(jobRecord);
                     if (!string.IsNullOrEmpty(test))
                     {
@@ -283,6 +281,7 @@ public class MelnenorJobWorker : BaseBackgroundService
                             Text = "Field too long: " + test
                         };
                         context.ErrorLogs.Add(errorLog);
+                        continue;
                     }
 
                     // Checked against the database on every row. Each accepted row is saved before
@@ -499,6 +498,8 @@ public class MelnenorJobWorker : BaseBackgroundService
                     await context.SaveChangesAsync();
                 }
             }
+            // The rejection logs queued after the last accepted row.
+            await context.SaveChangesAsync();
 
             // Deletion waits until every file has been read and saved. An exception anywhere
             // before this point skips it, so all files stay on the server and are read again next
@@ -540,7 +541,7 @@ public class MelnenorJobWorker : BaseBackgroundService
                 await ftpClient.SetWorkingDirectoryAsync("/out");
 
                 // This query is only a definition. It is run again for the count, for the file
-                // rows, for the status update and for the logs, so each step sees the data as it
+                // rows, for the logs and for the status update, so each step sees the data as it
                 // is at that moment.
                 var query = context.Jobs.AsNoTracking()
                     .SelectMany(job => job.Messages, (job, msg) => new
@@ -648,23 +649,23 @@ public class MelnenorJobWorker : BaseBackgroundService
                                 // cut short.
                                 await writer.FlushAsync();
                                 stream1.Position = 0;
-                                await ftpClient.UploadStreamAsync(stream1, ediCounter + ".out", FtpRemoteExists.Overwrite);
+                                await ftpClient.UploadAsync(stream1, ediCounter + ".out", FtpRemoteExists.Overwrite);
+
+                                // The logs are read before the update below, which takes these
+                                // messages out of the filter.
+                                var logs = context.ErrorLogs;
+                                logs.AddRange(await query.Select(j => j.Log).ToArrayAsync());
 
                                 // Runs as one set-based update in the database, outside the change
                                 // tracker. Setting the status to "Snt" and the subject to the
                                 // counter takes these messages out of the filter above.
-                                var update = await query.Select(j => j.Message).BatchUpdateAsync(msg => new NotificationMessage
-                                {
-                                    ParentID = msg.ParentID,
-                                    Subject = ediCounter,
-                                    StatusID = "Snt",
-                                    SentDate = now,
-                                    LastModifiedDate = DateTime.Now,
-                                    LastModifiedBy = user,
-                                });
+                                var update = await query.Select(j => j.Message).ExecuteUpdateAsync(msg => msg
+                                    .SetProperty(m => m.Subject, ediCounter)
+                                    .SetProperty(m => m.StatusID, "Snt")
+                                    .SetProperty(m => m.SentDate, now)
+                                    .SetProperty(m => m.LastModifiedDate, DateTime.Now)
+                                    .SetProperty(m => m.LastModifiedBy, user));
 
-                                var logs = context.ErrorLogs;
-                                logs.AddRange(await query.Select(j => j.Log).ToArrayAsync());
                                 await context.SaveChangesAsync();
 
                                 Logger.LogInformation("{Worker} Export End. {ExportCount} {EdiCounter}", WorkerName, count, ediCounter);
@@ -689,10 +690,11 @@ public class MelnenorJobWorker : BaseBackgroundService
     }
 
     /// <summary>
-    /// Each scheduled run performs only the import.
+    /// Runs its export before its import on each scheduled pass, as the image worker does.
     /// </summary>
     protected override async Task ExecuteScheduleAsync(CancellationToken stoppingToken)
     {
+        await JobExport();
         await JobImport();
     }
 }

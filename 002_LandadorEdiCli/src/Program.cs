@@ -28,7 +28,7 @@ public class Program
                 Skip = skip
             }).Build();
             host.Run();
-        }, rootCommand.Options.ToArray());
+        }, (Option<string[]>)rootCommand.Options[0], (Option<string[]>)rootCommand.Options[1]);
         
         rootCommand.Invoke(args);
     }
