@@ -4,6 +4,7 @@
 // T-SQL forms the code sends (DATEDIFF datepart keywords, UPDATE ... OUTPUT INTO a table variable)
 // and schema-qualified DDL into SQLite's own.
 using System;
+using System.Collections.Concurrent;
 using System.Data.Common;
 using System.Globalization;
 using System.IO;
@@ -23,6 +24,10 @@ internal sealed class SqlServerStandIn : DbConnectionInterceptor, IDbCommandInte
     // The form in which the SQLite provider stores DateTime values.
     private const string DateFormat = "yyyy-MM-dd HH:mm:ss.FFFFFFF";
 
+    // Schemas that name the main database itself (SQLite can't attach its file again): their
+    // qualifier is dropped from the commands.
+    private readonly ConcurrentDictionary<string, bool> ownSchemas = new();
+
     public override void ConnectionOpened(DbConnection connection, ConnectionEndEventData eventData)
         => Prepare((SqliteConnection)connection, eventData.Context);
 
@@ -32,7 +37,7 @@ internal sealed class SqlServerStandIn : DbConnectionInterceptor, IDbCommandInte
         return Task.CompletedTask;
     }
 
-    private static void Prepare(SqliteConnection connection, DbContext? context)
+    private void Prepare(SqliteConnection connection, DbContext? context)
     {
         // Guids are stored as upper-case text; version 7 keeps them in creation order, as newsequentialid() does.
         connection.CreateFunction("newsequentialid", () => Guid.CreateVersion7().ToString().ToUpperInvariant());
@@ -51,7 +56,7 @@ internal sealed class SqlServerStandIn : DbConnectionInterceptor, IDbCommandInte
     /// starts, as the file beside the main one under the name its commands will carry once the
     /// context's command interceptors have rewritten them (a probe command goes through them).
     /// </summary>
-    private static void Attach(SqliteConnection connection, DbContext context)
+    private void Attach(SqliteConnection connection, DbContext context)
     {
         var schemas = context.Model.GetEntityTypes().Select(e => e.GetSchema()).OfType<string>().Distinct().ToList();
         if (schemas.Count == 0)
@@ -64,6 +69,12 @@ internal sealed class SqlServerStandIn : DbConnectionInterceptor, IDbCommandInte
             string name;
             using (var probe = commands.Create().Append(schema).Build().CreateDbCommand(parameters, Guid.NewGuid(), DbCommandMethod.ExecuteNonQuery))
                 name = probe.CommandText;
+            var file = connection.DataSource.Length == 0 ? string.Empty : Path.Combine(folder, name + ".db");
+            if (file.Length > 0 && file == connection.DataSource)
+            {
+                ownSchemas[schema] = true;
+                continue;
+            }
 
             using var attach = connection.CreateCommand();
             attach.CommandText = "SELECT COUNT(*) FROM pragma_database_list WHERE name = $name";
@@ -71,7 +82,7 @@ internal sealed class SqlServerStandIn : DbConnectionInterceptor, IDbCommandInte
             if ((long)attach.ExecuteScalar()! > 0)
                 continue;
             attach.CommandText = "ATTACH DATABASE $file AS $name";
-            attach.Parameters.AddWithValue("$file", connection.DataSource.Length == 0 ? string.Empty : Path.Combine(folder, name + ".db"));
+            attach.Parameters.AddWithValue("$file", file);
             attach.ExecuteNonQuery();
         }
     }
@@ -108,7 +119,8 @@ internal sealed class SqlServerStandIn : DbConnectionInterceptor, IDbCommandInte
 
     public DbCommand CommandInitialized(CommandEndEventData eventData, DbCommand result)
     {
-        var sql = DatePart.Replace(result.CommandText, "DATEDIFF('$1',");
+        var sql = ownSchemas.Keys.Aggregate(result.CommandText, (text, schema) => text.Replace($"\"{schema}\".", ""));
+        sql = DatePart.Replace(sql, "DATEDIFF('$1',");
         sql = TableVariable.Replace(sql, m => m.Groups["update"].Value + m.Groups["where"].Value
             + " RETURNING " + Regex.Replace(m.Groups["cols"].Value, @"INSERTED\.", "", RegexOptions.IgnoreCase) + ";");
         sql = IndexOn.Replace(sql, @"INDEX ""${db}"".""${index}"" ON ");

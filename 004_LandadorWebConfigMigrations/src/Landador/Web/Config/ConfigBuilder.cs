@@ -35,11 +35,12 @@ public static partial class ConfigBuilder
         connectionCommand.Add(new Option<string>("--password", getDefaultValue: () => string.Empty, "Password"));
         // Handler parameters bind to the options in the order they were added: server, database,
         // trusted, username, password.
-        connectionCommand.SetHandler(SetConnection, connectionCommand.Options.ToArray());
+        connectionCommand.SetHandler(SetConnection, (Option<string>)connectionCommand.Options[0], (Option<string>)connectionCommand.Options[1],
+            (Option<bool>)connectionCommand.Options[2], (Option<string>)connectionCommand.Options[3], (Option<string>)connectionCommand.Options[4]);
 
         var agentCommand = new Command("set-agent", "Set new Agent");
         agentCommand.Add(new Argument<string>("agent", getDefaultValue: () => @"", "Agent url"));
-        agentCommand.SetHandler(SetAgent, agentCommand.Arguments.ToArray());
+        agentCommand.SetHandler(SetAgent, (Argument<string>)agentCommand.Arguments[0]);
 
         //Db setup
         var getCommand = new Command("get-config", "Get current config");
@@ -49,7 +50,7 @@ public static partial class ConfigBuilder
         databaseCommand.Add(new Option<bool>("--force", getDefaultValue: () => false, "Force create existing database?"));
         databaseCommand.Add(new Option<string>("--tenant", getDefaultValue: () => "wallboard", "New tenant id"));
         databaseCommand.Add(new Option<string>("--name", getDefaultValue: () => "Wallboard", "Tenant description"));
-        databaseCommand.SetHandler(SetupDatabase, databaseCommand.Options.ToArray());
+        databaseCommand.SetHandler(SetupDatabase, (Option<bool>)databaseCommand.Options[0], (Option<string>)databaseCommand.Options[1], (Option<string>)databaseCommand.Options[2]);
 
         //Root
         var rootCommand = new RootCommand("")

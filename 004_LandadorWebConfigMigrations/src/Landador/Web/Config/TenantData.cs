@@ -15,11 +15,16 @@ public class TenantData
     private const string ApiUrl = "https://config-host.example/";
     private readonly LandadorContext _context;
     private readonly IHttpClientFactory _httpFactory;
+    private readonly string _apiUrl;
 
-    public TenantData(LandadorContext context, IHttpClientFactory httpFactory)
+    /// <summary>
+    /// apiUrl points at another configuration server than ApiUrl.
+    /// </summary>
+    public TenantData(LandadorContext context, IHttpClientFactory httpFactory, string apiUrl = null)
     {
         _context = context;
         _httpFactory = httpFactory;
+        _apiUrl = apiUrl ?? ApiUrl;
     }
 
     /// <summary>
@@ -77,7 +82,7 @@ public class TenantData
     {
         var client = _httpFactory.CreateClient();
 
-        var json = await client.GetStringAsync(ApiUrl + "config/languagescreens.json");
+        var json = await client.GetStringAsync(_apiUrl + "config/languagescreens.json");
         var dict = JsonSerializer.Deserialize<Dictionary<string, Dictionary<string, string>>>(json);
 
         // Each screen maps field IDs to texts; a file holding 2 screens of 3 fields each gives 6
@@ -98,7 +103,7 @@ public class TenantData
         });
         var mapper = mapperConfiguration.CreateMapper();
 
-        var settingsStr = await client.GetStringAsync(ApiUrl + "config/wallboardSettings.json");
+        var settingsStr = await client.GetStringAsync(_apiUrl + "config/wallboardSettings.json");
         var settings = JsonSerializer.Deserialize<SettingDto[]>(settingsStr); //Cannot deserialize straight into group setting because of Tenant & Login property
 
         foreach (var setting in settings!)

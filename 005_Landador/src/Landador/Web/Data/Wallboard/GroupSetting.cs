@@ -12,5 +12,7 @@ namespace Landador.Web.Data.Wallboard
         public decimal NumericValue { get; set; }
         public string GroupID { get; set; }
         public bool Status { get; set; }
+        public string Tenant { get; set; }
+        public string Login { get; set; }
     }
 }

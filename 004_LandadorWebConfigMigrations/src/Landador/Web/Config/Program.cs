@@ -1,0 +1,8 @@
+using System.CommandLine;
+
+namespace Landador.Web.Config;
+
+public static class Program
+{
+    public static Task<int> Main(string[] args) => ConfigBuilder.Build().InvokeAsync(args);
+}
