@@ -338,7 +338,7 @@ namespace Landador.Android.Client
             }
             catch
             {
-                var content = response.Error.Content;
+                var content = (response.Error as ApiException)?.Content;
                 LastError = content ?? String.Empty;
             }
             return null;

@@ -7,8 +7,6 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using CommunityToolkit.Mvvm.Input;
 
-using Landador.Android.Client.Services.WebApis;
-
 using Microsoft.Extensions.DependencyInjection;
 
 #endregion
@@ -32,5 +30,8 @@ public partial class LoadingPage : ContentPage
         var app = Application.Current;
         var validSession = await _webApi.HasValidSession();
         app.MainPage = validSession ? Ioc.Default.GetRequiredService<AppShell>() : Ioc.Default.GetRequiredService<LoginPage>();
+        // This page is the shell's first; with a valid session the shell moves on to home.
+        if (validSession)
+            await Shell.Current.GoToAsync("//home");
     }
 }

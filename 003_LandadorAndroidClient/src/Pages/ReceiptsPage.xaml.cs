@@ -1,5 +1,4 @@
 using CommunityToolkit.Maui.Behaviors;
-using Landador.Android.Client.Services.AlertService;
 using Landador.Android.Client.ViewModels;
 
 namespace Landador.Android.Client.Pages;

@@ -1,6 +1,5 @@
 using CommunityToolkit.Maui.Converters;
 using Landador.Android.Client.Pages;
-using Landador.Android.Client.Services;
 using Landador.Android.Client.ViewModels;
 using DevExpress.Maui.Core;
 using DevExpress.Maui.DataGrid;

@@ -1,0 +1,56 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+using Landador.Web.Model.Orders;
+using Landador.Web.Model.Stock;
+
+namespace Landador.Android.Client.ViewModels;
+
+/// <summary>
+/// What the scan pages share: the warehouse they work in, the Reverse switch, and the ScanDto that
+/// carries each scanned product to the server.
+/// </summary>
+public abstract partial class ScanPageViewModel : BaseViewModel
+{
+    [ObservableProperty]
+    [NotifyCanExecuteChangedFor(nameof(ActionCommand))]
+    private WarehouseMasterDto warehouse;
+
+    [ObservableProperty]
+    private List<WarehouseMasterDto> warehouses;
+
+    [ObservableProperty]
+    private bool reverse;
+
+    protected ScanPageViewModel(WebApi webApi) : base(webApi)
+    {
+    }
+
+    /// <summary>
+    /// Runs each time the page appears: the look-up lists load once, and the inputs reset while no
+    /// scan is running.
+    /// </summary>
+    protected override async Task Initialize()
+    {
+        await base.Initialize();
+        Warehouses ??= await WebApi.GetWarehouses(string.Empty);
+        Vehicles ??= await WebApi.GetVehicles(string.Empty);
+        if (!IsActive)
+            ResetInputs();
+    }
+
+    /// <summary>
+    /// The scanned product with the page's warehouse, vehicle and quantity; Reverse sends the
+    /// quantity negative, taking the scan back.
+    /// </summary>
+    protected ScanDto NewScan()
+    {
+        var quantity = int.TryParse(Quantity, out var typed) ? typed : 0;
+        return new ScanDto
+        {
+            WarehouseId = Warehouse?.Code,
+            Vehicle = Vehicle?.Code,
+            StockId = StockMaster?.Code,
+            SerialNumber = SerialNumber,
+            Quantity = Reverse ? -quantity : quantity
+        };
+    }
+}
