@@ -28,6 +28,9 @@ namespace Android.Graphics.Drawables {
         int[] colors;
         public virtual void SetColor(int argb) => color = argb;
         public virtual void SetColors(int[] colors) => this.colors = colors;
+        float[] cornerRadii;
+        /// <summary>The x and y radius of each corner: top-left, top-right, bottom-right, bottom-left.</summary>
+        public virtual void SetCornerRadii(float[] radii) => cornerRadii = radii;
     }
 }
 namespace Android.Graphics {
@@ -73,6 +76,7 @@ namespace Android.Graphics {
         public int Right { get; set; }
         public int Bottom { get; set; }
         public bool IsEmpty => Left >= Right || Top >= Bottom;
+        public void Set(int left, int top, int right, int bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
         public int Width() => Right - Left;
         public int Height() => Bottom - Top;
     }
@@ -105,6 +109,8 @@ namespace Android.Graphics.Drawables {
     using System;
     using Android.Runtime;
     public abstract partial class Drawable {
+        /// <summary>A drawable decoded from the stream; no image decoder exists here, so there is none (as for data Android cannot decode).</summary>
+        public static Drawable CreateFromStream(System.IO.Stream stream, string srcName) => null;
         public Rect Bounds { get; private set; } = new Rect();
         public virtual int IntrinsicWidth => -1;
         public virtual int IntrinsicHeight => -1;

@@ -106,6 +106,8 @@ namespace Android.Views {
             foreach(var child in children) child.Parent = null;
             children.Clear();
         }
+        /// <summary>Measures the child with the parent's measure specs.</summary>
+        protected virtual void MeasureChild(View child, int parentWidthMeasureSpec, int parentHeightMeasureSpec) => child.Measure(parentWidthMeasureSpec, parentHeightMeasureSpec);
         public virtual void SetClipChildren(bool clipChildren) { }
         public virtual void SetClipToPadding(bool clipToPadding) { }
         public virtual void RequestDisallowInterceptTouchEvent(bool disallowIntercept) { }
@@ -160,5 +162,86 @@ namespace Android.Views {
         public int ScaledTouchSlop { get; } = 8;
         public int ScaledMinimumFlingVelocity { get; } = 50;
         public int ScaledMaximumFlingVelocity { get; } = 8000;
+    }
+}
+
+namespace Android.Views {
+    using Android.Content;
+
+    [Flags]
+    public enum WindowManagerFlags { DimBehind = 2, NotTouchModal = 32, WatchOutsideTouch = 262144 }
+    [Flags]
+    public enum SystemUiFlags { Visible = 0, LightNavigationBar = 16, LightStatusBar = 8192 }
+
+    public partial class View {
+        /// <summary>The view's id; NoId (-1) until set.</summary>
+        public virtual int Id { get; set; } = -1;
+        public virtual SystemUiFlags SystemUiFlags { get; set; }
+        /// <summary>This view or the first descendant with the id, or null.</summary>
+        public virtual T FindViewById<T>(int id) where T : View {
+            if(Id == id && this is T self)
+                return self;
+            if(this is ViewGroup group)
+                for(int i = 0; i < group.ChildCount; i++) {
+                    T found = group.GetChildAt(i).FindViewById<T>(id);
+                    if(found != null)
+                        return found;
+                }
+            return null;
+        }
+    }
+
+    /// <summary>A dialog's or activity's window: its flags, bar color and top-level view.</summary>
+    public partial class Window : Java.Lang.Object {
+        public Window(Context context) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+            Context = context;
+            DecorView = new DecorViewGroup(context);
+        }
+        public Context Context { get; }
+        public WindowManagerFlags Flags { get; private set; }
+        public Android.Graphics.Color NavigationBarColor { get; private set; }
+        public ViewGroup DecorView { get; }
+        public virtual void AddFlags(WindowManagerFlags flags) => Flags |= flags;
+        public virtual void ClearFlags(WindowManagerFlags flags) => Flags &= ~flags;
+        public virtual void SetNavigationBarColor(Android.Graphics.Color color) => NavigationBarColor = color;
+
+        sealed class DecorViewGroup : ViewGroup {
+            public DecorViewGroup(Context context) : base(context) { }
+            protected override void OnLayout(bool changed, int l, int t, int r, int b) {
+                for(int i = 0; i < ChildCount; i++)
+                    GetChildAt(i).Layout(0, 0, r - l, b - t);
+            }
+        }
+    }
+}
+
+namespace Android.Views {
+    /// <summary>Places a box of the given size in a container by gravity flags.</summary>
+    public static partial class Gravity {
+        public static void Apply(GravityFlags gravity, int w, int h, Android.Graphics.Rect container, Android.Graphics.Rect outRect) {
+            int left = (gravity & GravityFlags.HorizontalGravityMask) switch {
+                GravityFlags.CenterHorizontal => container.Left + (container.Width() - w) / 2,
+                GravityFlags.Right => container.Right - w,
+                GravityFlags.FillHorizontal => container.Left,
+                _ => container.Left,
+            };
+            int top = (gravity & GravityFlags.VerticalGravityMask) switch {
+                GravityFlags.CenterVertical => container.Top + (container.Height() - h) / 2,
+                GravityFlags.Bottom => container.Bottom - h,
+                GravityFlags.FillVertical => container.Top,
+                _ => container.Top,
+            };
+            int right = (gravity & GravityFlags.HorizontalGravityMask) == GravityFlags.FillHorizontal ? container.Right : left + w;
+            int bottom = (gravity & GravityFlags.VerticalGravityMask) == GravityFlags.FillVertical ? container.Bottom : top + h;
+            outRect.Set(left, top, right, bottom);
+        }
+    }
+}
+
+namespace Android.Widget {
+    public partial class TextView {
+        /// <summary>Where the text sits in the view; top-start by default.</summary>
+        public virtual Android.Views.GravityFlags Gravity { get; set; } = Android.Views.GravityFlags.Top | Android.Views.GravityFlags.Start;
+        public virtual string Text { get; set; }
     }
 }

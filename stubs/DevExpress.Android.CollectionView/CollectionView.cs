@@ -48,14 +48,45 @@ namespace DevExpress.Android.CollectionView
             : base(javaReference, transfer)
         {
         }
+
+        public static DXLOrientation Vertical { get; } = new DXLOrientation(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+        public static DXLOrientation Horizontal { get; } = new DXLOrientation(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
     }
 
+    // A scroll of the native list, in pixels: the change and offset on each axis, the visible
+    // items, and the viewport's and content's sizes.
     public partial class ListViewScrolledEventArgs : global::Java.Lang.Object
     {
         protected ListViewScrolledEventArgs(IntPtr javaReference, JniHandleOwnership transfer)
             : base(javaReference, transfer)
         {
         }
+
+        public ListViewScrolledEventArgs(int deltaX, int deltaY, int offsetX, int offsetY, int firstVisibleItemIndex, int lastVisibleItemIndex, int viewportWidth, int viewportHeight, int extentWidth, int extentHeight)
+            : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            DeltaX = deltaX;
+            DeltaY = deltaY;
+            OffsetX = offsetX;
+            OffsetY = offsetY;
+            FirstVisibleItemIndex = firstVisibleItemIndex;
+            LastVisibleItemIndex = lastVisibleItemIndex;
+            ViewportWidth = viewportWidth;
+            ViewportHeight = viewportHeight;
+            ExtentWidth = extentWidth;
+            ExtentHeight = extentHeight;
+        }
+
+        public int DeltaX { get; }
+        public int DeltaY { get; }
+        public int OffsetX { get; }
+        public int OffsetY { get; }
+        public int FirstVisibleItemIndex { get; }
+        public int LastVisibleItemIndex { get; }
+        public int ViewportWidth { get; }
+        public int ViewportHeight { get; }
+        public int ExtentWidth { get; }
+        public int ExtentHeight { get; }
     }
 
     // Turns IListViewListener calls into the events of the view that created it. A question

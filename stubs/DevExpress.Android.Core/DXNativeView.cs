@@ -1,5 +1,6 @@
 // Stand-in for the control vendor's DXNativeView (Android core library): the view group its native
-// controls derive from, measuring through OnMeasureCore.
+// controls derive from, measuring through OnMeasureCore, with the largest size (in pixels) the MAUI
+// view allows it.
 using System;
 using Android.Runtime;
 
@@ -13,5 +14,8 @@ namespace DevExpress.Android.Core
         }
 
         protected abstract global::Android.Util.Size OnMeasureCore(int widthMeasureSpec, int heightMeasureSpec);
+
+        public int MaximumWidth { get; set; } = int.MaxValue;
+        public int MaximumHeight { get; set; } = int.MaxValue;
     }
 }

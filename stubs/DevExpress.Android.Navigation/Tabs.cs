@@ -1,5 +1,6 @@
 // Stand-in for the control vendor's tab types (Android navigation library): the tab appearance with
-// its property-change listener, the header item model, tab sizes and paddings, and the tab item view.
+// its property-change listener, the header item model, tab sizes and paddings, and the tab item view;
+// the members the MAUI tab view sets on them keep their values here.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -175,5 +176,126 @@ namespace DevExpress.Android.Navigation.Tabs.Views
         protected override void OnLayout(bool changed, int l, int t, int r, int b)
         {
         }
+    }
+}
+
+namespace DevExpress.Android.Navigation.Tabcontrol
+{
+    using DevExpress.Android.Navigation.Tabs.Models;
+
+    // The tab control's look as the MAUI tab view sets it.
+    public partial class TabControlAppearance
+    {
+        public TabControlAppearance()
+            : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+        }
+
+        public HeaderItemAppearance HeaderItemAppearance { get; } = new HeaderItemAppearance();
+        public Padding HeaderPanelPadding { get; set; } = new Padding();
+        public int HeaderPanelBackgroundColor { get; set; }
+        public float HeaderPanelIndent { get; set; }
+        public float HeaderPanelItemSpacing { get; set; }
+        public int HeaderIndicatorColor { get; set; }
+        public float HeaderIndicatorHeight { get; set; }
+        public bool HeaderIndicatorVisibility { get; set; } = true;
+        public bool HeaderPanelShadowVisibility { get; set; }
+        public float HeaderPanelShadowHeight { get; set; }
+        public int HeaderPanelShadowColorStart { get; set; }
+        public int HeaderPanelShadowRadius { get; set; }
+    }
+}
+
+namespace DevExpress.Android.Navigation.Tabs.Models
+{
+    using global::Android.Graphics.Drawables;
+    using DevExpress.Android.Navigation.Common;
+
+    // One tab header: its text, icon or own view, layout and appearance.
+    public partial class HeaderItemModel
+    {
+        public HeaderItemModel(string text, Drawable icon)
+            : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            Text = text;
+            Icon = icon;
+        }
+
+        public string Text { get; set; }
+        public Drawable Icon { get; set; }
+        public global::Android.Views.View View { get; set; }
+        public HeaderElements HeaderVisibleElements { get; set; } = HeaderElements.Default;
+        public Position HeaderIconPosition { get; set; } = Position.Default;
+        public HeaderItemAppearance HeaderItemAppearance { get; } = new HeaderItemAppearance();
+        // Null sizes: the tab control's header settings apply.
+        public TabSize HeaderHeight { get; private set; }
+        public TabSize HeaderWidth { get; private set; }
+
+        public void SetHeaderHeight(TabSize size) => HeaderHeight = size;
+        public void SetHeaderWidth(TabSize size) => HeaderWidth = size;
+    }
+
+    // The header settings every tab of a tab control starts from.
+    public partial class TabItemSettings
+    {
+        public TabItemSettings()
+            : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+        }
+
+        public HeaderElements ItemHeaderVisibleElements { get; set; } = HeaderElements.Default;
+        public Position ItemHeaderIconPosition { get; set; } = Position.Default;
+        public TabSize ItemHeaderHeight { get; set; }
+        public TabSize ItemHeaderWidth { get; set; }
+    }
+
+    // A tab length: absolute (Size), star (fills what is left) or auto (fits its content), with limits.
+    public partial class TabSize
+    {
+        public TabSize(float size, float minSize, float maxSize, bool isStar, bool isAuto)
+            : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            Size = size;
+            MinSize = minSize;
+            MaxSize = maxSize;
+            IsStar = isStar;
+            IsAuto = isAuto;
+        }
+
+        public float Size { get; }
+        public float MinSize { get; }
+        public float MaxSize { get; }
+        public bool IsStar { get; }
+        public bool IsAuto { get; }
+    }
+
+    public sealed partial class Padding
+    {
+        public Padding()
+            : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+        }
+
+        public float Left { get; set; }
+        public float Top { get; set; }
+        public float Right { get; set; }
+        public float Bottom { get; set; }
+    }
+
+    // The header appearance's reset calls: each goes to the Java side, which drops the value set on
+    // the item so the tab control's value applies again.
+    public static partial class HeaderItemAppearanceResets
+    {
+        static unsafe void Reset(HeaderItemAppearance appearance, string method)
+            => appearance.JniPeerMembers.InstanceMethods.InvokeVirtualVoidMethod(method + ".()V", appearance, null);
+
+        public static void ResetItemHeaderColor(this HeaderItemAppearance appearance) => Reset(appearance, "resetItemHeaderColor");
+        public static void ResetIconColor(this HeaderItemAppearance appearance) => Reset(appearance, "resetIconColor");
+        public static void ResetItemHeaderIconSpacing(this HeaderItemAppearance appearance) => Reset(appearance, "resetItemHeaderIconSpacing");
+        public static void ResetItemHeaderFont(this HeaderItemAppearance appearance) => Reset(appearance, "resetItemHeaderFont");
+        public static void ResetItemHeaderFontSize(this HeaderItemAppearance appearance) => Reset(appearance, "resetItemHeaderFontSize");
+        public static void ResetSelectedIconColor(this HeaderItemAppearance appearance) => Reset(appearance, "resetSelectedIconColor");
+        public static void ResetSelectedItemHeaderColor(this HeaderItemAppearance appearance) => Reset(appearance, "resetSelectedItemHeaderColor");
+        public static void ResetSelectedItemHeaderBackgroundColor(this HeaderItemAppearance appearance) => Reset(appearance, "resetSelectedItemHeaderBackgroundColor");
     }
 }

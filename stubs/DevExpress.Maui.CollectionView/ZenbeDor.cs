@@ -16,14 +16,11 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
 
 namespace DevExpress.Maui.CollectionView {
-    /// <summary>The kind of row a position shows.</summary>
-    public enum ItemViewType { Item, SelectedItem, Group, Header, Footer }
-
     /// <summary>
     /// A scrolling list of items (ItemsSource shown through ItemTemplate), between the optional
     /// header and footer of ZenbeDorBase. Item handles are the items' indexes in ItemsSource.
     /// </summary>
-    public class ZenbeDor : ZenbeDorBase, IZenbeDor {
+    public partial class ZenbeDor : ZenbeDorBase, IZenbeDor {
         public static readonly BindableProperty ItemsSourceProperty = BindableProperty.Create(nameof(ItemsSource), typeof(IEnumerable), typeof(ZenbeDor), null,
             propertyChanged: (b, ov, nv) => ((ZenbeDor)b).OnItemsSourceChanged((IEnumerable)ov, (IEnumerable)nv));
         public static readonly BindableProperty ItemTemplateProperty = BindableProperty.Create(nameof(ItemTemplate), typeof(DataTemplate), typeof(ZenbeDor), null,
@@ -123,11 +120,57 @@ namespace DevExpress.Maui.CollectionView {
         #endregion
     }
 
-    /// <summary>A swipe item of the collection view: a view shown beside the swiped item.</summary>
-    public abstract class SwipeItemBase : Element {
+    /// <summary>
+    /// A swipe item of the collection view: a view of Width shown beside the swiped item on
+    /// BackgroundColor. A tap raises Tap and runs Command (with CommandParameter, or the item).
+    /// </summary>
+    public abstract class SwipeItemBase : Element, ISwipeItem {
+        public static readonly BindableProperty BackgroundColorProperty = BindableProperty.Create(nameof(BackgroundColor), typeof(Color), typeof(SwipeItemBase), null);
+        public static readonly BindableProperty WidthProperty = BindableProperty.Create(nameof(Width), typeof(double), typeof(SwipeItemBase), 100d);
+        public static readonly BindableProperty IsVisibleProperty = BindableProperty.Create(nameof(IsVisible), typeof(bool), typeof(SwipeItemBase), true);
+        public static readonly BindableProperty CommandProperty = BindableProperty.Create(nameof(Command), typeof(System.Windows.Input.ICommand), typeof(SwipeItemBase), null);
+        public static readonly BindableProperty CommandParameterProperty = BindableProperty.Create(nameof(CommandParameter), typeof(object), typeof(SwipeItemBase), null);
         SwipeItemActualAppearance actualAppearance;
         public SwipeItemActualAppearance ActualAppearance => actualAppearance ??= new SwipeItemActualAppearance();
+        public Color BackgroundColor { get => (Color)GetValue(BackgroundColorProperty); set => SetValue(BackgroundColorProperty, value); }
+        public double Width { get => (double)GetValue(WidthProperty); set => SetValue(WidthProperty, value); }
+        public bool IsVisible { get => (bool)GetValue(IsVisibleProperty); set => SetValue(IsVisibleProperty, value); }
+        public System.Windows.Input.ICommand Command { get => (System.Windows.Input.ICommand)GetValue(CommandProperty); set => SetValue(CommandProperty, value); }
+        public object CommandParameter { get => GetValue(CommandParameterProperty); set => SetValue(CommandParameterProperty, value); }
+        public event EventHandler<SwipeItemTapEventArgs> Tap;
         protected abstract View GetView();
+
+        /// <summary>Shown when visible and not cancelled by a SwipeItemShowing handler.</summary>
+        bool ISwipeItem.ActualIsVisible => IsVisible && !((ISwipeItem)this).IsCanceled;
+        bool ISwipeItem.IsCanceled { get; set; }
+        Color ISwipeItem.BackgroundColor => BackgroundColor ?? ThemeManager.Theme.Scheme.Primary;
+        double ISwipeItem.Size => Width;
+        View ISwipeItem.View => GetView();
+        void ISwipeItem.DoTap(int itemHandle, object item) {
+            Tap?.Invoke(this, new SwipeItemTapEventArgs(itemHandle, item));
+            object parameter = CommandParameter ?? item;
+            if(Command?.CanExecute(parameter) == true)
+                Command.Execute(parameter);
+        }
+    }
+    /// <summary>A swipe item as the native list shows it.</summary>
+    public interface ISwipeItem {
+        bool ActualIsVisible { get; }
+        bool IsCanceled { get; set; }
+        Color BackgroundColor { get; }
+        /// <summary>The item's width (height in a horizontal list).</summary>
+        double Size { get; }
+        View View { get; }
+        void DoTap(int itemHandle, object item);
+    }
+    /// <summary>A tap on a swipe item of the item with the handle.</summary>
+    public class SwipeItemTapEventArgs : EventArgs {
+        public SwipeItemTapEventArgs(int itemHandle, object item) {
+            ItemHandle = itemHandle;
+            Item = item;
+        }
+        public int ItemHandle { get; }
+        public object Item { get; }
     }
     /// <summary>The look a swipe item's caption gets from the theme.</summary>
     public class SwipeItemActualAppearance {
@@ -175,10 +218,52 @@ namespace DevExpress.Maui.CollectionView {
 
 namespace DevExpress.Maui.CollectionView.Internal {
     /// <summary>What the item view provider and the native view ask of the collection view.</summary>
+    /// <summary>The kind of row a position shows.</summary>
+    public enum ItemViewType { Item, SelectedItem, Group, Header, Footer }
+
     public interface IZenbeDor {
         DataTemplate GetTemplate(int visibleIndex, out bool isSelectedItemTemplate);
         object GetInfo(int visibleIndex, bool update);
         ItemViewType GetViewTypeByIndex(int visibleIndex);
+        // The native list's rows ("nodes"): one per visible position while items are not grouped.
+        int NodeCount { get; }
+        bool IsItemsSourceGrouped { get; }
+        int CalculateNodePosition(int visibleIndex);
+        int GetStartVisibleIndexInNode(int nodePosition);
+        int GetStartVisibleIndexInNodeByItem(int visibleIndex);
+        int GetEndVisibleIndexInNodeByItem(int visibleIndex);
+        bool IsItem(int visibleIndex);
+        int GetItemHandleByVisibleIndex(int visibleIndex);
+        object GetItem(int itemHandle);
+        LayoutOrientation Orientation { get; }
+        bool IsGridLayout { get; }
+        bool UseRippleEffect { get; }
+        Color RippleColor { get; }
+        RippleEffectPosition RippleEffectPosition { get; }
+        // What the native list reports: taps, drags, pull-to-refresh, load-more, scrolling and swipes.
+        void ItemTap(int visibleIndex);
+        void ItemTapConfirmed(int visibleIndex);
+        void ItemDoubleTap(int visibleIndex);
+        void ItemLongPress(int visibleIndex);
+        bool CanDragItem(int visibleIndex);
+        bool CanDropItem(int sourceVisibleIndex, int targetVisibleIndex);
+        void Drop(int sourceVisibleIndex, int targetVisibleIndex);
+        bool CanPullToRefreshExecute();
+        void StartPullToRefresh();
+        bool CanLoadMoreExecute();
+        void StartLoadMore();
+        void RaiseScrolled(double delta, double offset, int firstVisibleItemIndex, int lastVisibleItemIndex, double viewportSize, double extentSize);
+        /// <summary>Asks the SwipeItemShowing handlers; false when one of them cancelled the item.</summary>
+        bool RaiseSwipeItemShowing(ISwipeItem item, int visibleIndex, bool isStartSwipeItem);
+    }
+    /// <summary>An item view that carries swipe items on its start and end sides.</summary>
+    public interface ISwipeContainer {
+        IEnumerable<ISwipeItem> StartSwipeItems { get; }
+        IEnumerable<ISwipeItem> EndSwipeItems { get; }
+        FullSwipeMode FullSwipeMode { get; }
+    }
+    /// <summary>The row info the native list's test hooks read.</summary>
+    public class ElementViewInfo {
     }
     /// <summary>The platform list the NativeViewController drives.</summary>
     public interface INativeView {

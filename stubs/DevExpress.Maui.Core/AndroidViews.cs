@@ -186,7 +186,9 @@ namespace DevExpress.Maui.Core.Internal {
             platform.RecognizeSwipe = swipe != null;
         }
     }
+}
 
+namespace DevExpress.Maui.Core.Android.Internal {
     /// <summary>Reads and builds Android measure specs in device-independent units.</summary>
     public static class MeasureSpecHelper {
         public static MeasureSpecMode GetMode(int measureSpec) => AView.MeasureSpec.GetMode(measureSpec);
@@ -197,9 +199,7 @@ namespace DevExpress.Maui.Core.Internal {
             return GetMode(measureSpec) == MeasureSpecMode.Unspecified ? double.PositiveInfinity : context.FromPixels(GetSize(measureSpec));
         }
     }
-}
 
-namespace DevExpress.Maui.Core.Android.Internal {
     /// <summary>How taps are told apart: as separate events, or as one click per press.</summary>
     public enum RecognitionModeTap { SeparateEvents, ButtonClickBehavior }
     /// <summary>Which directions pan and swipe recognize.</summary>
@@ -245,6 +245,8 @@ namespace DevExpress.Maui.Core.Android.Internal {
         public float BottomRight { get; }
     }
     public static class PixelConversionExtensions {
+        /// <summary>A length in device-independent units as whole pixels.</summary>
+        public static int ToNative(this double value, Context context) => (int)context.ToPixels(value);
         public static PixelThickness ToPixelsThickness(this Context context, Thickness value) =>
             new PixelThickness(context.ToPixels(value.Left), context.ToPixels(value.Top), context.ToPixels(value.Right), context.ToPixels(value.Bottom));
         public static PixelCornerRadius ToPixelsCornerRadius(this Context context, CornerRadius value) =>
@@ -311,6 +313,8 @@ namespace DevExpress.Maui.Core.Internal {
             }
         }
         public void ShowRippleLayer() => rippleEffect?.ShowRippleLayer();
+        /// <summary>Shows the ripple spreading from the touch point (in pixels).</summary>
+        public void ShowRippleLayer(float x, float y) => rippleEffect?.ShowRippleLayer(x, y);
         public void HideRippleLayer() => rippleEffect?.HideRippleLayer();
         protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec) {
             if(element is not IView view) {

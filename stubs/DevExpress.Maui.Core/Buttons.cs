@@ -3,6 +3,7 @@
 // show their content (text, a view or a template) beside an optional icon, and that raise Clicked
 // and run their command when tapped. Written from the app's and the library's calls only.
 using System;
+using System.Collections.Generic;
 using System.Windows.Input;
 using DevExpress.Maui.Core.Internal;
 using Microsoft.Maui;
@@ -52,7 +53,7 @@ namespace DevExpress.Maui.Core {
             PressedScaleProperty = registrar.Create(nameof(PressedScale), 0.98);
             UseRippleEffectProperty = registrar.Create(nameof(UseRippleEffect), false, (x, ov, nv) => x.UpdateCoreProperties());
             FontSizeProperty = registrar.Create(nameof(FontSize), double.NaN, (x, ov, nv) => x.OnAppearancePropertyChanged());
-            FontAttributesProperty = registrar.Create(nameof(FontAttributes), (FontAttributes?)null, (x, ov, nv) => x.OnAppearancePropertyChanged());
+            FontAttributesProperty = registrar.Create(nameof(FontAttributes), Microsoft.Maui.Controls.FontAttributes.None, (x, ov, nv) => x.OnAppearancePropertyChanged());
             FontFamilyProperty = registrar.Create(nameof(FontFamily), (string)null, (x, ov, nv) => x.OnAppearancePropertyChanged());
             TextColorProperty = registrar.Create(nameof(TextColor), (Color)null, (x, ov, nv) => x.OnAppearancePropertyChanged());
             IconColorProperty = registrar.Create(nameof(IconColor), (Color)null, (x, ov, nv) => x.OnAppearancePropertyChanged());
@@ -75,7 +76,7 @@ namespace DevExpress.Maui.Core {
         public double PressedScale { get => (double)GetValue(PressedScaleProperty); set => SetValue(PressedScaleProperty, value); }
         public bool UseRippleEffect { get => (bool)GetValue(UseRippleEffectProperty); set => SetValue(UseRippleEffectProperty, value); }
         public double FontSize { get => (double)GetValue(FontSizeProperty); set => SetValue(FontSizeProperty, value); }
-        public FontAttributes? FontAttributes { get => (FontAttributes?)GetValue(FontAttributesProperty); set => SetValue(FontAttributesProperty, value); }
+        public FontAttributes FontAttributes { get => (FontAttributes)GetValue(FontAttributesProperty); set => SetValue(FontAttributesProperty, value); }
         public string FontFamily { get => (string)GetValue(FontFamilyProperty); set => SetValue(FontFamilyProperty, value); }
         public Color TextColor { get => (Color)GetValue(TextColorProperty); set => SetValue(TextColorProperty, value); }
         public Color IconColor { get => (Color)GetValue(IconColorProperty); set => SetValue(IconColorProperty, value); }
@@ -237,7 +238,7 @@ namespace DevExpress.Maui.Core {
             }
             public double IconIndent => double.IsNaN(Owner.IconIndent) ? DefaultIconIndent : Owner.IconIndent;
             public double FontSize => double.IsNaN(Owner.FontSize) ? DefaultFontSize : Owner.FontSize;
-            public FontAttributes FontAttributes => Owner.FontAttributes ?? DefaultFontAttributes;
+            public FontAttributes FontAttributes => Owner.IsSet(FontAttributesProperty) ? Owner.FontAttributes : DefaultFontAttributes;
             public virtual Color TextColor => Owner.TextColor ?? DefaultTextColor;
             public virtual Color IconColor => Owner.IconColor ?? DefaultIconColor;
         }
@@ -250,7 +251,17 @@ namespace DevExpress.Maui.Core {
     /// <summary>A button that switches IsChecked on each tap.</summary>
     public class DXToggleButton : DXButtonBase {
         public static readonly BindableProperty IsCheckedProperty = new BPRegistrar<DXToggleButton>().Create(nameof(IsChecked), false, (x, ov, nv) => x.OnIsCheckedChanged(ov, nv), mode: BindingMode.TwoWay);
+        public static readonly BindableProperty GroupNameProperty = new BPRegistrar<DXToggleButton>().Create(nameof(GroupName), (string)null, (x, ov, nv) => x.OnGroupNameChanged(nv));
+        /// <summary>Marks an element whose toggle buttons form groups of their own (by GroupName).</summary>
+        public static readonly BindableProperty IsGroupScopeProperty = new BPRegistrar<DXToggleButton>().CreateAttached<BindableObject, bool>("GetIsGroupScope", false);
+        public static bool GetIsGroupScope(BindableObject target) => (bool)target.GetValue(IsGroupScopeProperty);
+        public static void SetIsGroupScope(BindableObject target, bool value) => target.SetValue(IsGroupScopeProperty, value);
+        static readonly List<WeakReference<DXToggleButton>> groupedButtons = new List<WeakReference<DXToggleButton>>();
+
         public bool IsChecked { get => (bool)GetValue(IsCheckedProperty); set => SetValue(IsCheckedProperty, value); }
+        /// <summary>Buttons with the same GroupName in the same group scope check one at a time.</summary>
+        public string GroupName { get => (string)GetValue(GroupNameProperty); set => SetValue(GroupNameProperty, value); }
+        public event EventHandler<ValueChangedEventArgs<bool>> CheckedChanged;
 
         protected new ToggleButtonAppearance ActualAppearance => (ToggleButtonAppearance)base.ActualAppearance;
         protected override Appearance CreateActualAppearance() => new ToggleButtonAppearance(this);
@@ -262,6 +273,39 @@ namespace DevExpress.Maui.Core {
         }
         protected virtual void OnIsCheckedChanged(bool oldValue, bool newValue) {
             UpdateCoreProperties();
+            if(newValue && GroupName != null)
+                UncheckGroup();
+            CheckedChanged?.Invoke(this, new ValueChangedEventArgs<bool>(oldValue, newValue));
+        }
+        void OnGroupNameChanged(string groupName) {
+            lock(groupedButtons) {
+                groupedButtons.RemoveAll(x => !x.TryGetTarget(out var button) || button == this);
+                if(groupName != null)
+                    groupedButtons.Add(new WeakReference<DXToggleButton>(this));
+            }
+            if(IsChecked && groupName != null)
+                UncheckGroup();
+        }
+        /// <summary>Unchecks the other checked buttons of this button's group in its scope.</summary>
+        void UncheckGroup() {
+            Element scope = GetGroupScope(this);
+            List<DXToggleButton> others = new List<DXToggleButton>();
+            lock(groupedButtons)
+                foreach(var reference in groupedButtons)
+                    if(reference.TryGetTarget(out var button) && button != this && button.IsChecked && button.GroupName == GroupName && GetGroupScope(button) == scope)
+                        others.Add(button);
+            foreach(var button in others)
+                button.IsChecked = false;
+        }
+        /// <summary>The nearest ancestor marked as a group scope, or the top of the element tree.</summary>
+        static Element GetGroupScope(Element element) {
+            Element scope = element;
+            for(Element e = element.Parent; e != null; e = e.Parent) {
+                scope = e;
+                if(GetIsGroupScope(e))
+                    break;
+            }
+            return scope;
         }
 
         /// <summary>Adds the checked-state colors; while checked they replace the normal ones.</summary>

@@ -47,6 +47,13 @@ namespace DevExpress.Maui.Core.Internal {
             for(int i = index + count - 1; i >= index; i--)
                 RemoveAt(i);
         }
+        /// <summary>The index of the first item that matches, or -1.</summary>
+        public int FindIndex(Predicate<T> match) {
+            for(int i = 0; i < Count; i++)
+                if(match(this[i]))
+                    return i;
+            return -1;
+        }
         /// <summary>Runs the action for each item; with reverse set, from the last item to the first.</summary>
         public void ForEach(Action<T> action, bool reverse = false) {
             T[] items = this.ToArray();

@@ -89,7 +89,11 @@ namespace DevExpress.Maui.Core {
     using DevExpress.Maui.Core.Internal;
 
     /// <summary>Where to put the item scrolled to, relative to the viewport; the default only makes it visible.</summary>
-    public enum DXScrollToPosition { MakeVisible, Start, Center, End }
+    public enum DXScrollToPosition {
+        MakeVisible, Start, Center, End,
+        /// <summary>The edge the list starts from (Start) and the edge it ends at (End).</summary>
+        Near = Start, Far = End
+    }
 
     /// <summary>A border that shows its content, with the font size and color given to text content.</summary>
     public class DXContentPresenter : DXBorder {

@@ -60,6 +60,11 @@ namespace DevExpress.Maui.DataGrid {
         public static readonly BindableProperty RowSpanProperty = Create<GridColumn, int>(nameof(RowSpan), 1);
         public static readonly BindableProperty ColumnSpanProperty = Create<GridColumn, int>(nameof(ColumnSpan), 1);
         public static readonly BindableProperty FixedStyleProperty = Create<GridColumn, FixedStyle>(nameof(FixedStyle), FixedStyle.None);
+        public static readonly BindableProperty AllowAutoFilterProperty = Create<GridColumn, bool>(nameof(AllowAutoFilter), true);
+        public static readonly BindableProperty ShowFilterIconProperty = Create<GridColumn, bool?>(nameof(ShowFilterIcon), null);
+        public static readonly BindableProperty HorizontalHeaderAlignmentProperty = Create<GridColumn, TextAlignment>(nameof(HorizontalHeaderAlignment), TextAlignment.Start);
+        public static readonly BindableProperty HeaderCaptionLineBreakModeProperty = Create<GridColumn, LineBreakMode>(nameof(HeaderCaptionLineBreakMode), LineBreakMode.TailTruncation);
+        public static readonly BindableProperty TotalSummaryTemplateProperty = Create<GridColumn, DataTemplate>(nameof(TotalSummaryTemplate), null);
 
         public string FieldName { get => (string)GetValue(FieldNameProperty); set => SetValue(FieldNameProperty, value); }
         public string Caption { get => (string)GetValue(CaptionProperty); set => SetValue(CaptionProperty, value); }
@@ -97,6 +102,13 @@ namespace DevExpress.Maui.DataGrid {
         public int RowSpan { get => (int)GetValue(RowSpanProperty); set => SetValue(RowSpanProperty, value); }
         public int ColumnSpan { get => (int)GetValue(ColumnSpanProperty); set => SetValue(ColumnSpanProperty, value); }
         public FixedStyle FixedStyle { get => (FixedStyle)GetValue(FixedStyleProperty); set => SetValue(FixedStyleProperty, value); }
+        /// <summary>Whether the auto filter row offers a filter editor for this column.</summary>
+        public bool AllowAutoFilter { get => (bool)GetValue(AllowAutoFilterProperty); set => SetValue(AllowAutoFilterProperty, value); }
+        /// <summary>The column's own filter icon setting; null takes the grid's ShowFilterIcon.</summary>
+        public bool? ShowFilterIcon { get => (bool?)GetValue(ShowFilterIconProperty); set => SetValue(ShowFilterIconProperty, value); }
+        public TextAlignment HorizontalHeaderAlignment { get => (TextAlignment)GetValue(HorizontalHeaderAlignmentProperty); set => SetValue(HorizontalHeaderAlignmentProperty, value); }
+        public LineBreakMode HeaderCaptionLineBreakMode { get => (LineBreakMode)GetValue(HeaderCaptionLineBreakModeProperty); set => SetValue(HeaderCaptionLineBreakModeProperty, value); }
+        public DataTemplate TotalSummaryTemplate { get => (DataTemplate)GetValue(TotalSummaryTemplateProperty); set => SetValue(TotalSummaryTemplateProperty, value); }
 
         /// <summary>The type of the bound field, read from the data source.</summary>
         public Type FieldType { get; internal set; }
@@ -108,6 +120,50 @@ namespace DevExpress.Maui.DataGrid {
         public ColumnActualAppearance ActualAppearance => actualAppearance ??= new ColumnActualAppearance(this);
 
         internal abstract void Accept(IGridColumnVisitor visitor);
+
+        #region in-place editing
+        /// <summary>Called when the open editor's value changes, so the platform grid redraws the cell.</summary>
+        internal Action ValueChangedAction { get; set; }
+        /// <summary>The in-place editor of a cell (or of the auto filter row): a check edit for check box columns, a text edit otherwise.</summary>
+        internal virtual VisualElement CreateEditor(int rowHandle) {
+            object value = rowHandle >= 0 ? Grid?.GetCellValue(rowHandle, FieldName) : AutoFilterValue;
+            if(this is CheckBoxColumn) {
+                var checkEdit = new CheckEdit { IsChecked = value is bool isChecked && isChecked };
+                checkEdit.PropertyChanged += OnEditorPropertyChanged;
+                return checkEdit;
+            }
+            var textEdit = new TextEdit { Text = value?.ToString(), IsReadOnly = ActualIsReadOnly };
+            textEdit.PropertyChanged += OnEditorPropertyChanged;
+            return textEdit;
+        }
+        void OnEditorPropertyChanged(object sender, PropertyChangedEventArgs e) {
+            if(e.PropertyName == nameof(TextEdit.Text) || e.PropertyName == nameof(CheckEdit.IsChecked))
+                ValueChangedAction?.Invoke();
+        }
+        internal virtual object GetEditValue(VisualElement editor) => editor switch {
+            CheckEdit checkEdit => checkEdit.IsChecked,
+            TextEdit textEdit => textEdit.Text,
+            _ => null,
+        };
+        internal virtual void UpdateEditableViewContent(VisualElement editor, object value) {
+            switch(editor) {
+                case CheckEdit checkEdit:
+                    checkEdit.IsChecked = value is bool isChecked && isChecked;
+                    break;
+                case TextEdit textEdit:
+                    textEdit.Text = value?.ToString();
+                    break;
+            }
+        }
+        /// <summary>An editor that opens takes the focus.</summary>
+        internal virtual void OnOpenEditableView(VisualElement editor) => editor?.Focus();
+        /// <summary>Filters the grid by the value (the auto filter row's editor value); a value equal to the current one is skipped unless ignoreWhenSame is false.</summary>
+        internal void ApplyAutoFilterValue(object value, bool ignoreWhenSame = true) {
+            if(ignoreWhenSame && Equals(AutoFilterValue, value))
+                return;
+            AutoFilterValue = value;
+        }
+        #endregion
     }
 
     /// <summary>How a column's values are compared when sorted.</summary>
@@ -197,17 +253,14 @@ namespace DevExpress.Maui.DataGrid {
         void OnColumnPropertyChanged(object sender, PropertyChangedEventArgs e) => ColumnPropertyChanged?.Invoke(sender, e);
     }
 
-    public class TextColumn : GridColumn {
-        public static readonly BindableProperty MaskProperty = Create<TextColumn, string>(nameof(Mask), null);
-        public static readonly BindableProperty MaskPlaceholderCharProperty = Create<TextColumn, char>(nameof(MaskPlaceholderChar), '_');
-        public static readonly BindableProperty LineBreakModeProperty = Create<TextColumn, LineBreakMode>(nameof(LineBreakMode), LineBreakMode.TailTruncation);
-        public static readonly BindableProperty TextDecorationsProperty = Create<TextColumn, TextDecorations>(nameof(TextDecorations), TextDecorations.None);
-        public static readonly BindableProperty FontSizeProperty = Create<TextColumn, double>(nameof(FontSize), double.NaN);
-        public static readonly BindableProperty FontFamilyProperty = Create<TextColumn, string>(nameof(FontFamily), null);
-        public static readonly BindableProperty FontAttributesProperty = Create<TextColumn, FontAttributes?>(nameof(FontAttributes), null);
-        public static readonly BindableProperty FontColorProperty = Create<TextColumn, Color>(nameof(FontColor), null);
-        public string Mask { get => (string)GetValue(MaskProperty); set => SetValue(MaskProperty, value); }
-        public char MaskPlaceholderChar { get => (char)GetValue(MaskPlaceholderCharProperty); set => SetValue(MaskPlaceholderCharProperty, value); }
+    /// <summary>A column that shows its values as text, with its own font settings over the cell appearance.</summary>
+    public abstract class TextColumnBase : GridColumn {
+        public static readonly BindableProperty LineBreakModeProperty = Create<TextColumnBase, LineBreakMode>(nameof(LineBreakMode), LineBreakMode.TailTruncation);
+        public static readonly BindableProperty TextDecorationsProperty = Create<TextColumnBase, TextDecorations>(nameof(TextDecorations), TextDecorations.None);
+        public static readonly BindableProperty FontSizeProperty = Create<TextColumnBase, double>(nameof(FontSize), double.NaN);
+        public static readonly BindableProperty FontFamilyProperty = Create<TextColumnBase, string>(nameof(FontFamily), null);
+        public static readonly BindableProperty FontAttributesProperty = Create<TextColumnBase, FontAttributes?>(nameof(FontAttributes), null);
+        public static readonly BindableProperty FontColorProperty = Create<TextColumnBase, Color>(nameof(FontColor), null);
         public LineBreakMode LineBreakMode { get => (LineBreakMode)GetValue(LineBreakModeProperty); set => SetValue(LineBreakModeProperty, value); }
         public TextDecorations TextDecorations { get => (TextDecorations)GetValue(TextDecorationsProperty); set => SetValue(TextDecorationsProperty, value); }
         public double FontSize { get => (double)GetValue(FontSizeProperty); set => SetValue(FontSizeProperty, value); }
@@ -219,6 +272,34 @@ namespace DevExpress.Maui.DataGrid {
         internal string GetActualFontFamily() => FontFamily ?? ActualAppearance.FontFamily;
         internal FontAttributes GetActualFontAttributes() => FontAttributes ?? ActualAppearance.FontAttributes;
         internal Color GetActuaFontColor() => FontColor ?? ActualAppearance.FontColor;
+    }
+    /// <summary>A text column that shows a prefix and a suffix beside the value, in their own font.</summary>
+    public abstract class AffixTextColumnBase : TextColumnBase {
+        public static readonly BindableProperty PrefixProperty = Create<AffixTextColumnBase, string>(nameof(Prefix), null);
+        public static readonly BindableProperty SuffixProperty = Create<AffixTextColumnBase, string>(nameof(Suffix), null);
+        public static readonly BindableProperty AffixIndentProperty = Create<AffixTextColumnBase, double>(nameof(AffixIndent), 4d);
+        public static readonly BindableProperty AffixFontSizeProperty = Create<AffixTextColumnBase, double>(nameof(AffixFontSize), double.NaN);
+        public static readonly BindableProperty AffixFontFamilyProperty = Create<AffixTextColumnBase, string>(nameof(AffixFontFamily), null);
+        public static readonly BindableProperty AffixFontAttributesProperty = Create<AffixTextColumnBase, FontAttributes?>(nameof(AffixFontAttributes), null);
+        public static readonly BindableProperty AffixColorProperty = Create<AffixTextColumnBase, Color>(nameof(AffixColor), null);
+        public string Prefix { get => (string)GetValue(PrefixProperty); set => SetValue(PrefixProperty, value); }
+        public string Suffix { get => (string)GetValue(SuffixProperty); set => SetValue(SuffixProperty, value); }
+        public double AffixIndent { get => (double)GetValue(AffixIndentProperty); set => SetValue(AffixIndentProperty, value); }
+        public double AffixFontSize { get => (double)GetValue(AffixFontSizeProperty); set => SetValue(AffixFontSizeProperty, value); }
+        public string AffixFontFamily { get => (string)GetValue(AffixFontFamilyProperty); set => SetValue(AffixFontFamilyProperty, value); }
+        public FontAttributes? AffixFontAttributes { get => (FontAttributes?)GetValue(AffixFontAttributesProperty); set => SetValue(AffixFontAttributesProperty, value); }
+        public Color AffixColor { get => (Color)GetValue(AffixColorProperty); set => SetValue(AffixColorProperty, value); }
+        /// <summary>Unset affix settings take the column's text settings.</summary>
+        internal double GetActualAffixFontSize() => double.IsNaN(AffixFontSize) ? GetActuaFontSize() : AffixFontSize;
+        internal string GetActualAffixFontFamily() => AffixFontFamily ?? GetActualFontFamily();
+        internal FontAttributes GetActualAffixFontAttributes() => AffixFontAttributes ?? GetActualFontAttributes();
+        internal Color GetActualAffixColor() => AffixColor ?? GetActuaFontColor();
+    }
+    public class TextColumn : AffixTextColumnBase {
+        public static readonly BindableProperty MaskProperty = Create<TextColumn, string>(nameof(Mask), null);
+        public static readonly BindableProperty MaskPlaceholderCharProperty = Create<TextColumn, char>(nameof(MaskPlaceholderChar), '_');
+        public string Mask { get => (string)GetValue(MaskProperty); set => SetValue(MaskProperty, value); }
+        public char MaskPlaceholderChar { get => (char)GetValue(MaskPlaceholderCharProperty); set => SetValue(MaskPlaceholderCharProperty, value); }
         internal override void Accept(IGridColumnVisitor visitor) => visitor.Visit(this);
     }
     public class MultilineTextColumn : TextColumn {
@@ -246,6 +327,18 @@ namespace DevExpress.Maui.DataGrid {
     public class TemplateColumn : GridColumn {
         public static readonly BindableProperty EditTemplateProperty = Create<TemplateColumn, DataTemplate>(nameof(EditTemplate), null);
         public DataTemplate EditTemplate { get => (DataTemplate)GetValue(EditTemplateProperty); set => SetValue(EditTemplateProperty, value); }
+        /// <summary>The open template editor.</summary>
+        internal VisualElement Editor { get; set; }
+        /// <summary>The edit template for the row (a selector picks it by the row item); null when the column has none.</summary>
+        internal DataTemplate GetEditTemplate(int rowHandle) =>
+            EditTemplate is DataTemplateSelector selector ? selector.SelectTemplate(rowHandle >= 0 ? Grid?.GetRowItem(rowHandle) : null, Grid) : EditTemplate;
+        /// <summary>The template editor of a cell, bound to its CellData.</summary>
+        internal VisualElement CreateEditor(int rowHandle, CellData cellData) {
+            var editor = (VisualElement)GetEditTemplate(rowHandle)?.CreateContent() ?? CreateEditor(rowHandle);
+            editor.BindingContext = cellData;
+            editor.Parent = Grid;
+            return editor;
+        }
         internal override void Accept(IGridColumnVisitor visitor) => visitor.Visit(this);
     }
 
@@ -255,6 +348,8 @@ namespace DevExpress.Maui.DataGrid {
         public IEnumerable ItemsSource { get => (IEnumerable)GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
         /// <summary>The list the editor offers.</summary>
         public IList ActualValues => ItemsSource as IList ?? ItemsSource?.Cast<object>().ToList();
+        /// <summary>The value a list item stands for: its ValueMember, or the item itself.</summary>
+        public object GetActualValue(object item) => GetMember(item, ValueMember);
         /// <summary>The text of the list item whose ValueMember is value (or the item itself when there is no ValueMember).</summary>
         public string GetActualDisplayText(object value) {
             if(ItemsSource != null) {

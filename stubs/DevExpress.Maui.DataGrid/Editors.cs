@@ -1,7 +1,8 @@
 // Stand-in for the parts of the control vendor's MAUI editors and data form that the grid uses
 // (the autocomplete editor, editor enums and formatting helpers, and the data form items the grid
-// builds for its edit form). The app's editors (TextEdit, ComboBoxEdit ...) stand in
-// stubs/DevExpress.Maui.Editors. Written from the grid's calls only.
+// builds for its edit form, the check edit's tap state), the argument guard and the element's MAUI
+// context helper. The app's editors (TextEdit, ComboBoxEdit ...) stand in stubs/DevExpress.Maui.Editors.
+// Written from the grid's calls only.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -146,5 +147,33 @@ namespace DevExpress.Maui.DataGrid {
         /// <summary>The template for the item: a selector's choice, or the template itself.</summary>
         public static DataTemplate SelectTemplate(this DataTemplate template, object item, BindableObject container) =>
             template is DataTemplateSelector selector ? selector.SelectTemplate(item, container) : template;
+    }
+}
+
+namespace DevExpress.Maui.Editors {
+    /// <summary>The state a check edit takes when tapped.</summary>
+    public static class CheckEditStateHelper {
+        /// <summary>A two-state check edit toggles; the indeterminate state is never entered from a tap on it.</summary>
+        public static bool GetNextValue(bool isChecked, bool allowIndeterminateInput) => !isChecked;
+    }
+}
+
+namespace DevExpress.Utils {
+    /// <summary>Argument checks.</summary>
+    public static class Guard {
+        public static void ArgumentNotNull(object value, string name) {
+            if(value == null)
+                throw new System.ArgumentNullException(name);
+        }
+    }
+}
+
+namespace DevExpress.Maui.Core.Internal {
+    using Microsoft.Maui;
+    using Microsoft.Maui.Controls;
+
+    public static class ElementMauiContextExtensions {
+        /// <summary>The MAUI context of the element or of its nearest ancestor that has one, or null.</summary>
+        public static IMauiContext GetMauiContext(this Element element) => DevExpress.Maui.Core.ViewHelper.GetMauiContext(element);
     }
 }

@@ -31,6 +31,7 @@ namespace DevExpress.Maui.DataGrid {
         public object Value { get => GetValue(ValueProperty); set => SetValue(ValueProperty, value); }
         public string DisplayText { get; set; }
         public bool IsValueChanged { get; set; }
+        public bool IsSelected { get; set; }
     }
 
     /// <summary>The look of one data cell, which a CustomCellAppearance handler may change.</summary>

@@ -78,6 +78,8 @@ public class CheckEdit : View
     public bool IsChecked { get => (bool)GetValue(IsCheckedProperty); set => SetValue(IsCheckedProperty, value); }
     public string Label { get => (string)GetValue(LabelProperty); set => SetValue(LabelProperty, value); }
     public CheckBoxPosition CheckBoxPosition { get => (CheckBoxPosition)GetValue(CheckBoxPositionProperty); set => SetValue(CheckBoxPositionProperty, value); }
+    // Read by the data grid's Android editor provider.
+    public bool AllowIndeterminateInput { get; set; }
 }
 
 /// <summary>

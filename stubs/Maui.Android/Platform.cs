@@ -96,9 +96,56 @@ namespace Microsoft.Maui.Controls.Platform {
 }
 
 namespace Microsoft.Maui.Platform {
+    public static class PlatformViewExtensions {
+        /// <summary>Takes the view out of its parent view group, if it has one.</summary>
+        public static void RemoveFromParent(this global::Android.Views.View view) {
+            if(view?.Parent is global::Android.Views.ViewGroup parent)
+                parent.RemoveView(view);
+        }
+    }
+
+    public static class PlatformElementExtensions {
+        /// <summary>The view's handler (created for it in the context when it has none), as its Android handler.</summary>
+        public static IPlatformViewHandler ToHandler(this Microsoft.Maui.Controls.VisualElement view, IMauiContext context) =>
+            ViewExtensions.ToHandler((IView)view, context) as IPlatformViewHandler;
+    }
+
     public static class KeyboardContextExtensions {
         /// <summary>There is no soft keyboard on this machine; showing or hiding it does nothing.</summary>
         public static void ShowKeyboard(this Context context, global::Android.Views.View view) { }
         public static void HideKeyboard(this Context context, global::Android.Views.View view) { }
+    }
+}
+
+namespace Microsoft.Maui {
+    using System.Threading.Tasks;
+
+    public static class PlatformImageSourceExtensions {
+        /// <summary>Loads the image through the context's image services and hands the drawable (or null) to finished.</summary>
+        public static void LoadImage(this IImageSource source, IMauiContext mauiContext, Action<IImageSourceServiceResult<Drawable>> finished = null) {
+            _ = LoadImageAsync(source, mauiContext, finished);
+        }
+        static async Task LoadImageAsync(IImageSource source, IMauiContext mauiContext, Action<IImageSourceServiceResult<Drawable>> finished) {
+            IImageSourceServiceResult<object> result = source == null ? null : await source.GetPlatformImageAsync(mauiContext);
+            finished?.Invoke(result == null ? null : new DrawableResult(result.Value as Drawable, result.IsResolutionDependent, result.Dispose));
+        }
+
+        sealed class DrawableResult : IImageSourceServiceResult<Drawable> {
+            readonly Action dispose;
+            public DrawableResult(Drawable value, bool isResolutionDependent, Action dispose) {
+                Value = value;
+                IsResolutionDependent = isResolutionDependent;
+                this.dispose = dispose;
+            }
+            public Drawable Value { get; }
+            public bool IsResolutionDependent { get; }
+            public bool IsDisposed { get; private set; }
+            public void Dispose() {
+                if(IsDisposed)
+                    return;
+                IsDisposed = true;
+                dispose?.Invoke();
+            }
+        }
     }
 }

@@ -16,7 +16,7 @@ namespace DevExpress.Maui.Core.Internal {
             var image = await imageSource.ToPlatformImageAsync();
             await dispatcher.DispatchAsync(() => setImageAction(image));
         }
-        public static Task SetPlatformImageAsync(IDispatcher dispatcher, ImageSource imageSource, Action<Drawable> setImageAction) {
+        public static Task SetPlatformImageAsync(this IDispatcher dispatcher, ImageSource imageSource, Action<Drawable> setImageAction) {
             return SetPlatformImageCoreAsync(dispatcher, imageSource, setImageAction);
         }
         /// <summary>

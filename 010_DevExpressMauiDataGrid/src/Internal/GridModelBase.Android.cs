@@ -29,6 +29,8 @@ namespace DevExpress.Maui.DataGrid.Internal
         static Microsoft.Maui.PropertyMapper<Microsoft.Maui.IView, Microsoft.Maui.Handlers.ViewHandler> Mapper = new Microsoft.Maui.PropertyMapper<Microsoft.Maui.IView, Microsoft.Maui.Handlers.ViewHandler>(Microsoft.Maui.Handlers.ViewHandler.ViewMapper);
         GridControl gridControl;
         bool isViewCreated;
+        // Android's handler base gives its MAUI context's Android context; plain MAUI's has none.
+        Context Context => MauiContext?.Services.GetService(typeof(Context)) as Context;
         public DataGridViewHandler() : base(Mapper)
         {
         }

@@ -15,6 +15,7 @@ using DevExpress.Maui.Controls.Android.Internal;
 using Java.Interop;
 using TabControl = DevExpress.Android.Navigation.TabControl;
 using FragmentManager = AndroidX.Fragment.App.FragmentManager;
+using Activity = Android.App.Activity;
 
 
 namespace DevExpress.Maui.Controls.Android.Internal {

@@ -65,7 +65,7 @@ namespace DevExpress.Maui.DataGrid.Android.Internal {
             element.Parent = dataGridView;
             return new MivaFenViewContainer(context, element, template);
         }
-        protected CellData GetBindingContext(int rowIndex, string fieldName, object reuseCellData) {
+        protected CellData GetBindingContext(int rowIndex, string fieldName, object reuseCellData = null) {
             return dataGridView.UpdateOrCreateCellData(rowIndex, fieldName, reuseCellData);
         }
 
