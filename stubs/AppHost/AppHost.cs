@@ -9,12 +9,16 @@ namespace Landador.Android.Client.Host;
 
 public sealed class AppHost
 {
-    private AppHost(MauiApp mauiApp, Application application, Window window, HostDialogs dialogs)
+    private readonly IMauiContext _context;
+    private Page _shown;
+
+    private AppHost(MauiApp mauiApp, Application application, Window window, HostDialogs dialogs, IMauiContext context)
     {
         MauiApp = mauiApp;
         Application = application;
         Window = window;
         Dialogs = dialogs;
+        _context = context;
     }
 
     public MauiApp MauiApp { get; }
@@ -23,7 +27,8 @@ public sealed class AppHost
     public HostDialogs Dialogs { get; }
 
     /// <summary>
-    /// The page the user sees: the window's page, or the shell's current page within it.
+    /// The page the user sees: the window's page, or the shell's current page within it (the top of
+    /// its navigation and modal stacks).
     /// </summary>
     public Page CurrentPage => Window.Page is Shell shell ? shell.CurrentPage : Window.Page;
 
@@ -48,14 +53,15 @@ public sealed class AppHost
         var windowHandler = new HostElementHandler();
         windowHandler.SetMauiContext(context);
         window.Handler = windowHandler;
+        var host = new AppHost(mauiApp, application, window, dialogs, context);
         // Android gives each page the window shows a platform view; here a handler of its own.
         window.PropertyChanged += (s, e) =>
         {
             if (e.PropertyName == nameof(Window.Page))
-                Show(window.Page, context);
+                host.Present();
         };
-        Show(window.Page, context);
-        return new AppHost(mauiApp, application, window, dialogs);
+        host.Present();
+        return host;
     }
 
     /// <summary>
@@ -69,45 +75,40 @@ public sealed class AppHost
         return CurrentPage;
     }
 
-    private static void Show(Page page, IMauiContext context)
+    /// <summary>
+    /// Shows what the app has put on screen: Android's shell renderer creates the page of the content
+    /// the shell shows in its window (the shell reports a navigation once that page exists), and the
+    /// page now on top appears as the one before it disappears.
+    /// </summary>
+    public void Present()
     {
-        if (page is null)
+        Attach(Window.Page);
+        if (Window.Page is Shell { Window: not null } shell && shell.CurrentItem?.CurrentItem?.CurrentItem is IShellContentController content)
+            content.GetOrCreateContent();
+        var page = CurrentPage;
+        if (page == null || page == _shown)
             return;
-        if (page.Handler == null)
-        {
-            Attach(page, context);
-            if (page is Shell newShell)
-            {
-                newShell.PropertyChanged += (s, e) =>
-                {
-                    if (e.PropertyName is nameof(Shell.CurrentState) or nameof(Shell.Window))
-                        ShowCurrentContent(newShell, context);
-                };
-            }
-        }
-        if (page is Shell shell)
-            ShowCurrentContent(shell, context);
+        var previous = _shown;
+        _shown = page;
+        previous?.SendDisappearing();
+        Attach(page);
+        page.SendAppearing();
     }
 
-    private static void Attach(Page page, IMauiContext context)
+    private void Attach(Page page)
     {
-        if (page.Handler != null)
+        if (page == null || page.Handler != null)
             return;
         var handler = new HostViewHandler();
-        handler.SetMauiContext(context);
+        handler.SetMauiContext(_context);
         page.Handler = handler;
-    }
-
-    /// <summary>
-    /// Android's shell renderer creates the page of the content the shell shows in its window, and
-    /// it appears (the shell reports a navigation once that page exists).
-    /// </summary>
-    private static void ShowCurrentContent(Shell shell, IMauiContext context)
-    {
-        if (shell.Window == null || shell.CurrentItem?.CurrentItem?.CurrentItem is not IShellContentController content)
-            return;
-        var page = content.GetOrCreateContent();
-        Attach(page, context);
-        page.SendAppearing();
+        if (page is Shell shell)
+        {
+            shell.PropertyChanged += (s, e) =>
+            {
+                if (e.PropertyName is nameof(Shell.CurrentState) or nameof(Shell.Window))
+                    Present();
+            };
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for Android's main (UI) thread and its dispatcher: one thread runs queued work in order,
-// await continuations return to it, and MAUI's Dispatcher posts to it.
+// await continuations return to it, and MAUI's Dispatcher posts to it. It also knows when it is busy:
+// work queued, or async void work (event handlers, commands) started on it and not yet finished.
 using System.Collections.Concurrent;
 using Microsoft.Maui.Dispatching;
 
@@ -10,6 +11,7 @@ public sealed class MainLoop : SynchronizationContext, IDispatcherProvider
     private readonly BlockingCollection<(SendOrPostCallback Callback, object State)> _queue = new();
     private readonly HostDispatcher _dispatcher;
     private Thread _thread;
+    private int _operations;
 
     public MainLoop()
     {
@@ -18,7 +20,16 @@ public sealed class MainLoop : SynchronizationContext, IDispatcherProvider
 
     public bool IsMainThread => Thread.CurrentThread == _thread;
 
+    /// <summary>
+    /// Work is queued, or async void work begun on this thread has not finished.
+    /// </summary>
+    public bool IsBusy => _queue.Count > 0 || Volatile.Read(ref _operations) > 0;
+
     public override void Post(SendOrPostCallback d, object state) => _queue.TryAdd((d, state));
+
+    public override void OperationStarted() => Interlocked.Increment(ref _operations);
+
+    public override void OperationCompleted() => Interlocked.Decrement(ref _operations);
 
     public override void Send(SendOrPostCallback d, object state)
     {

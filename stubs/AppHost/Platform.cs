@@ -18,31 +18,29 @@ public sealed class HostViewHandler() : ViewHandler<IView, object>(new PropertyM
 }
 
 /// <summary>
-/// The dialogs (alert, action sheet, prompt): each is printed and answered by its delegate, which
-/// by default answers as the user who cancels.
+/// The dialogs (alert, action sheet, prompt): each is printed and answered with the next of Answers
+/// (the button or text the user chooses); with none queued, as the user who cancels.
 /// </summary>
 public sealed class HostDialogs
 {
-    public Func<AlertArguments, bool> AnswerAlert { get; set; } = _ => false;
-    public Func<ActionSheetArguments, string> AnswerActionSheet { get; set; } = a => a.Cancel;
-    public Func<PromptArguments, string> AnswerPrompt { get; set; } = _ => null;
+    public Queue<string> Answers { get; } = new();
 
     public Task<bool> Alert(Page page, AlertArguments arguments)
     {
         Console.WriteLine($"[alert] {arguments.Title}: {arguments.Message}");
-        return Task.FromResult(AnswerAlert(arguments));
+        return Task.FromResult(Answers.TryDequeue(out var answer) && answer == arguments.Accept);
     }
 
     public Task<string> ActionSheet(Page page, ActionSheetArguments arguments)
     {
         Console.WriteLine($"[choice] {arguments.Title}: {string.Join(" | ", arguments.Buttons)}");
-        return Task.FromResult(AnswerActionSheet(arguments));
+        return Task.FromResult(Answers.TryDequeue(out var answer) ? answer : arguments.Cancel);
     }
 
     public Task<string> Prompt(Page page, PromptArguments arguments)
     {
         Console.WriteLine($"[prompt] {arguments.Title}: {arguments.Message}");
-        return Task.FromResult(AnswerPrompt(arguments));
+        return Task.FromResult(Answers.TryDequeue(out var answer) ? answer : null);
     }
 }
 

@@ -10,7 +10,6 @@ public static class Lookups
 {
     public static void Map(RouteGroupBuilder api)
     {
-        api.MapGet("/values/productsettings", (HttpContext http) => http.Tenant().ProductSettings);
         api.MapGet("/values/list/codevehicle", (HttpContext http, string query) =>
             http.Tenant().Vehicles.Where(v => Contains(query, v.Code, v.Description)).ToList());
         // The list carries the warehouses without their bins.

@@ -25,6 +25,9 @@ public static class Server
 
         app.MapPost("/connect/token", tokens.Token);
         app.MapGet("/api/system/latestapk", (string version) => LatestApk(data.LatestApk, version));
+        // A known company's product settings need no token: the app reloads them once logged out.
+        app.MapGet("/api/{tenant}/values/productsettings", (string tenant) => data.Companies.Any(c => c.Id == tenant) && data.Tenants.TryGetValue(tenant, out var known)
+            ? Results.Ok(known.ProductSettings) : Problem(404, $"Company '{tenant}' has no data here"));
 
         // Every other call needs the bearer token of a signed-in user ...
         var api = app.MapGroup("/api").AddEndpointFilter(async (context, next) =>

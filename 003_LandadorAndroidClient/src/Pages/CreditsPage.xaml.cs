@@ -8,7 +8,7 @@ public partial class CreditsPage
     {
         InitializeComponent();
         BindingContext = viewModel;
-        Title = "Issues " + viewModel.Username;
+        Title = "Credits " + viewModel.Username;
         // Style class is the lowercased result mode name, so XAML styles must use matching
         // lowercase class names.
         viewModel.ResultModeChanged += (s, rm) => resultFrame.StyleClass = [rm.ToString().ToLower()];

@@ -66,16 +66,20 @@ public abstract partial class PurchaseOrderViewModel : ScanPageViewModel
     }
 
     /// <summary>
-    /// The scan for the chosen supplier, order and document; a return sends it as a credit.
+    /// Sends the scan for the chosen supplier, order and document (a return as a credit); the
+    /// document the server answers (a new one when none was chosen) takes the next scans.
     /// </summary>
-    protected ScanDto NewOrderScan(bool credit)
+    protected async Task<ScanResultDto> ScanOrder(bool credit, bool? automatic = null)
     {
         var scan = NewScan();
         scan.SupplierId = Supplier.Id;
         scan.OrderId = Order.OrderId;
         scan.Document = Document;
         scan.Credit = credit;
-        return scan;
+        scan.Automatic = automatic;
+        var result = await WebApi.ScanPurchaseOrder(scan);
+        Document = result.Document ?? Document;
+        return result;
     }
 }
 
@@ -88,12 +92,7 @@ public partial class ReceiptsViewModel : PurchaseOrderViewModel
     {
     }
 
-    protected override Task<ScanResultDto> ProcessScan()
-    {
-        var scan = NewOrderScan(false);
-        scan.Automatic = Automatic;
-        return WebApi.ScanPurchaseOrder(scan);
-    }
+    protected override Task<ScanResultDto> ProcessScan() => ScanOrder(false, Automatic);
 }
 
 public partial class ReturnsViewModel : PurchaseOrderViewModel
@@ -102,5 +101,5 @@ public partial class ReturnsViewModel : PurchaseOrderViewModel
     {
     }
 
-    protected override Task<ScanResultDto> ProcessScan() => WebApi.ScanPurchaseOrder(NewOrderScan(true));
+    protected override Task<ScanResultDto> ProcessScan() => ScanOrder(true);
 }

@@ -20,16 +20,24 @@ public abstract partial class ScanPageViewModel : BaseViewModel
     [ObservableProperty]
     private bool reverse;
 
+    /// <summary>
+    /// The scan page last shown: only its view model takes scans.
+    /// </summary>
+    private static ScanPageViewModel s_shown;
+
     protected ScanPageViewModel(WebApi webApi) : base(webApi)
     {
     }
 
     /// <summary>
-    /// Runs each time the page appears: the look-up lists load once, and the inputs reset while no
-    /// scan is running.
+    /// Runs each time the page appears: scanning left running on another scan page stops, the
+    /// look-up lists load once, and the inputs reset while no scan is running.
     /// </summary>
     protected override async Task Initialize()
     {
+        if (s_shown != this && s_shown?.IsActive == true)
+            s_shown.Action();
+        s_shown = this;
         await base.Initialize();
         Warehouses ??= await WebApi.GetWarehouses(string.Empty);
         Vehicles ??= await WebApi.GetVehicles(string.Empty);

@@ -175,7 +175,7 @@ public partial class StockTakeViewModel : ScanPageViewModel
                 StockId = StockMaster.Code,
                 StockDescription = StockMaster.Description,
                 SerialNumber = SerialNumber,
-                Quantity = Reverse ? -quantity : quantity,
+                Quantity = quantity,
                 Alert = Alert ? 1 : 0
             });
             SetResult("Counted", $"{StockMaster.Code}: {quantity}", ResultMode.Success);

@@ -53,6 +53,16 @@ public abstract partial class TransferOrderViewModel : ScanPageViewModel
         scan.Document = Document;
         return scan;
     }
+
+    /// <summary>
+    /// The document the server answers (a new delivery note when none was chosen) takes the next scans.
+    /// </summary>
+    protected async Task<ScanResultDto> KeepDocument(Task<ScanResultDto> scanning)
+    {
+        var result = await scanning;
+        Document = result.Document ?? Document;
+        return result;
+    }
 }
 
 /// <summary>
@@ -86,7 +96,7 @@ public partial class TransfersOutViewModel : TransferOrderViewModel
         scan.Direct = Direct;
         scan.Automatic = Automatic;
         scan.WarehouseToId = Direct ? WarehouseTo?.Code : Order?.WarehouseTo;
-        return WebApi.ScanTransferOrderFrom(scan);
+        return KeepDocument(WebApi.ScanTransferOrderFrom(scan));
     }
 }
 
@@ -107,6 +117,6 @@ public partial class TransfersInViewModel : TransferOrderViewModel
     {
         var scan = NewTransferScan();
         scan.WarehouseToId = Warehouse.Code;
-        return WebApi.ScanTransferOrderTo(scan);
+        return KeepDocument(WebApi.ScanTransferOrderTo(scan));
     }
 }
