@@ -4,7 +4,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 using Java.Interop;
 
 namespace Android.Runtime
@@ -55,30 +54,12 @@ namespace Android.Runtime
         IntPtr Handle { get; }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    /// <summary>
+    /// A JNI argument slot. There is no Java side, so the value goes nowhere.
+    /// </summary>
     public partial struct JValue
     {
-        // The JNI jvalue union: one slot, read as the type the Java signature names.
-        [FieldOffset(0)] bool z;
-        [FieldOffset(0)] sbyte b;
-        [FieldOffset(0)] char c;
-        [FieldOffset(0)] short s;
-        [FieldOffset(0)] int i;
-        [FieldOffset(0)] long j;
-        [FieldOffset(0)] float f;
-        [FieldOffset(0)] double d;
-        [FieldOffset(0)] IntPtr l;
-
-        public JValue(bool value) : this() { z = value; }
-        public JValue(sbyte value) : this() { b = value; }
-        public JValue(char value) : this() { c = value; }
-        public JValue(short value) : this() { s = value; }
-        public JValue(int value) : this() { i = value; }
-        public JValue(long value) : this() { j = value; }
-        public JValue(float value) : this() { f = value; }
-        public JValue(double value) : this() { d = value; }
-        public JValue(IntPtr value) : this() { l = value; }
-        public JValue(IJavaObject value) : this() { l = value == null ? IntPtr.Zero : value.Handle; }
+        public JValue(object value) : this() { }
     }
 
     public partial class XAPeerMembers : JniPeerMembers
