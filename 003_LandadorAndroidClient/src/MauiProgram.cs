@@ -35,7 +35,8 @@ public static class MauiProgram
         builder.Services.AddTransient<LoginPage>();
         builder.Services.AddTransient<LoginViewModel>();
         builder.Services.AddTransient<HomePage>();
-        builder.Services.AddTransient<HomeViewModel>();
+        // One for the app: it follows WebApi.TenantChanged (a singleton's event) for every home page.
+        builder.Services.AddSingleton<HomeViewModel>();
         builder.Services.AddTransient<IssuesPage>();
         builder.Services.AddTransient<IssuesViewModel>();
         builder.Services.AddTransient<CreditsPage>();

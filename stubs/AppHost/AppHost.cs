@@ -12,17 +12,13 @@ public sealed class AppHost
     private readonly IMauiContext _context;
     private Page _shown;
 
-    private AppHost(MauiApp mauiApp, Application application, Window window, HostDialogs dialogs, IMauiContext context)
+    private AppHost(Window window, HostDialogs dialogs, IMauiContext context)
     {
-        MauiApp = mauiApp;
-        Application = application;
         Window = window;
         Dialogs = dialogs;
         _context = context;
     }
 
-    public MauiApp MauiApp { get; }
-    public Application Application { get; }
     public Window Window { get; }
     public HostDialogs Dialogs { get; }
 
@@ -53,7 +49,7 @@ public sealed class AppHost
         var windowHandler = new HostElementHandler();
         windowHandler.SetMauiContext(context);
         window.Handler = windowHandler;
-        var host = new AppHost(mauiApp, application, window, dialogs, context);
+        var host = new AppHost(window, dialogs, context);
         // Android gives each page the window shows a platform view; here a handler of its own.
         window.PropertyChanged += (s, e) =>
         {

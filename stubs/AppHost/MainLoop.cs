@@ -31,18 +31,6 @@ public sealed class MainLoop : SynchronizationContext, IDispatcherProvider
 
     public override void OperationCompleted() => Interlocked.Decrement(ref _operations);
 
-    public override void Send(SendOrPostCallback d, object state)
-    {
-        if (IsMainThread)
-        {
-            d(state);
-            return;
-        }
-        using var done = new ManualResetEventSlim();
-        Post(s => { try { d(s); } finally { done.Set(); } }, state);
-        done.Wait();
-    }
-
     public IDispatcher GetForCurrentThread() => IsMainThread || _thread == null ? _dispatcher : null;
 
     /// <summary>
@@ -78,42 +66,9 @@ public sealed class MainLoop : SynchronizationContext, IDispatcherProvider
             return true;
         }
 
-        public bool DispatchDelayed(TimeSpan delay, Action action)
-        {
-            Task.Delay(delay).ContinueWith(_ => Dispatch(action), TaskScheduler.Default);
-            return true;
-        }
+        // Nothing in the app or its controls asks for a delayed dispatch or a timer.
+        public bool DispatchDelayed(TimeSpan delay, Action action) => throw new NotSupportedException();
 
-        public IDispatcherTimer CreateTimer() => new HostDispatcherTimer(this);
-    }
-
-    private sealed class HostDispatcherTimer(HostDispatcher dispatcher) : IDispatcherTimer
-    {
-        private Timer _timer;
-
-        public TimeSpan Interval { get; set; }
-        public bool IsRepeating { get; set; } = true;
-        public bool IsRunning => _timer != null;
-
-        public event EventHandler Tick;
-
-        public void Start()
-        {
-            Stop();
-            _timer = new Timer(_ => dispatcher.Dispatch(OnTick), null, Interval, IsRepeating ? Interval : Timeout.InfiniteTimeSpan);
-        }
-
-        public void Stop()
-        {
-            _timer?.Dispose();
-            _timer = null;
-        }
-
-        private void OnTick()
-        {
-            if (!IsRepeating)
-                Stop();
-            Tick?.Invoke(this, EventArgs.Empty);
-        }
+        public IDispatcherTimer CreateTimer() => throw new NotSupportedException();
     }
 }

@@ -18,16 +18,9 @@ public enum CaptureQuality
     Highest
 }
 
-[Flags]
 public enum BarcodeFormats
 {
-    None = 0,
-    Code128 = 1,
-    Code39 = 2,
-    Ean13 = 4,
-    QRCode = 8,
-    DataMatrix = 16,
-    All = Code128 | Code39 | Ean13 | QRCode | DataMatrix
+    All
 }
 
 public class BarcodeResult

@@ -6,23 +6,17 @@ namespace CommunityToolkit.Maui.Core
 {
     public interface ISnackbar
     {
-        string Text { get; }
-
         Task Show(CancellationToken token = default);
     }
 }
 
 namespace CommunityToolkit.Maui.Alerts
 {
-    public class Snackbar : ISnackbar
+    public class Snackbar(string text) : ISnackbar
     {
-        public string Text { get; init; }
-
-        public static ISnackbar Make(string message) => new Snackbar { Text = message };
-
         public Task Show(CancellationToken token = default)
         {
-            Console.WriteLine($"[snackbar] {Text}");
+            Console.WriteLine($"[snackbar] {text}");
             return Task.CompletedTask;
         }
     }
@@ -30,6 +24,6 @@ namespace CommunityToolkit.Maui.Alerts
     public static class SnackbarExtensions
     {
         public static Task DisplaySnackbar(this VisualElement visualElement, string message) =>
-            Snackbar.Make(message).Show();
+            new Snackbar(message).Show();
     }
 }

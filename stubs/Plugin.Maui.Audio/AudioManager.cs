@@ -1,27 +1,20 @@
 // Stand-in for Plugin.Maui.Audio's AudioManager and IAudioPlayer. The speaker is a device this
-// machine lacks: the player holds its sound, and Play has nothing to play it on.
+// machine lacks: the player takes its sound, and Play has nothing to play it on.
 namespace Plugin.Maui.Audio;
 
-public interface IAudioPlayer : IDisposable
+public interface IAudioPlayer
 {
     void Play();
 }
 
-public interface IAudioManager
+public class AudioManager
 {
-    IAudioPlayer CreatePlayer(Stream audioStream);
-}
+    public static AudioManager Current { get; } = new AudioManager();
 
-public class AudioManager : IAudioManager
-{
-    public static IAudioManager Current { get; } = new AudioManager();
+    public IAudioPlayer CreatePlayer(Stream audioStream) => new AudioPlayer();
 
-    public IAudioPlayer CreatePlayer(Stream audioStream) => new AudioPlayer(audioStream);
-
-    private sealed class AudioPlayer(Stream audioStream) : IAudioPlayer
+    private sealed class AudioPlayer : IAudioPlayer
     {
         public void Play() { }
-
-        public void Dispose() => audioStream.Dispose();
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the Landador web API's scan calls (POST /api/<tenant>/salesorders/scan,
 // purchaseorders/scan, transferorders/scanfrom and scanto): each scan adds its quantity to the
-// order line's scanned count and to the document it travels on, moves the warehouse balance,
-// writes the serial's history, and answers the line's count (Count1) and what it counts up to (Count2).
+// order line's scanned count and to the document it travels on, writes the serial's history, and
+// answers the line's count (Count1) and what it counts up to (Count2).
 using Landador.Web.Data.Transfers;
 using Landador.Web.Model.Orders;
 using Landador.Web.Model.Stock;
@@ -24,8 +24,8 @@ public static class Scans
 
     /// <summary>
     /// The line's QuantityDelivered counts up to QuantityOrdered; a credit or return counts it back down.
-    /// A scan without a document starts a new one. Sales take stock out of the warehouse (warehouseSign -1),
-    /// purchases bring it in (+1).
+    /// A scan without a document starts a new one. In the serial's history sales take stock out of the
+    /// warehouse (warehouseSign -1), purchases bring it in (+1).
     /// </summary>
     private static IResult ScanOrder(HttpContext http, ScanDto scan, List<OrderDto> orders, string type, string documentPrefix, int warehouseSign)
     {
@@ -62,7 +62,6 @@ public static class Scans
             delivery.ActualDeliveryDate = DateTime.Now;
 
             var warehouseId = scan.WarehouseId ?? order.WarehouseId;
-            TenantData.Move(stock, warehouseId, warehouseSign * quantity);
             TenantData.RecordSerial(stock, scan, type, warehouseId, warehouseSign * quantity, document, http.SignedIn().Username);
 
             return Results.Ok(new ScanResultDto
@@ -132,7 +131,6 @@ public static class Scans
 
             var warehouseId = receive ? order.WarehouseTo : order.WarehouseFrom;
             var moved = receive ? scan.Quantity : -scan.Quantity;
-            TenantData.Move(stock, warehouseId, moved);
             TenantData.RecordSerial(stock, scan, "LTR", warehouseId, moved, delivery.DeliveryNoteId, http.SignedIn().Username);
 
             return Results.Ok(new ScanResultDto
@@ -160,8 +158,6 @@ public static class Scans
 
         var document = scan.Document ?? data.NextDocument("TD");
         data.DirectTransfers[document] = data.DirectTransfers.GetValueOrDefault(document) + scan.Quantity;
-        TenantData.Move(stock, scan.WarehouseId, -scan.Quantity);
-        TenantData.Move(stock, scan.WarehouseToId, scan.Quantity);
         TenantData.RecordSerial(stock, scan, "LTR", scan.WarehouseId, -scan.Quantity, document, http.SignedIn().Username);
         TenantData.RecordSerial(stock, scan, "LTR", scan.WarehouseToId, scan.Quantity, document, http.SignedIn().Username);
 

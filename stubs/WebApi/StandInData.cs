@@ -83,21 +83,6 @@ public class TenantData
         Stock.FirstOrDefault(s => string.Equals(s.Code, code, StringComparison.OrdinalIgnoreCase));
 
     /// <summary>
-    /// Adds the quantity to the item's balance in the warehouse (negative takes it out).
-    /// </summary>
-    public static void Move(StockMasterDto stock, string warehouseId, int quantity)
-    {
-        if (string.IsNullOrEmpty(warehouseId))
-            return;
-        stock.Warehouses ??= [];
-        var balance = stock.Warehouses.FirstOrDefault(w => w.WarehouseId == warehouseId);
-        if (balance == null)
-            stock.Warehouses.Add(balance = new StockWarehouseDto { WarehouseId = warehouseId, QuantityBalance = 0 });
-        balance.QuantityBalance = (balance.QuantityBalance ?? 0) + quantity;
-        balance.LastModifiedDate = DateTime.Now;
-    }
-
-    /// <summary>
     /// Writes the movement into the serial's history (the serial query shows it); a serial the item
     /// has never had is added to it.
     /// </summary>

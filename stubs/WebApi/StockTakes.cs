@@ -50,17 +50,13 @@ public static class StockTakes
                     && Lookups.Same(b.StockId, stock.Code) && (b.SerialNumber ?? "") == (count.SerialNumber ?? ""));
                 if (line == null)
                 {
-                    var balance = stock.Warehouses?.FirstOrDefault(w => Lookups.Same(w.WarehouseId, stockTake.WarehouseId));
                     stockTake.Bins.Add(line = new StockTakeBinDto
                     {
                         Count = team,
                         WarehouseId = stockTake.WarehouseId,
                         BinId = count.BinId,
                         StockId = stock.Code,
-                        SerialNumber = count.SerialNumber,
-                        WarehouseQuantity = balance?.QuantityBalance,
-                        MultipleBins = balance?.MultipleBins,
-                        ExpectedQuantity = balance != null && Lookups.Same(balance.BinNumber, count.BinId) ? (int?)balance.QuantityBalance : 0
+                        SerialNumber = count.SerialNumber
                     });
                 }
                 line.StockDescription = stock.Description;

@@ -17,17 +17,15 @@ public class Tokens(StandInData data)
 
     private readonly SymmetricSecurityKey _key = new(RandomNumberGenerator.GetBytes(32));
     private readonly JsonWebTokenHandler _handler = new();
-    private readonly ConcurrentDictionary<string, (string Username, string Tenant)> _refreshTokens = new();
+    private readonly ConcurrentDictionary<string, string> _refreshTokens = new();
 
     /// <summary>
-    /// POST /connect/token, form fields grant_type, username, password, refresh_token,
-    /// acr_values ("tenant:&lt;id&gt;") and version.
+    /// POST /connect/token, form fields grant_type, username, password and refresh_token (the app's
+    /// acr_values and version change nothing here).
     /// </summary>
     public async Task<IResult> Token(HttpRequest request)
     {
         var form = await request.ReadFormAsync();
-        var tenant = form["acr_values"].ToString().Split(' ')
-            .FirstOrDefault(v => v.StartsWith("tenant:"))?["tenant:".Length..];
 
         User user;
         switch (form["grant_type"].ToString())
@@ -39,17 +37,16 @@ public class Tokens(StandInData data)
                 break;
             case "refresh_token":
                 // A refresh token is good for one use; the answer carries the next one.
-                if (!_refreshTokens.TryRemove(form["refresh_token"].ToString(), out var session))
+                if (!_refreshTokens.TryRemove(form["refresh_token"].ToString(), out var username))
                     return Error("invalid_grant", "Invalid refresh token");
-                user = data.Users.First(u => u.Username == session.Username);
-                tenant ??= session.Tenant;
+                user = data.Users.First(u => u.Username == username);
                 break;
             default:
                 return Error("unsupported_grant_type", $"Grant type '{form["grant_type"]}' is not supported");
         }
 
         var refreshToken = Base64UrlEncoder.Encode(RandomNumberGenerator.GetBytes(32));
-        _refreshTokens[refreshToken] = (user.Username, tenant);
+        _refreshTokens[refreshToken] = user.Username;
         return Results.Json(new LoginResponseDto
         {
             access_token = _handler.CreateToken(new SecurityTokenDescriptor
@@ -60,8 +57,7 @@ public class Tokens(StandInData data)
                 Claims = new Dictionary<string, object>
                 {
                     ["sub"] = user.Username,
-                    ["name"] = user.Name,
-                    ["tenant"] = tenant ?? string.Empty
+                    ["name"] = user.Name
                 }
             }),
             expires_in = (int)Lifetime.TotalSeconds,
