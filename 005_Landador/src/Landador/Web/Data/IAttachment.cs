@@ -1,15 +1,13 @@
 namespace Landador.Web.Data
 {
     /// <summary>
-    /// A file kept with a record: inline in Object, or at Storage on disk.
+    /// A file kept with a record.
     /// </summary>
     public interface IAttachment
     {
         string AttachmentID { get; set; }
         string Source { get; set; }
-        string Type { get; set; }
         string Storage { get; set; }
-        byte[] Object { get; set; }
         string Link { get; set; }
         string CreatedBy { get; set; }
         DateTime CreatedDate { get; set; }
@@ -20,10 +18,5 @@ namespace Landador.Web.Data
     /// </summary>
     public interface IJournal
     {
-        string JournalID { get; set; }
-        string TypeID { get; set; }
-        string Text { get; set; }
-        string From { get; set; }
-        string To { get; set; }
     }
 }

@@ -38,13 +38,10 @@ public class UserMetric : Metric
 {
     public string UserID { get; set; }
     public DateTime StartDate { get; set; }
-    public DateTime EndDate { get; set; }
 }
 
 public class UserSetting : DbEntity
 {
     public string UserID { get; set; }
     public string SettingID { get; set; }
-    public string StringValue { get; set; }
-    public decimal NumericValue { get; set; }
 }

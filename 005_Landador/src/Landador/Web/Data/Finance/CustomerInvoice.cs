@@ -8,7 +8,6 @@ namespace Landador.Web.Data.Finance
         public string CustomerID { get; set; }
         public string InvoiceID { get; set; }
         public string SourceID { get; set; }
-        public DateTime InvoiceDate { get; set; }
         public decimal Amount { get; set; }
     }
 }

@@ -28,9 +28,7 @@ namespace Landador.Web.Data.Finance
         public ICollection<Contract> Contracts { get; set; }
         public ICollection<CustomerInvoice> Invoices { get; set; }
         public ICollection<CustomerInvoicePayment> InvoicePayments { get; set; }
-        public ICollection<CustomerPayment> Payments { get; set; }
         public ICollection<CustomerVisit> Visits { get; set; }
-        public ICollection<CustomerCallCycle> CallCycles { get; set; }
 
         /// <summary>
         /// The primary address, else the first one.

@@ -4,8 +4,6 @@ namespace Landador.Web.Data.Finance
     {
         public string CustomerID { get; set; }
         public string PaymentID { get; set; }
-        public DateTime PaymentDate { get; set; }
-        public decimal Amount { get; set; }
         public string Status { get; set; }
         public string Reference { get; set; }
     }

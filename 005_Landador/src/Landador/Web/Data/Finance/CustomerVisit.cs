@@ -10,9 +10,7 @@ namespace Landador.Web.Data.Finance
         public CustomerMaster Customer { get; set; }
         public string AddressID { get; set; }
         public string ResourceID { get; set; }
-        public string ReasonID { get; set; }
         public string StatusID { get; set; }
-        public DateTime VisitDate { get; set; }
         public DateTime ActualStartTime { get; set; }
         public DateTime ActualEndTime { get; set; }
         public string ActualStartLocation { get; set; }

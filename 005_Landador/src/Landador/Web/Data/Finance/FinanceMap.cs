@@ -26,9 +26,7 @@ namespace Landador.Web.Data.Finance
             builder.HasMany(c => c.BankAccounts).WithOne().HasForeignKey(c => c.CustomerID);
             builder.HasMany(c => c.Invoices).WithOne().HasForeignKey(c => c.CustomerID);
             builder.HasMany(c => c.InvoicePayments).WithOne().HasForeignKey(c => c.CustomerID);
-            builder.HasMany(c => c.Payments).WithOne().HasForeignKey(c => c.CustomerID);
             builder.HasMany(c => c.Visits).WithOne(c => c.Customer).HasForeignKey(c => c.CustomerID);
-            builder.HasMany(c => c.CallCycles).WithOne().HasForeignKey(c => c.CustomerID);
 
             builder.OwnsOne(c => c.CustomFields, t =>
             {

@@ -5,9 +5,5 @@ namespace Landador.Web.Data.Finance
     /// </summary>
     public class InvoiceWrapper
     {
-        public string InvoiceNumber { get; set; }
-        public DateTime InvoiceDate { get; set; }
-        public string CustomerID { get; set; }
-        public decimal Amount { get; set; }
     }
 }

@@ -15,8 +15,6 @@ namespace Landador.Web.Data.Finance
         public string VatNumber { get; set; }
         public string OurReference { get; set; }
         public string Note { get; set; }
-        public int DeliveryIDRequired { get; set; }
-        public int InvoiceIDRequired { get; set; }
         public ICollection<SupplierContact> Contacts { get; set; }
         public ICollection<SupplierAddress> Addresses { get; set; }
 

@@ -9,8 +9,6 @@ namespace Landador.Web.Data.System
         public string Type { get; set; }
         public string SubjectId { get; set; }
         public string ClientId { get; set; }
-        public DateTime CreationTime { get; set; }
-        public DateTime Expiration { get; set; }
         public string Data { get; set; }
     }
 }
