@@ -143,12 +143,21 @@ public sealed class ConfigTests : IDisposable
             Assert.Equal(3, context.GroupSettings.Count());
         }
 
+        // Run again, a second tenant gets its own database and is added to the login.
+        Assert.Equal(0, await Run("create-database", "--tenant", "t2"));
+        using (var context = Context(new SqlConnectionStringBuilder(Core) { InitialCatalog = "t2" }.ConnectionString, "t2"))
+        {
+            Assert.Equal(["t1", "t2"], context.Logins.Single().Companies.Select(c => c.CompanyID).Order());
+            Assert.Equal(6, context.LanguageScreens.Count());
+            Assert.Equal(3, context.GroupSettings.Count(s => s.Tenant == "t2"));
+        }
+
         // --force drops the database and starts again with the new tenant.
-        Assert.Equal(0, await Run("create-database", "--force", "--tenant", "t2"));
+        Assert.Equal(0, await Run("create-database", "--force", "--tenant", "t3"));
         using (var context = Context())
-            Assert.Equal("t2", Assert.Single(context.Logins.Single().Companies).CompanyID);
+            Assert.Equal("t3", Assert.Single(context.Logins.Single().Companies).CompanyID);
     }
 
-    // As create-database builds it: the stored connection, its database for the core and wallboard tables.
-    private static LandadorContext Context() => new(LandadorContext.BuildOptions(new DbContextOptionsBuilder(), Core, "landador", "landador").Options, new ConfigBuilder.Helpers());
+    // As create-database builds it: the tenant's connection, the stored database for the core tables.
+    private static LandadorContext Context(string tenant = Core, string wallboard = "landador") => new(LandadorContext.BuildOptions(new DbContextOptionsBuilder(), tenant, "landador", wallboard).Options, new ConfigBuilder.Helpers());
 }
