@@ -36,7 +36,6 @@ namespace Landador.Web.Model.AutoMapper
             CreateMap<CustomerMaster, CoreCustomerMasterDto>()
                 .ForMember(d => d.Id, o => o.MapFrom(s => s.CustomerID))
                 .ForMember(d => d.Name, o => o.MapFrom(s => s.CustomerName)).ReverseMap()
-                .ForMember(d => d.CustomerID, o => o.MapFrom(s => s.Id))
                 .ForMember(d => d.Contracts, o => o.Ignore())
                 .ForMember(d => d.CustomerName, o => o.MapFrom(s => s.Name));
 

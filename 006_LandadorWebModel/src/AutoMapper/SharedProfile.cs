@@ -56,9 +56,9 @@ public class SharedProfile : Profile
             .ForMember(d => d.Active, o => o.MapFrom(s => s.Status))
             .ReverseMap();
 
-        // Captured as null here; these act as parameters for projections, so a query that supplies
-        // lookupDescription or lastModifiedDate can override them. While lookupDescription is null,
-        // Description maps by name from the row and the date falls back to MinDate.
+        // Captured here; lastModifiedDate acts as a parameter for projections, so a query that
+        // supplies it can override it, otherwise the date falls back to MinDate. lookupDescription
+        // is null when the map is built, so Description maps by name from the row.
         IQueryable<LanguageTable>? lookupDescription = null;
         DateTime lastModifiedDate = DbEntity.MinDate;
         // LastModifiedDate takes the later of the row's date and the captured lastModifiedDate, so

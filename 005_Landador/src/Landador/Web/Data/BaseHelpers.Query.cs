@@ -77,9 +77,9 @@ namespace Landador.Web.Data
         }
 
         /// <summary>
-        /// Copies the title, names, e-mail address and numbers of a contact.
+        /// Copies the title, names, e-mail address, numbers and instant-message handle of a contact.
         /// </summary>
-        public static void CopyTo(this Contact source, Contact target)
+        public static void CopyTo(this ContactEx source, ContactEx target)
         {
             target.Title = source.Title;
             target.FirstName = source.FirstName;
@@ -89,8 +89,7 @@ namespace Landador.Web.Data
             target.TelephoneOfficeHours = source.TelephoneOfficeHours;
             target.TelephoneAfterHours = source.TelephoneAfterHours;
             target.TelephoneFax = source.TelephoneFax;
-            if (source is ContactEx sourceEx && target is ContactEx targetEx)
-                targetEx.InstantMessageID = sourceEx.InstantMessageID;
+            target.InstantMessageID = source.InstantMessageID;
         }
 
         /// <summary>
