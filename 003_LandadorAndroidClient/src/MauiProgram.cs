@@ -2,7 +2,6 @@ using CommunityToolkit.Maui;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using Landador.Android.Client.Pages;
 using Landador.Android.Client.ViewModels;
-using Microsoft.Extensions.Logging;
 using Refit;
 
 namespace Landador.Android.Client;
@@ -55,10 +54,6 @@ public static class MauiProgram
         builder.Services.AddTransient<ScannerViewModel>();
         builder.Services.AddTransient<TenantPopup>();
         builder.Services.AddTransient<TenantViewModel>();
-
-#if DEBUG
-        builder.Logging.AddDebug();
-#endif
 
         var app = builder.Build();
         // LoadingPage resolves the shell and the login page through Ioc.Default.

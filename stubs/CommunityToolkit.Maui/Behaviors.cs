@@ -13,7 +13,6 @@ public class EventToCommandBehavior : Behavior<VisualElement>
     public static readonly BindableProperty CommandProperty =
         BindableProperty.Create(nameof(Command), typeof(ICommand), typeof(EventToCommandBehavior));
 
-    private VisualElement _element;
     private EventInfo _event;
     private Delegate _handler;
 
@@ -32,7 +31,6 @@ public class EventToCommandBehavior : Behavior<VisualElement>
     protected override void OnAttachedTo(VisualElement bindable)
     {
         base.OnAttachedTo(bindable);
-        _element = bindable;
         // A behaviour does not inherit its element's binding context, so it follows it here and
         // the Command binding resolves against the page's view model.
         SetBinding(BindingContextProperty, new Binding(nameof(BindingContext), source: bindable));
@@ -48,7 +46,6 @@ public class EventToCommandBehavior : Behavior<VisualElement>
     {
         _event?.RemoveEventHandler(bindable, _handler);
         RemoveBinding(BindingContextProperty);
-        _element = null;
         base.OnDetachingFrom(bindable);
     }
 

@@ -84,25 +84,21 @@ public class CheckEdit : View
 
 /// <summary>
 /// A drop-down list: keeps the selected item, raises SelectionChangedCommand when it changes and
-/// FilterTextChangedCommand when the typed filter changes, and offers the items that match the
-/// filter in FilteredItems.
+/// FilterTextChangedCommand when the typed filter changes.
 /// </summary>
 public class ComboBoxEdit : EditBase
 {
-    public static readonly BindableProperty ItemsSourceProperty = BindableProperty.Create(nameof(ItemsSource), typeof(IEnumerable), typeof(ComboBoxEdit), propertyChanged: (b, o, n) => ((ComboBoxEdit)b).OnItemsSourceChanged((IEnumerable)o, (IEnumerable)n));
+    public static readonly BindableProperty ItemsSourceProperty = BindableProperty.Create(nameof(ItemsSource), typeof(IEnumerable), typeof(ComboBoxEdit));
     public static readonly BindableProperty SelectedItemProperty = BindableProperty.Create(nameof(SelectedItem), typeof(object), typeof(ComboBoxEdit), null, BindingMode.TwoWay, propertyChanged: (b, o, n) => ((ComboBoxEdit)b).OnSelectedItemChanged());
     public static readonly BindableProperty ItemTemplateProperty = BindableProperty.Create(nameof(ItemTemplate), typeof(DataTemplate), typeof(ComboBoxEdit));
     public static readonly BindableProperty DisplayItemTemplateProperty = BindableProperty.Create(nameof(DisplayItemTemplate), typeof(DataTemplate), typeof(ComboBoxEdit));
-    public static readonly BindableProperty DisplayMemberProperty = BindableProperty.Create(nameof(DisplayMember), typeof(string), typeof(ComboBoxEdit), propertyChanged: (b, o, n) => ((ComboBoxEdit)b).UpdateFilteredItems());
+    public static readonly BindableProperty DisplayMemberProperty = BindableProperty.Create(nameof(DisplayMember), typeof(string), typeof(ComboBoxEdit));
     public static readonly BindableProperty ValueMemberProperty = BindableProperty.Create(nameof(ValueMember), typeof(string), typeof(ComboBoxEdit));
-    public static readonly BindableProperty IsFilterEnabledProperty = BindableProperty.Create(nameof(IsFilterEnabled), typeof(bool), typeof(ComboBoxEdit), false, propertyChanged: (b, o, n) => ((ComboBoxEdit)b).UpdateFilteredItems());
-    public static readonly BindableProperty FilterConditionProperty = BindableProperty.Create(nameof(FilterCondition), typeof(DataFilterCondition), typeof(ComboBoxEdit), DataFilterCondition.StartsWith, propertyChanged: (b, o, n) => ((ComboBoxEdit)b).UpdateFilteredItems());
+    public static readonly BindableProperty IsFilterEnabledProperty = BindableProperty.Create(nameof(IsFilterEnabled), typeof(bool), typeof(ComboBoxEdit), false);
+    public static readonly BindableProperty FilterConditionProperty = BindableProperty.Create(nameof(FilterCondition), typeof(DataFilterCondition), typeof(ComboBoxEdit), DataFilterCondition.StartsWith);
     public static readonly BindableProperty FilterTextProperty = BindableProperty.Create(nameof(FilterText), typeof(string), typeof(ComboBoxEdit), null, BindingMode.TwoWay, propertyChanged: (b, o, n) => ((ComboBoxEdit)b).OnFilterTextChanged());
     public static readonly BindableProperty FilterTextChangedCommandProperty = BindableProperty.Create(nameof(FilterTextChangedCommand), typeof(ICommand), typeof(ComboBoxEdit));
     public static readonly BindableProperty SelectionChangedCommandProperty = BindableProperty.Create(nameof(SelectionChangedCommand), typeof(ICommand), typeof(ComboBoxEdit));
-
-    private static readonly BindablePropertyKey FilteredItemsPropertyKey = BindableProperty.CreateReadOnly(nameof(FilteredItems), typeof(IList), typeof(ComboBoxEdit), Array.Empty<object>());
-    public static readonly BindableProperty FilteredItemsProperty = FilteredItemsPropertyKey.BindableProperty;
 
     public IEnumerable ItemsSource { get => (IEnumerable)GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
     public object SelectedItem { get => GetValue(SelectedItemProperty); set => SetValue(SelectedItemProperty, value); }
@@ -117,12 +113,6 @@ public class ComboBoxEdit : EditBase
     public ICommand SelectionChangedCommand { get => (ICommand)GetValue(SelectionChangedCommandProperty); set => SetValue(SelectionChangedCommandProperty, value); }
 
     /// <summary>
-    /// The items of ItemsSource whose display text matches FilterText (all of them while the filter
-    /// is off or empty).
-    /// </summary>
-    public IList FilteredItems => (IList)GetValue(FilteredItemsProperty);
-
-    /// <summary>
     /// The text the list shows for an item: its DisplayMember value, else the item itself.
     /// </summary>
     public string GetDisplayText(object item)
@@ -133,17 +123,6 @@ public class ComboBoxEdit : EditBase
         return value?.ToString() ?? string.Empty;
     }
 
-    private void OnItemsSourceChanged(IEnumerable oldItems, IEnumerable newItems)
-    {
-        if (oldItems is System.Collections.Specialized.INotifyCollectionChanged oldObservable)
-            oldObservable.CollectionChanged -= OnItemsCollectionChanged;
-        if (newItems is System.Collections.Specialized.INotifyCollectionChanged newObservable)
-            newObservable.CollectionChanged += OnItemsCollectionChanged;
-        UpdateFilteredItems();
-    }
-
-    private void OnItemsCollectionChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) => UpdateFilteredItems();
-
     private void OnSelectedItemChanged()
     {
         if (SelectionChangedCommand?.CanExecute(SelectedItem) == true)
@@ -152,21 +131,7 @@ public class ComboBoxEdit : EditBase
 
     private void OnFilterTextChanged()
     {
-        UpdateFilteredItems();
         if (FilterTextChangedCommand?.CanExecute(FilterText) == true)
             FilterTextChangedCommand.Execute(FilterText);
-    }
-
-    private void UpdateFilteredItems()
-    {
-        var items = ItemsSource?.Cast<object>() ?? [];
-        var filter = FilterText;
-        if (IsFilterEnabled && !string.IsNullOrEmpty(filter))
-        {
-            items = FilterCondition == DataFilterCondition.Contains
-                ? items.Where(i => GetDisplayText(i).Contains(filter, StringComparison.CurrentCultureIgnoreCase))
-                : items.Where(i => GetDisplayText(i).StartsWith(filter, StringComparison.CurrentCultureIgnoreCase));
-        }
-        SetValue(FilteredItemsPropertyKey, items.ToList());
     }
 }

@@ -11,24 +11,21 @@ namespace Microsoft.Maui {
     /// <summary>A view handler whose platform view is an Android view.</summary>
     public interface IPlatformViewHandler : IViewHandler {
         new global::Android.Views.View PlatformView { get; }
-        new global::Android.Views.View ContainerView { get; }
     }
 
-    /// <summary>A font size with its unit, as the Android font manager reports it.</summary>
+    /// <summary>A font size, as the Android font manager reports it.</summary>
     public readonly struct FontSize {
-        public FontSize(float value, global::Android.Util.ComplexUnitType unit) {
+        public FontSize(float value) {
             Value = value;
-            Unit = unit;
         }
         public float Value { get; }
-        public global::Android.Util.ComplexUnitType Unit { get; }
     }
 
     public static class PlatformFontManagerExtensions {
-        /// <summary>The font's size in scaled pixels, or the manager's default when the font has none.</summary>
+        /// <summary>The font's size, or the manager's default when the font has none.</summary>
         public static FontSize GetFontSize(this IFontManager fontManager, Font font, float defaultFontSize = 0) {
             double size = font.Size > 0 ? font.Size : (defaultFontSize > 0 ? defaultFontSize : fontManager.DefaultFontSize);
-            return new FontSize((float)size, font.AutoScalingEnabled ? global::Android.Util.ComplexUnitType.Sp : global::Android.Util.ComplexUnitType.Dip);
+            return new FontSize((float)size);
         }
     }
 }

@@ -68,26 +68,6 @@ public static class Lookups
                 || (o.Lines ?? []).Any(l => (l.Deliveries ?? []).Any(d => Same(d.PickListId, pickListId)))) is { } order
                 ? Results.Ok(order)
                 : Server.Problem(404, $"Pick list '{pickListId}' not found"));
-        api.MapGet("/salesorders/{orderId}", (HttpContext http, string orderId) =>
-            http.Tenant().SalesOrders.FirstOrDefault(o => Same(o.OrderId, orderId)) is { } order
-                ? Results.Ok(order)
-                : Server.Problem(404, $"Sales order '{orderId}' not found"));
-        // The open orders' current pick lists; credit=true keeps those with something delivered to credit.
-        api.MapGet("/salesorders/pick", (HttpContext http, bool? credit, string warehouseId, string customerId, string orderid, string query) =>
-            http.Tenant().SalesOrders
-                .Where(o => (o.Closed ?? 0) == 0 && o.PickListCurrentId != null && Contains(query, o.PickListCurrentId)
-                    && Matches(warehouseId, o.WarehouseId) && Matches(customerId, o.DeliveryId) && Matches(orderid, o.OrderId)
-                    && (credit != true || (o.Lines ?? []).Sum(l => l.QuantityDelivered ?? 0) > 0))
-                .Select(o => new PickListDto
-                {
-                    PickListId = o.PickListCurrentId,
-                    OrderId = o.OrderId,
-                    CustomerId = o.DeliveryId,
-                    StatusId = o.StatusId,
-                    TotalLines = o.Lines?.Count,
-                    Ordered = o.Lines?.Sum(l => l.QuantityOrdered ?? 0),
-                    Delivered = o.Lines?.Sum(l => l.QuantityDelivered ?? 0)
-                }).ToList());
 
         // The documents scans have filled: receipts of purchase orders (with stock still on them, which a
         // return can take back), delivery notes of transfer orders.

@@ -28,9 +28,6 @@ public partial class CreditsViewModel : ScanPageViewModel
     [ObservableProperty]
     private bool automatic;
 
-    [ObservableProperty]
-    private string document;
-
     public CreditsViewModel(WebApi webApi) : base(webApi)
     {
     }
@@ -54,16 +51,13 @@ public partial class CreditsViewModel : ScanPageViewModel
 
     partial void OnOrderChanged(OrderDto value) => Document = null;
 
-    protected override async Task<ScanResultDto> ProcessScan()
+    protected override Task<ScanResultDto> ProcessScan()
     {
         var scan = NewScan();
         scan.CustomerId = Customer.Id;
         scan.OrderId = Order.OrderId;
-        scan.Document = Document;
         scan.Automatic = Automatic;
         scan.Credit = true;
-        var result = await WebApi.ScanSalesOrder(scan);
-        Document = result.Document ?? Document;
-        return result;
+        return KeepDocument(WebApi.ScanSalesOrder(scan));
     }
 }

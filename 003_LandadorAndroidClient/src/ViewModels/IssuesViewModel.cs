@@ -15,9 +15,6 @@ public partial class IssuesViewModel : ScanPageViewModel
     [ObservableProperty]
     private string customer;
 
-    [ObservableProperty]
-    private string document;
-
     private string _pickListLine;
 
     public IssuesViewModel(WebApi webApi) : base(webApi)
@@ -56,15 +53,12 @@ public partial class IssuesViewModel : ScanPageViewModel
         return NextScan.Yes;
     }
 
-    protected override async Task<ScanResultDto> ProcessScan()
+    protected override Task<ScanResultDto> ProcessScan()
     {
         var scan = NewScan();
         scan.CustomerId = Order.DeliveryId;
         scan.OrderId = Order.OrderId;
-        scan.Document = Document;
         scan.Reference = _pickListLine;
-        var result = await WebApi.ScanSalesOrder(scan);
-        Document = result.Document ?? Document;
-        return result;
+        return KeepDocument(WebApi.ScanSalesOrder(scan));
     }
 }

@@ -33,9 +33,6 @@ public abstract partial class PurchaseOrderViewModel : ScanPageViewModel
     [ObservableProperty]
     private List<string> documents;
 
-    [ObservableProperty]
-    private string document;
-
     protected PurchaseOrderViewModel(WebApi webApi) : base(webApi)
     {
     }
@@ -66,20 +63,16 @@ public abstract partial class PurchaseOrderViewModel : ScanPageViewModel
     }
 
     /// <summary>
-    /// Sends the scan for the chosen supplier, order and document (a return as a credit); the
-    /// document the server answers (a new one when none was chosen) takes the next scans.
+    /// Sends the scan for the chosen supplier, order and document (a return as a credit).
     /// </summary>
-    protected async Task<ScanResultDto> ScanOrder(bool credit, bool? automatic = null)
+    protected Task<ScanResultDto> ScanOrder(bool credit, bool? automatic = null)
     {
         var scan = NewScan();
         scan.SupplierId = Supplier.Id;
         scan.OrderId = Order.OrderId;
-        scan.Document = Document;
         scan.Credit = credit;
         scan.Automatic = automatic;
-        var result = await WebApi.ScanPurchaseOrder(scan);
-        Document = result.Document ?? Document;
-        return result;
+        return KeepDocument(WebApi.ScanPurchaseOrder(scan));
     }
 }
 

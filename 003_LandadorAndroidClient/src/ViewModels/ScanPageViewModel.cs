@@ -5,8 +5,8 @@ using Landador.Web.Model.Stock;
 namespace Landador.Android.Client.ViewModels;
 
 /// <summary>
-/// What the scan pages share: the warehouse they work in, the Reverse switch, and the ScanDto that
-/// carries each scanned product to the server.
+/// What the scan pages share: the warehouse they work in, the Reverse switch, the document the
+/// scans travel on, and the ScanDto that carries each scanned product to the server.
 /// </summary>
 public abstract partial class ScanPageViewModel : BaseViewModel
 {
@@ -19,6 +19,9 @@ public abstract partial class ScanPageViewModel : BaseViewModel
 
     [ObservableProperty]
     private bool reverse;
+
+    [ObservableProperty]
+    private string document;
 
     /// <summary>
     /// The scan page last shown: only its view model takes scans.
@@ -46,8 +49,8 @@ public abstract partial class ScanPageViewModel : BaseViewModel
     }
 
     /// <summary>
-    /// The scanned product with the page's warehouse, vehicle and quantity; Reverse sends the
-    /// quantity negative, taking the scan back.
+    /// The scanned product with the page's warehouse, vehicle, document and quantity; Reverse sends
+    /// the quantity negative, taking the scan back.
     /// </summary>
     protected ScanDto NewScan()
     {
@@ -58,7 +61,18 @@ public abstract partial class ScanPageViewModel : BaseViewModel
             Vehicle = Vehicle?.Code,
             StockId = StockMaster?.Code,
             SerialNumber = SerialNumber,
+            Document = Document,
             Quantity = Reverse ? -quantity : quantity
         };
+    }
+
+    /// <summary>
+    /// The document the server answers (a new one when none was chosen) takes the next scans.
+    /// </summary>
+    protected async Task<ScanResultDto> KeepDocument(Task<ScanResultDto> scanning)
+    {
+        var result = await scanning;
+        Document = result.Document ?? Document;
+        return result;
     }
 }

@@ -22,9 +22,6 @@ public abstract partial class TransferOrderViewModel : ScanPageViewModel
     [ObservableProperty]
     private List<string> documents;
 
-    [ObservableProperty]
-    private string document;
-
     protected TransferOrderViewModel(WebApi webApi) : base(webApi)
     {
     }
@@ -50,18 +47,7 @@ public abstract partial class TransferOrderViewModel : ScanPageViewModel
     {
         var scan = NewScan();
         scan.OrderId = Order?.OrderId;
-        scan.Document = Document;
         return scan;
-    }
-
-    /// <summary>
-    /// The document the server answers (a new delivery note when none was chosen) takes the next scans.
-    /// </summary>
-    protected async Task<ScanResultDto> KeepDocument(Task<ScanResultDto> scanning)
-    {
-        var result = await scanning;
-        Document = result.Document ?? Document;
-        return result;
     }
 }
 
