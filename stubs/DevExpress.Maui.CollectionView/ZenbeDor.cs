@@ -49,7 +49,6 @@ namespace DevExpress.Maui.CollectionView {
         public DataTemplate DetailNewItemFormTemplate { get => (DataTemplate)GetValue(DetailNewItemFormTemplateProperty); set => SetValue(DetailNewItemFormTemplateProperty, value); }
         public DataTemplate FilteringUITemplate { get => (DataTemplate)GetValue(FilteringUITemplateProperty); set => SetValue(FilteringUITemplateProperty, value); }
         public ZenbeDorCommands Commands { get; }
-        public int VisibleItemCount => items.Count;
 
         void OnItemsSourceChanged(IEnumerable oldValue, IEnumerable newValue) {
             if(oldValue is INotifyCollectionChanged oldObservable)
@@ -72,7 +71,6 @@ namespace DevExpress.Maui.CollectionView {
         public int FindItemHandle(object item) => items.IndexOf(item);
         public int GetItemHandleByVisibleIndex(int visibleIndex) => IsItem(visibleIndex) ? TransformVisibleIndexToSourceIndex(visibleIndex) : -1;
 
-        public bool IsGroupCollapsed(int groupHandle) => collapsedGroups.Contains(groupHandle);
         public void CollapseGroup(int groupHandle, bool animated = false) {
             if(collapsedGroups.Add(groupHandle))
                 NativeViewUpdateItems();

@@ -1,8 +1,7 @@
 // Stand-in for the control vendor's MAUI BottomSheet (its controls library) and its resolved
 // appearance, written from the Android handler's calls: bindable properties that hold what is set,
-// Show/Close through State, and the fallbacks from the sheet's values to the theme.
+// and the fallbacks from the sheet's values to the theme.
 using System;
-using System.Threading.Tasks;
 using DevExpress.Maui.Controls.Internal;
 using DevExpress.Maui.Core;
 using DevExpress.Maui.Core.Internal;
@@ -68,22 +67,6 @@ namespace DevExpress.Maui.Controls {
         internal event EventHandler<DXViewInvalidateEventArgs> InvalidateView;
         event EventHandler<DXViewInvalidateEventArgs> IDXViewController.InvalidateView { add => InvalidateView += value; remove => InvalidateView -= value; }
         void IAppearanceOwner.OnAppearanceChanged(bool isThemeChanged) => InvalidateView?.Invoke(this, new DXViewInvalidateEventArgs(isThemeChanged));
-
-        /// <summary>Opens the sheet: fully expanded when only that state is allowed, half expanded otherwise.</summary>
-        public void Show() => State = AllowedState == BottomSheetAllowedState.FullExpanded ? BottomSheetState.FullExpanded : BottomSheetState.HalfExpanded;
-        public void Close() {
-            if(Handler is BottomSheetHandler handler)
-                handler.Close();
-            else
-                State = BottomSheetState.Hidden;
-        }
-        /// <summary>Hides the sheet; the task completes once the native sheet has closed.</summary>
-        public Task CloseAsync() {
-            if(Handler is BottomSheetHandler handler)
-                return handler.CloseAsync();
-            State = BottomSheetState.Hidden;
-            return Task.CompletedTask;
-        }
 
         void OnStateChanged(BottomSheetState oldState, BottomSheetState newState) {
             (Handler as BottomSheetHandler)?.UpdateBottomSheetState(oldState, newState);

@@ -89,7 +89,6 @@ namespace DevExpress.Maui.Controls {
         public bool UseRippleEffect { get => (bool)GetValue(UseRippleEffectProperty); set => SetValue(UseRippleEffectProperty, value); }
         public TextAlignment HorizontalContentAlignment { get => (TextAlignment)GetValue(HorizontalContentAlignmentProperty); set => SetValue(HorizontalContentAlignmentProperty, value); }
         public TextAlignment VerticalContentAlignment { get => (TextAlignment)GetValue(VerticalContentAlignmentProperty); set => SetValue(VerticalContentAlignmentProperty, value); }
-        public bool IsPressed { get; private set; }
 
         public event EventHandler Clicked;
         public event EventHandler Pressed;
@@ -108,11 +107,9 @@ namespace DevExpress.Maui.Controls {
                 Command.Execute(CommandParameter);
         }
         internal void SendPressed() {
-            IsPressed = true;
             Pressed?.Invoke(this, EventArgs.Empty);
         }
         internal void SendReleased() {
-            IsPressed = false;
             Released?.Invoke(this, EventArgs.Empty);
         }
 

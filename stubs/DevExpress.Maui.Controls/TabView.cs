@@ -27,7 +27,6 @@ namespace DevExpress.Maui.Controls {
             Value = value;
             UnitType = unitType;
         }
-        public TabItemLength(double value) : this(value, TabItemLengthUnitType.Absolute) { }
         public double Value { get; }
         public TabItemLengthUnitType UnitType { get; }
         public bool IsAbsolute => UnitType == TabItemLengthUnitType.Absolute;
@@ -37,7 +36,6 @@ namespace DevExpress.Maui.Controls {
         public bool Equals(TabItemLength other) => UnitType == other.UnitType && Value.Equals(other.Value);
         public override bool Equals(object obj) => obj is TabItemLength other && Equals(other);
         public override int GetHashCode() => HashCode.Combine(Value, UnitType);
-        public static implicit operator TabItemLength(double value) => new TabItemLength(value);
     }
 
     /// <summary>A tap on a tab header; setting Cancel keeps the tab from being selected.</summary>

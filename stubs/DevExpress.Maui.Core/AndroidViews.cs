@@ -312,7 +312,6 @@ namespace DevExpress.Maui.Core.Internal {
                 rippleEffect = value ? new RippleEffect(this) { RippleColor = RippleColor } : null;
             }
         }
-        public void ShowRippleLayer() => rippleEffect?.ShowRippleLayer();
         /// <summary>Shows the ripple spreading from the touch point (in pixels).</summary>
         public void ShowRippleLayer(float x, float y) => rippleEffect?.ShowRippleLayer(x, y);
         public void HideRippleLayer() => rippleEffect?.HideRippleLayer();

@@ -37,10 +37,7 @@ namespace DevExpress.Maui.Core {
         public static readonly BindableProperty IconIndentProperty;
         public static new readonly BindableProperty PaddingProperty = DXViewBaseCore.PaddingProperty;
         public static new readonly BindableProperty CornerRadiusProperty = DXViewBaseCore.CornerRadiusProperty;
-        public static new readonly BindableProperty BorderThicknessProperty = DXViewBaseCore.BorderThicknessProperty;
-        public static new readonly BindableProperty BorderColorProperty = DXViewBaseCore.BorderColorProperty;
         public static new readonly BindableProperty HorizontalContentAlignmentProperty = DXViewBaseCore.HorizontalContentAlignmentProperty;
-        public static new readonly BindableProperty VerticalContentAlignmentProperty = DXViewBaseCore.VerticalContentAlignmentProperty;
 
         static DXButtonBase() {
             var registrar = new BPRegistrar<DXButtonBase>();
@@ -83,10 +80,6 @@ namespace DevExpress.Maui.Core {
         public double IconIndent { get => (double)GetValue(IconIndentProperty); set => SetValue(IconIndentProperty, value); }
         public new Thickness Padding { get => base.Padding; set => base.Padding = value; }
         public new CornerRadius CornerRadius { get => base.CornerRadius; set => base.CornerRadius = value; }
-        public new Thickness BorderThickness { get => base.BorderThickness; set => base.BorderThickness = value; }
-        public new Color BorderColor { get => base.BorderColor; set => base.BorderColor = value; }
-        public new LayoutAlignment? HorizontalContentAlignment { get => base.HorizontalContentAlignment; set => base.HorizontalContentAlignment = value; }
-        public new LayoutAlignment? VerticalContentAlignment { get => base.VerticalContentAlignment; set => base.VerticalContentAlignment = value; }
 
         public event EventHandler Clicked;
 
@@ -159,9 +152,6 @@ namespace DevExpress.Maui.Core {
             appearance.DefaultPaddingContent = padding;
             appearance.DefaultPaddingIcon = new Thickness(10);
             appearance.DefaultPaddingContentWithLeftIcon = new Thickness(16, 10, 24, 10);
-            appearance.DefaultPaddingContentWidthRightIcon = new Thickness(24, 10, 16, 10);
-            appearance.DefaultPaddingContentWidthTopIcon = padding;
-            appearance.DefaultPaddingContentWidthBottomIcon = padding;
             appearance.DefaultCornerRadius = new CornerRadius(20);
             appearance.DefaultHorizontalContentAlignment = LayoutAlignment.Center;
             appearance.DefaultVerticalContentAlignment = LayoutAlignment.Center;
@@ -172,11 +162,8 @@ namespace DevExpress.Maui.Core {
             appearance.DefaultFontAttributes = Microsoft.Maui.Controls.FontAttributes.None;
             bool filled = ButtonType == DXButtonType.Filled;
             appearance.DefaultBackgroundColor = filled ? scheme.Primary : Colors.Transparent;
-            appearance.DefaultPressedBackgroundColor = filled ? scheme.Primary.WithAlpha(0.88f) : scheme.Primary.WithAlpha(0.12f);
             appearance.DefaultTextColor = filled ? scheme.OnPrimary : scheme.Primary;
-            appearance.DefaultPressedTextColor = appearance.DefaultTextColor;
             appearance.DefaultIconColor = appearance.DefaultTextColor;
-            appearance.DefaultPressedIconColor = appearance.DefaultTextColor;
             appearance.DefaultBorderColor = ButtonType == DXButtonType.Outlined ? scheme.Outline : null;
             appearance.DefaultBorderThickness = new Thickness(ButtonType == DXButtonType.Outlined ? 1 : 0);
         }

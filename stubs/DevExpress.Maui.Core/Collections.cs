@@ -31,8 +31,6 @@ namespace DevExpress.Maui.Core.Internal {
     /// (ItemsAdded/ItemsRemoved), raises Clearing before a Clear and inserts or removes ranges.
     /// </summary>
     public class DXObservableCollection<T> : ObservableCollection<T>, IDXObservableCollection {
-        public DXObservableCollection() { }
-        public DXObservableCollection(IEnumerable<T> items) : base(items) { }
         public event DXEventHandler<DXObservableCollectionChangedEventArgs<T>> ItemsAdded;
         public event DXEventHandler<DXObservableCollectionChangedEventArgs<T>> ItemsRemoved;
         public event EventHandler Clearing;
@@ -205,10 +203,6 @@ namespace DevExpress.Maui.Core.Internal {
             int i = 0;
             foreach(T item in source.ToList())
                 action(item, i++);
-        }
-        public static void ForEach<T>(this IEnumerable<T> source, Action<T> action) {
-            foreach(T item in source.ToList())
-                action(item);
         }
         public static ReadOnlyCollection<T> ToReadOnlyCollection<T>(this IEnumerable<T> source) {
             return new ReadOnlyCollection<T>(source.ToList());

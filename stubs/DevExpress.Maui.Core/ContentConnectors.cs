@@ -101,7 +101,6 @@ namespace DevExpress.Maui.Core {
             propertyChanged: (b, ov, nv) => ((DXContentPresenter)b).UpdateTextContent());
         public static readonly BindableProperty TextColorProperty = BindableProperty.Create(nameof(TextColor), typeof(Microsoft.Maui.Graphics.Color), typeof(DXContentPresenter), null,
             propertyChanged: (b, ov, nv) => ((DXContentPresenter)b).UpdateTextContent());
-        public static new readonly BindableProperty PaddingProperty = DXViewBaseCore.PaddingProperty;
         public double FontSize { get => (double)GetValue(FontSizeProperty); set => SetValue(FontSizeProperty, value); }
         public Microsoft.Maui.Graphics.Color TextColor { get => (Microsoft.Maui.Graphics.Color)GetValue(TextColorProperty); set => SetValue(TextColorProperty, value); }
         public new Microsoft.Maui.Thickness Padding { get => base.Padding; set => base.Padding = value; }

@@ -133,8 +133,6 @@ namespace DevExpress.Maui.Core.Internal {
     public class FilterFieldSettings {
         public IEnumerable ItemsSource { get; set; }
         public bool? ShowValuesOutOfFilter { get; set; }
-        public Type FieldType { get; set; }
-        public DataFilterMode? FilterMode { get; set; }
         public string ValueMember { get; set; }
         public string DisplayMember { get; set; }
         public string DisplayFormat { get; set; }

@@ -46,16 +46,6 @@ namespace DevExpress.Maui.Mvvm {
             changed?.Invoke();
             return true;
         }
-        protected bool SetProperty<T>(ref T field, T value, string propertyName, Action changing, Action<T, T> changed) {
-            if(EqualityComparer<T>.Default.Equals(field, value))
-                return false;
-            changing?.Invoke();
-            T oldValue = field;
-            field = value;
-            OnPropertyChanged(propertyName);
-            changed?.Invoke(oldValue, value);
-            return true;
-        }
     }
 
     public interface IWeakSubscriber<THandler> : IDisposable {

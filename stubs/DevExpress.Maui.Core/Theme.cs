@@ -30,22 +30,19 @@ namespace DevExpress.Maui.Core.Internal {
     /// </summary>
     public class HCTColorModel {
         public HCTColorModel(Color color) {
-            ToLch(color.Red, color.Green, color.Blue, out double l, out double c, out double h);
-            Tone = l;
+            ToLch(color.Red, color.Green, color.Blue, out _, out double c, out double h);
             Chroma = c;
             Hue = h;
             argb = ToArgb(color.Red, color.Green, color.Blue);
         }
-        HCTColorModel(double hue, double chroma, double tone, int argb) {
+        HCTColorModel(double hue, double chroma, int argb) {
             Hue = hue;
             Chroma = chroma;
-            Tone = tone;
             this.argb = argb;
         }
         readonly int argb;
         public double Hue { get; }
         public double Chroma { get; }
-        public double Tone { get; }
         public int ToInt() => argb;
 
         public static HCTColorModel From(double hue, double chroma, double tone) {
@@ -61,7 +58,7 @@ namespace DevExpress.Maui.Core.Internal {
                 FromLch(tone, lo, hue, out r, out g, out b);
                 chroma = lo;
             }
-            return new HCTColorModel(hue, chroma, tone, ToArgb(Math.Clamp(r, 0, 1), Math.Clamp(g, 0, 1), Math.Clamp(b, 0, 1)));
+            return new HCTColorModel(hue, chroma, ToArgb(Math.Clamp(r, 0, 1), Math.Clamp(g, 0, 1), Math.Clamp(b, 0, 1)));
         }
 
         static int ToArgb(double r, double g, double b) {

@@ -100,7 +100,6 @@ namespace DevExpress.Maui.Core.Internal {
             ThemeManager.ThemeChangedWeakEvent += OnThemeChanged;
         }
         protected virtual BindableObject Element => owner as BindableObject;
-        protected IAppearanceOwner Owner => owner;
         protected bool IsLight => ThemeManager.IsLightTheme;
         protected T GetValue<T>(BindableProperty property, T defaultValue) {
             BindableObject element = Element;
@@ -137,7 +136,6 @@ namespace DevExpress.Maui.Core {
             get => (bool)GetValue(EnableStandardLayoutProperty);
             set => SetValue(EnableStandardLayoutProperty, value);
         }
-        public bool ActualEnableStandardLayout => EnableStandardLayout;
     }
     /// <summary>Label handler base the vendor's label handler derives from.</summary>
     public class LabelHandlerCore : Microsoft.Maui.Handlers.LabelHandler {

@@ -216,12 +216,10 @@ namespace DevExpress.Maui.DataGrid {
     /// <summary>The grid's columns; PropertyChanged of any column is raised again as ColumnPropertyChanged.</summary>
     public class GridColumnCollection : ObservableCollection<GridColumn> {
         readonly DataGridView owner;
-        public GridColumnCollection() { }
         internal GridColumnCollection(DataGridView owner) {
             this.owner = owner;
         }
         public event PropertyChangedEventHandler ColumnPropertyChanged;
-        public GridColumn this[string fieldName] => this.FirstOrDefault(x => x.FieldName == fieldName);
         protected override void InsertItem(int index, GridColumn item) {
             Attach(item);
             base.InsertItem(index, item);

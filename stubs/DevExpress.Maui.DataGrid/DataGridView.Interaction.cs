@@ -29,7 +29,6 @@ namespace DevExpress.Maui.DataGrid {
         public int RowHandle { get; }
         public object Item { get; }
         public GridColumn Column { get; }
-        public string FieldName => Column?.FieldName;
         public DataGridElement Element { get; }
     }
 

@@ -53,7 +53,6 @@ namespace DevExpress.Maui.DataGrid {
         public EditorShowMode EditorShowMode { get => (EditorShowMode)GetValue(EditorShowModeProperty); set => SetValue(EditorShowModeProperty, value); }
         public SelectionMode SelectionMode { get => (SelectionMode)GetValue(SelectionModeProperty); set => SetValue(SelectionModeProperty, value); }
         public int SelectedRowHandle { get => (int)GetValue(SelectedRowHandleProperty); set => SetValue(SelectedRowHandleProperty, value); }
-        public object SelectedItem => SelectedRowHandle >= 0 ? GetRowItem(SelectedRowHandle) : null;
         public GridSortMode SortMode { get => (GridSortMode)GetValue(SortModeProperty); set => SetValue(SortModeProperty, value); }
         public bool AutoExpandAllGroups { get => (bool)GetValue(AutoExpandAllGroupsProperty); set => SetValue(AutoExpandAllGroupsProperty, value); }
         public CellAppearance CellAppearance { get => (CellAppearance)GetValue(CellAppearanceProperty); set => SetValue(CellAppearanceProperty, value); }
@@ -128,7 +127,6 @@ namespace DevExpress.Maui.DataGrid {
         #endregion
 
         #region columns
-        GridColumnCollection IDataGrid.Columns => Columns;
         public GridColumn GetColumnByVisibleIndex(int visibleIndex) {
             var columns = VisibleColumns;
             return visibleIndex >= 0 && visibleIndex < columns.Count ? columns[visibleIndex] : null;

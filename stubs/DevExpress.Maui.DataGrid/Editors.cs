@@ -35,22 +35,15 @@ namespace DevExpress.Maui.Editors {
         public LoadingProgressMode LoadingProgressMode { get; set; }
         public ItemsSourceProviderBase ItemsSourceProvider { get; set; }
         public IconVisibility SubmitIconVisibility { get; set; }
-        public bool IsReadOnly { get; set; }
         public event EventHandler<AutoCompleteEditTextChangedEventArgs> TextChanged;
     }
 
     /// <summary>A calendar cell whose look a handler may change.</summary>
     public class CustomCellAppearanceEventArgsBase : EventArgs {
-        public Microsoft.Maui.Graphics.Color TextColor { get; set; }
-        public Microsoft.Maui.Graphics.Color BackgroundColor { get; set; }
     }
     public class CustomSelectableCellAppearanceEventArgs : CustomCellAppearanceEventArgsBase {
-        public DateTime Date { get; set; }
-        public bool IsSelected { get; set; }
     }
     public class DisableDateEventArgs : EventArgs {
-        public DateTime Date { get; set; }
-        public bool IsDisabled { get; set; }
     }
 }
 
@@ -138,7 +131,6 @@ namespace DevExpress.Maui.DataForm {
     public class DataFormComboBoxDataProvider {
         readonly Dictionary<string, IList> sources = new Dictionary<string, IList>();
         public void SetSource(string fieldName, IList values) => sources[fieldName] = values;
-        public IList GetSource(string fieldName) => sources.TryGetValue(fieldName, out IList values) ? values : null;
     }
 }
 

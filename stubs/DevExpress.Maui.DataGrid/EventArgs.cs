@@ -25,8 +25,6 @@ namespace DevExpress.Maui.DataGrid {
         public static readonly BindableProperty ValueProperty = BindableProperty.Create(nameof(Value), typeof(object), typeof(CellData), null, BindingMode.TwoWay,
             propertyChanged: (b, ov, nv) => ((CellData)b).IsValueChanged = true);
         public CellIndex Index { get; set; }
-        public int RowHandle => Index.RowHandle;
-        public string FieldName => Index.FieldName;
         public object Item { get; set; }
         public object Value { get => GetValue(ValueProperty); set => SetValue(ValueProperty, value); }
         public string DisplayText { get; set; }
@@ -81,7 +79,6 @@ namespace DevExpress.Maui.DataGrid {
             DisplayText = displayText;
         }
         public GridColumn Column { get; }
-        public string FieldName => Column?.FieldName;
         public int RowHandle { get; }
         public object Value { get; }
         public string DisplayText { get; set; }
@@ -170,17 +167,12 @@ namespace DevExpress.Maui.DataGrid {
         public int SourceIndex { get; }
         public object Context { get; }
         public DataChangeType DataChangeType { get; }
-        public bool IsValid { get; set; } = true;
         public void ForceUpdateItemsSource() => onForceUpdate?.Invoke();
     }
 
     public enum DetailFormType { View, Edit, New }
     /// <summary>The view model of a row's detail (view, edit or new-item) form.</summary>
     public class DetailFormViewModelBase : BindableObject {
-        public DetailFormViewModelBase(object item) {
-            Item = item;
-        }
-        public object Item { get; }
     }
     public class CreateDetailFormViewModelEventArgs : EventArgs {
         internal void Set(object item, DetailFormType detailFormType) {
@@ -273,12 +265,6 @@ namespace DevExpress.Maui.DataGrid {
     }
     /// <summary>A custom total or group summary value computed by the handler.</summary>
     public class CustomSummaryEventArgs : EventArgs {
-        public CustomSummaryEventArgs(string fieldName, object value) {
-            FieldName = fieldName;
-            Value = value;
-        }
-        public string FieldName { get; }
-        public object Value { get; set; }
     }
     public class SwipeItemTapEventArgs : EventArgs {
         public SwipeItemTapEventArgs(int rowHandle, object item) {

@@ -31,7 +31,6 @@ namespace DevExpress.Maui.Core.Internal {
 namespace DevExpress.Maui.DataGrid.Internal {
     /// <summary>A grid control.</summary>
     public interface IDataGrid {
-        GridColumnCollection Columns { get; }
     }
     /// <summary>A control that can show the filtering form.</summary>
     public interface IFilteringUIFormOwner {
@@ -122,12 +121,6 @@ namespace DevExpress.Maui.DataGrid.Internal {
             return error;
         }
         public string GetError(string fieldName) => errors.TryGetValue(fieldName, out string error) ? error : null;
-        public bool HasErrors => errors.Count > 0;
-        /// <summary>Writes the edited values to the row item.</summary>
-        public void Commit() {
-            foreach(var pair in Values)
-                grid.WriteCellValue(RowHandle, pair.Key, pair.Value);
-        }
     }
 }
 
