@@ -1,6 +1,5 @@
 // Stand-in for Android.Animation (android.animation of the Android host): the interpolator and
 // evaluator types the binding code passes.
-using System;
 using Android.Runtime;
 using Java.Interop;
 
@@ -12,9 +11,5 @@ namespace Android.Animation
 
     public partial class ArgbEvaluator : Java.Lang.Object
     {
-        protected ArgbEvaluator(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }

@@ -1,6 +1,5 @@
 // Stand-in for Android.App (android.app of the Android host): the date picker dialog and its
 // listener that the editors' date picker uses.
-using System;
 using Android.Runtime;
 using Java.Interop;
 
@@ -8,11 +7,6 @@ namespace Android.App
 {
     public partial class DatePickerDialog : Java.Lang.Object
     {
-        protected DatePickerDialog(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-
         public partial interface IOnDateSetListener : IJavaObject, IJavaPeerable
         {
             void OnDateSet(Android.Widget.DatePicker view, int year, int month, int dayOfMonth);

@@ -18,9 +18,5 @@ namespace Android.Content.Res
 {
     public partial class ColorStateList : Java.Lang.Object
     {
-        protected ColorStateList(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }

@@ -37,7 +37,6 @@ namespace Android.Runtime
     [AttributeUsage(AttributeTargets.All)]
     public sealed partial class PreserveAttribute : Attribute
     {
-        public bool AllMembers;
         public bool Conditional;
     }
 
@@ -45,8 +44,6 @@ namespace Android.Runtime
     {
         DoNotTransfer = 0,
         TransferLocalRef = 1,
-        TransferGlobalRef = 2,
-        DoNotRegister = 16,
     }
 
     public partial interface IJavaObject : IDisposable
@@ -113,38 +110,21 @@ namespace Android.Runtime
 
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod) { }
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) { }
-        public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { }
         public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod) => default;
         public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
-        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => default;
         public static char CallCharMethod(IntPtr jobject, IntPtr jmethod) => default;
-        public static char CallCharMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
-        public static char CallCharMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => default;
         public static int CallIntMethod(IntPtr jobject, IntPtr jmethod) => default;
         public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
-        public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => default;
         public static float CallFloatMethod(IntPtr jobject, IntPtr jmethod) => default;
-        public static float CallFloatMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
-        public static float CallFloatMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => default;
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => IntPtr.Zero;
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
-        public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => IntPtr.Zero;
 
-        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) { }
         public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { }
         public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { }
         public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => default;
-        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => default;
-        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => default;
         public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => default;
-        public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => default;
-        public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => default;
         public static float CallNonvirtualFloatMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => default;
-        public static float CallNonvirtualFloatMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => default;
-        public static float CallNonvirtualFloatMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => default;
         public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => IntPtr.Zero;
-        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
-        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => IntPtr.Zero;
 
         public static Array GetArray(IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) => null;
         public static IntPtr NewArray<T>(T[] array) => IntPtr.Zero;
@@ -175,7 +155,6 @@ namespace Android.Runtime
     public partial class JavaCollection<T> : Java.Lang.Object
     {
         public static ICollection<T> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => null;
-        public static IntPtr ToLocalJniHandle(ICollection<T> items) => IntPtr.Zero;
     }
 
     public partial class JavaDictionary<K, V> : Java.Lang.Object

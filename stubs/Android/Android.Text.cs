@@ -28,23 +28,10 @@ namespace Android.Text
     [Flags]
     public enum InputTypes
     {
-        Null = 0,
-        ClassText = 1,
-        ClassNumber = 2,
-        ClassPhone = 3,
-        ClassDatetime = 4,
-        NumberFlagSigned = 4096,
-        NumberFlagDecimal = 8192,
-        TextFlagMultiLine = 131072,
-        TextVariationPassword = 128,
     }
 
     public partial class TextPaint : Android.Graphics.Paint
     {
-        protected TextPaint(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }
 

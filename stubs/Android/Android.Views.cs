@@ -54,35 +54,17 @@ namespace Android.Views
 
     public sealed partial class MotionEvent : Java.Lang.Object
     {
-        internal MotionEvent(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 
     public partial class KeyEvent : Java.Lang.Object
     {
-        protected KeyEvent(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-
         public partial class DispatcherState : Java.Lang.Object
         {
-            protected DispatcherState(IntPtr javaReference, JniHandleOwnership transfer)
-                : base(javaReference, transfer)
-            {
-            }
         }
     }
 
     public partial class GestureDetector : Java.Lang.Object
     {
-        protected GestureDetector(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-
         public partial class SimpleOnGestureListener : Java.Lang.Object
         {
             protected SimpleOnGestureListener(IntPtr javaReference, JniHandleOwnership transfer)
@@ -95,25 +77,16 @@ namespace Android.Views
     [Flags]
     public enum GravityFlags
     {
-        NoGravity = 0,
         CenterHorizontal = 1,
-        Left = 3,
         Right = 5,
         FillHorizontal = 7,
         HorizontalGravityMask = 7,
-        ClipHorizontal = 8,
         CenterVertical = 16,
-        Center = 17,
         Top = 48,
         Bottom = 80,
         FillVertical = 112,
         VerticalGravityMask = 112,
-        Fill = 119,
-        ClipVertical = 128,
-        RelativeLayoutDirection = 8388608,
         Start = 8388611,
-        End = 8388613,
-        RelativeHorizontalGravityMask = 8388615,
     }
 }
 
@@ -121,10 +94,6 @@ namespace Android.Views.Animations
 {
     public partial class AccelerateDecelerateInterpolator : Java.Lang.Object, Android.Animation.ITimeInterpolator
     {
-        protected AccelerateDecelerateInterpolator(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }
 
@@ -132,10 +101,6 @@ namespace Android.Views.Autofill
 {
     public sealed partial class AutofillValue : Java.Lang.Object
     {
-        internal AutofillValue(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }
 
@@ -143,14 +108,5 @@ namespace Android.Views.InputMethods
 {
     public enum ImeAction
     {
-        ImeNull = 0,
-        Unspecified = 0,
-        None = 1,
-        Go = 2,
-        Search = 3,
-        Send = 4,
-        Next = 5,
-        Done = 6,
-        Previous = 7,
     }
 }

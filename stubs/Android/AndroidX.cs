@@ -38,10 +38,6 @@ namespace AndroidX.RecyclerView.Widget
 
         public sealed partial class Recycler : Java.Lang.Object
         {
-            internal Recycler(IntPtr javaReference, JniHandleOwnership transfer)
-                : base(javaReference, transfer)
-            {
-            }
         }
 
         public abstract partial class ViewCacheExtension : Java.Lang.Object
@@ -110,10 +106,6 @@ namespace AndroidX.CustomView.Widget
 {
     public partial class ViewDragHelper : Java.Lang.Object
     {
-        protected ViewDragHelper(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }
 
@@ -137,9 +129,5 @@ namespace AndroidX.Fragment.App
 
     public abstract partial class FragmentManager : Java.Lang.Object
     {
-        protected FragmentManager(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }

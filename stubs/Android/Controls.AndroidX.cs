@@ -9,11 +9,9 @@ namespace AndroidX.Core.View {
         public static WindowInsetsCompat GetRootWindowInsets(Android.Views.View view) => null;
     }
     public partial class WindowInsetsCompat : Java.Lang.Object {
-        protected WindowInsetsCompat(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public virtual bool IsVisible(int typeMask) => false;
         public static partial class Type {
             public static int Ime() => 8;
-            public static int SystemBars() => 7;
         }
     }
     public static partial class ScaleGestureDetectorCompat {
@@ -32,17 +30,10 @@ namespace Android {
 namespace Android.Views.InputMethods {
     [Flags]
     public enum ShowFlags { Implicit = 1, Forced = 2 }
-    [Flags]
-    public enum HideSoftInputFlags { None = 0, ImplicitOnly = 1, NotAlways = 2 }
     public sealed partial class InputMethodManager : Java.Lang.Object {
-        InputMethodManager() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
         /// <summary>There is no soft keyboard here.</summary>
         public bool ShowSoftInput(Android.Views.View view, ShowFlags flags) => false;
-        public bool HideSoftInputFromWindow(Android.OS.IBinder windowToken, HideSoftInputFlags flags) => false;
     }
-}
-namespace Android.OS {
-    public partial interface IBinder { }
 }
 namespace Android.Content {
     public abstract partial class Context {
@@ -60,7 +51,6 @@ namespace Java.Lang {
     public sealed partial class Boolean {
         readonly bool value;
         public Boolean(bool value) : this(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { this.value = value; }
-        public bool BooleanValue() => value;
         public static Boolean True { get; } = new Boolean(true);
         public static Boolean False { get; } = new Boolean(false);
     }
@@ -70,7 +60,6 @@ namespace Android.Widget {
         public TextView(Android.Content.Context context) : base(context) { }
     }
     public partial class EditText {
-        public EditText(Android.Content.Context context) : base(context) { }
     }
 }
 namespace Java.Util {
@@ -82,6 +71,5 @@ namespace Java.Util {
 }
 namespace Android.Graphics.Drawables.Shapes {
     public abstract partial class Shape : Java.Lang.Object {
-        protected Shape() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
     }
 }

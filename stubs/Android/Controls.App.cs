@@ -10,16 +10,12 @@ using Java.Interop;
 namespace Android.OS {
     /// <summary>Saved state handed to OnCreate; nothing is kept in it here.</summary>
     public sealed partial class Bundle : Java.Lang.Object {
-        public Bundle() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
     }
 }
 
 namespace Android.Database {
     /// <summary>Told when an adapter's data changes.</summary>
     public abstract partial class DataSetObserver : Java.Lang.Object {
-        protected DataSetObserver() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
-        public virtual void OnChanged() { }
-        public virtual void OnInvalidated() { }
     }
 }
 

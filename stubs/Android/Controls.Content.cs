@@ -17,9 +17,6 @@ namespace Android.Util {
     public partial class DisplayMetrics : Java.Lang.Object {
         public DisplayMetrics() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
         public float Density { get; set; } = 1f;
-        public float ScaledDensity { get; set; } = 1f;
-        public int WidthPixels { get; set; }
-        public int HeightPixels { get; set; }
     }
 }
 namespace Android.Content.Res {

@@ -7,7 +7,6 @@ namespace Android.Graphics {
         public int ToArgb() => argb;
         public static Color Transparent => new Color(0);
         public static Color Black => new Color(unchecked((int)0xFF000000));
-        public static Color White => new Color(-1);
         public static bool operator ==(Color a, Color b) => a.argb == b.argb;
         public static bool operator !=(Color a, Color b) => a.argb != b.argb;
         public override bool Equals(object obj) => obj is Color c && c.argb == argb;
@@ -56,7 +55,6 @@ namespace Android.Graphics {
         public float MeasureText(string text) => string.IsNullOrEmpty(text) ? 0 : text.Length * TextSize * 0.5f;
         public sealed partial class Style {
             public static Style Fill { get; } = new Style(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
-            public static Style Stroke { get; } = new Style(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
         }
     }
     public partial class Path {

@@ -15,7 +15,6 @@ namespace Java.Lang {
     public sealed partial class Integer {
         readonly int value;
         public Integer(int value) : this(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { this.value = value; }
-        public int IntValue() => value;
         public static Integer ValueOf(int value) => new Integer(value);
         public override string ToString() => value.ToString();
     }

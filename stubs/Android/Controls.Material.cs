@@ -57,8 +57,6 @@ namespace Google.Android.Material.BottomSheet {
     /// and its limits. Setting State tells every callback.
     /// </summary>
     public partial class BottomSheetBehavior : Java.Lang.Object {
-        public const int StateDragging = 1;
-        public const int StateSettling = 2;
         public const int StateExpanded = 3;
         public const int StateCollapsed = 4;
         public const int StateHidden = 5;

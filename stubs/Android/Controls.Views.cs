@@ -9,13 +9,10 @@ using Android.Runtime;
 namespace Android.Views {
     public enum MeasureSpecMode { Unspecified = 0, AtMost = -2147483648, Exactly = 1073741824 }
     public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3, Outside = 4, PointerDown = 5, PointerUp = 6, Mask = 255 }
-    public enum LayoutDirection { Ltr = 0, Rtl = 1, Inherit = 2, Locale = 3 }
-    public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
 
     public partial interface IViewParent {
         void RequestDisallowInterceptTouchEvent(bool disallowIntercept);
         IViewParent Parent { get; }
-        LayoutDirection LayoutDirection { get; }
     }
 
     /// <summary>Plain view state: size, layout, children, drawables, focus; no drawing happens here.</summary>
@@ -24,10 +21,6 @@ namespace Android.Views {
         public Context Context { get; }
         public virtual IViewParent Parent { get; internal set; }
         int left, top, right, bottom, measuredWidth, measuredHeight;
-        public int Left => left;
-        public int Top => top;
-        public int Right => right;
-        public int Bottom => bottom;
         public int Width => right - left;
         public int Height => bottom - top;
         public int MeasuredWidth => measuredWidth;
@@ -35,15 +28,10 @@ namespace Android.Views {
         public virtual int MinimumWidth { get; set; }
         public virtual int MinimumHeight { get; set; }
         public virtual Drawable Background { get; set; }
-        public virtual LayoutDirection LayoutDirection { get; set; }
         public virtual bool IsFocused { get; protected set; }
         public virtual bool Focusable { get; set; }
         public virtual bool FocusableInTouchMode { get; set; }
-        public virtual ViewStates Visibility { get; set; }
         public virtual bool Enabled { get; set; } = true;
-        public virtual bool Clickable { get; set; }
-        public virtual float Alpha { get; set; } = 1;
-        public virtual float Elevation { get; set; }
         public virtual void Measure(int widthMeasureSpec, int heightMeasureSpec) => OnMeasure(widthMeasureSpec, heightMeasureSpec);
         protected virtual void OnMeasure(int widthMeasureSpec, int heightMeasureSpec) {
             SetMeasuredDimension(MeasureSpec.GetSize(widthMeasureSpec), MeasureSpec.GetSize(heightMeasureSpec));
@@ -62,7 +50,6 @@ namespace Android.Views {
         public virtual void ScheduleDrawable(Drawable who, Java.Lang.IRunnable what, long when) { }
         public virtual void UnscheduleDrawable(Drawable who, Java.Lang.IRunnable what) { }
         public virtual void OnDrawForeground(Canvas canvas) { }
-        protected virtual void OnDraw(Canvas canvas) { }
         protected virtual void DispatchDraw(Canvas canvas) { }
         protected virtual void OnAttachedToWindow() { }
         protected virtual void OnDetachedFromWindow() { }
@@ -70,12 +57,6 @@ namespace Android.Views {
         public virtual bool OnTouchEvent(MotionEvent e) => false;
         public virtual void SetWillNotDraw(bool willNotDraw) { }
         public virtual void SetBackgroundColor(Color color) => Background = new ColorDrawable(color);
-        public virtual void SetPadding(int left, int top, int right, int bottom) { PaddingLeft = left; PaddingTop = top; PaddingRight = right; PaddingBottom = bottom; }
-        public int PaddingLeft { get; private set; }
-        public int PaddingTop { get; private set; }
-        public int PaddingRight { get; private set; }
-        public int PaddingBottom { get; private set; }
-        public virtual bool RequestFocus() { IsFocused = Focusable; return IsFocused; }
         public virtual void ClearFocus() { IsFocused = false; }
         public virtual void SetOnClickListener(IOnClickListener l) { }
         public virtual void SetOnTouchListener(IOnTouchListener l) { }
@@ -137,7 +118,6 @@ namespace Android.Views {
             public virtual bool OnDoubleTap(MotionEvent e) => false;
             public virtual void OnLongPress(MotionEvent e) { }
             public virtual bool OnFling(MotionEvent e1, MotionEvent e2, float velocityX, float velocityY) => false;
-            public virtual bool OnScroll(MotionEvent e1, MotionEvent e2, float distanceX, float distanceY) => false;
         }
     }
 
@@ -161,7 +141,6 @@ namespace Android.Views {
         public static ViewConfiguration Get(Context context) => new ViewConfiguration();
         public int ScaledTouchSlop { get; } = 8;
         public int ScaledMinimumFlingVelocity { get; } = 50;
-        public int ScaledMaximumFlingVelocity { get; } = 8000;
     }
 }
 
@@ -171,7 +150,7 @@ namespace Android.Views {
     [Flags]
     public enum WindowManagerFlags { DimBehind = 2, NotTouchModal = 32, WatchOutsideTouch = 262144 }
     [Flags]
-    public enum SystemUiFlags { Visible = 0, LightNavigationBar = 16, LightStatusBar = 8192 }
+    public enum SystemUiFlags { LightNavigationBar = 16, LightStatusBar = 8192 }
 
     public partial class View {
         /// <summary>The view's id; NoId (-1) until set.</summary>

@@ -108,10 +108,6 @@ namespace Java.Lang
     [Register("java/lang/Float", DoNotGenerateAcw = true)]
     public sealed partial class Float : Object
     {
-        internal Float(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 
     [Register("java/lang/Boolean", DoNotGenerateAcw = true)]
@@ -126,9 +122,5 @@ namespace Java.Lang
     [Register("java/lang/StringBuilder", DoNotGenerateAcw = true)]
     public sealed partial class StringBuilder : Object
     {
-        internal StringBuilder(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }

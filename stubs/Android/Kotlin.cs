@@ -1,6 +1,5 @@
 // Stand-in for the Kotlin standard library bindings (Xamarin.Kotlin.StdLib): the function, pair,
 // range and enum-entries types that Kotlin-built classes take and return.
-using System;
 using Android.Runtime;
 using Java.Interop;
 
@@ -8,10 +7,6 @@ namespace Kotlin
 {
     public sealed partial class Pair : Java.Lang.Object
     {
-        internal Pair(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }
 
@@ -26,10 +21,6 @@ namespace Kotlin.Ranges
 {
     public sealed partial class IntRange : Java.Lang.Object
     {
-        internal IntRange(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }
 
@@ -60,9 +51,5 @@ namespace Kotlin.Jvm.Internal
 {
     public sealed partial class DefaultConstructorMarker : Java.Lang.Object
     {
-        internal DefaultConstructorMarker(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }

@@ -57,26 +57,6 @@ namespace DevExpress.Android.CollectionView
     // items, and the viewport's and content's sizes.
     public partial class ListViewScrolledEventArgs : global::Java.Lang.Object
     {
-        protected ListViewScrolledEventArgs(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-
-        public ListViewScrolledEventArgs(int deltaX, int deltaY, int offsetX, int offsetY, int firstVisibleItemIndex, int lastVisibleItemIndex, int viewportWidth, int viewportHeight, int extentWidth, int extentHeight)
-            : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-        {
-            DeltaX = deltaX;
-            DeltaY = deltaY;
-            OffsetX = offsetX;
-            OffsetY = offsetY;
-            FirstVisibleItemIndex = firstVisibleItemIndex;
-            LastVisibleItemIndex = lastVisibleItemIndex;
-            ViewportWidth = viewportWidth;
-            ViewportHeight = viewportHeight;
-            ExtentWidth = extentWidth;
-            ExtentHeight = extentHeight;
-        }
-
         public int DeltaX { get; }
         public int DeltaY { get; }
         public int OffsetX { get; }
@@ -188,17 +168,9 @@ namespace DevExpress.Android.CollectionView.Core
 {
     public sealed partial class MotionDirection : global::Java.Lang.Object
     {
-        internal MotionDirection(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 
     public partial class ScrollingHelper : global::Java.Lang.Object
     {
-        protected ScrollingHelper(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }

@@ -8,10 +8,6 @@ namespace DevExpress.Android.CollectionView.Swipes
 {
     public partial class SwipesManager : global::Java.Lang.Object
     {
-        protected SwipesManager(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 
     public partial class SwipeItemContainerView : global::Android.Views.ViewGroup

@@ -1,7 +1,6 @@
 // Stand-in for the control vendor's data form protocol types in DevExpress.Android.Editors.DataForm.Protocols
 // (Android editors library): image and expander info, layout alignment, the item data provider and
 // the editor factory.
-using System;
 using Android.Runtime;
 using Java.Interop;
 
@@ -9,11 +8,6 @@ namespace DevExpress.Android.Editors.DataForm.Protocols
 {
     public partial class AsyncImageInfo : global::Java.Lang.Object
     {
-        protected AsyncImageInfo(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-
         // Told when the image has been loaded.
         public partial interface IAsyncImageInfoListener : IJavaObject, IJavaPeerable
         {
@@ -23,18 +17,10 @@ namespace DevExpress.Android.Editors.DataForm.Protocols
 
     public partial class ExpanderInfo : global::Java.Lang.Object
     {
-        protected ExpanderInfo(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 
     public sealed partial class LayoutAlignment : global::Java.Lang.Object
     {
-        internal LayoutAlignment(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 
     public partial interface IDataFormItemDataProvider : IJavaObject, IJavaPeerable
@@ -43,9 +29,5 @@ namespace DevExpress.Android.Editors.DataForm.Protocols
 
     public abstract partial class DataFormEditorFactory : global::Java.Lang.Object
     {
-        protected DataFormEditorFactory(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }

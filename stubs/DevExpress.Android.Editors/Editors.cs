@@ -34,18 +34,10 @@ namespace DevExpress.Android.Editors
 
     public sealed partial class HitTestType : global::Java.Lang.Object
     {
-        internal HitTestType(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 
     public abstract partial class OnClickHandledListener : global::Java.Lang.Object
     {
-        protected OnClickHandledListener(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 
     // A peer that holds its owner weakly on the Java side.
@@ -150,10 +142,6 @@ namespace DevExpress.Android.Editors
     {
         public sealed partial class CompanionStatic : global::Java.Lang.Object
         {
-            internal CompanionStatic(IntPtr javaReference, JniHandleOwnership transfer)
-                : base(javaReference, transfer)
-            {
-            }
         }
     }
 }

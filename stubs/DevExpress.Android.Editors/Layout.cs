@@ -130,9 +130,5 @@ namespace DevExpress.Android.Editors.Layout
 
     public abstract partial class OnBoxMarginChangedListener : global::Java.Lang.Object
     {
-        protected OnBoxMarginChangedListener(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }

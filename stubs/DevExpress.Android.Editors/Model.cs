@@ -7,10 +7,6 @@ namespace DevExpress.Android.Editors.Model
 {
     public sealed partial class Thickness : global::Java.Lang.Object
     {
-        internal Thickness(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }
 
@@ -18,10 +14,6 @@ namespace DevExpress.Android.Editors.Model.Masks
 {
     public sealed partial class Mask : global::Java.Lang.Object
     {
-        internal Mask(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }
 

@@ -39,9 +39,5 @@ namespace DevExpress.Android.Editors.Style
 
     public partial class SimpleButtonStyle : global::Java.Lang.Object
     {
-        protected SimpleButtonStyle(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }

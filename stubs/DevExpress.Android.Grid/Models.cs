@@ -45,11 +45,6 @@ namespace DevExpress.Android.Grid.Models.Appearance
     // Text, colors (ARGB), lines and padding (pixels) of a grid element.
     public partial class AppearanceBase : global::Java.Lang.Object
     {
-        protected AppearanceBase(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-
         public AppearanceBase()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
@@ -70,15 +65,6 @@ namespace DevExpress.Android.Grid.Models.Appearance
     // A cell's appearance, with the grid's column lines.
     public partial class CellAppearanceBase : AppearanceBase
     {
-        protected CellAppearanceBase(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-
-        public CellAppearanceBase()
-        {
-        }
-
         public int FixedColumnSeparatorWidth { get; private set; }
         public int VerticalLineThickness { get; private set; }
 
@@ -90,15 +76,6 @@ namespace DevExpress.Android.Grid.Models.Appearance
     // mask of text cells.
     public partial class CellAppearance : CellAppearanceBase
     {
-        protected CellAppearance(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-
-        public CellAppearance()
-        {
-        }
-
         public int SelectionColor { get; set; }
         public int SelectionTextColor { get; set; }
         public int CheckBoxColor { get; set; }
@@ -120,15 +97,6 @@ namespace DevExpress.Android.Grid.Models.Appearance
     // A swipe button's appearance and width (pixels).
     public partial class SwipeAppearance : AppearanceBase
     {
-        protected SwipeAppearance(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-
-        public SwipeAppearance()
-        {
-        }
-
         public int Width { get; set; }
     }
 }

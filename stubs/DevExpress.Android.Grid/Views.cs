@@ -23,35 +23,17 @@ namespace DevExpress.Android.Grid.Layout
 {
     public partial class GridRowsAdapter : global::Java.Lang.Object
     {
-        protected GridRowsAdapter(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 
     public partial class RunnablesQueue : global::Java.Lang.Object
     {
-        protected RunnablesQueue(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-
         public partial class Item : global::Java.Lang.Object
         {
-            protected Item(IntPtr javaReference, JniHandleOwnership transfer)
-                : base(javaReference, transfer)
-            {
-            }
         }
     }
 
     public partial class GridRowSwipeController : global::Java.Lang.Object
     {
-        protected GridRowSwipeController(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-
         public partial interface IOnLayoutListener : IJavaObject, IJavaPeerable
         {
         }
@@ -62,11 +44,6 @@ namespace DevExpress.Android.Grid.Views
 {
     public partial class GridRecyclerViewScrollListener : global::Java.Lang.Object
     {
-        protected GridRecyclerViewScrollListener(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-
         public partial interface IOnScrollStateListener : IJavaObject, IJavaPeerable
         {
         }

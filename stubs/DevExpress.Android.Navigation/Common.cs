@@ -5,27 +5,8 @@ using Android.Runtime;
 
 namespace DevExpress.Android.Navigation.Common
 {
-    public sealed partial class Position : global::Java.Lang.Object
-    {
-        internal Position(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-    }
-
-    public sealed partial class HeaderElements : global::Java.Lang.Object
-    {
-        internal HeaderElements(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-    }
-}
-
-namespace DevExpress.Android.Navigation.Common
-{
     // The values the MAUI tab view hands to the native tabs.
-    public sealed partial class Position
+    public sealed partial class Position : global::Java.Lang.Object
     {
         Position(string name)
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -44,7 +25,7 @@ namespace DevExpress.Android.Navigation.Common
         public override string ToString() => name;
     }
 
-    public sealed partial class HeaderElements
+    public sealed partial class HeaderElements : global::Java.Lang.Object
     {
         HeaderElements(string name)
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)

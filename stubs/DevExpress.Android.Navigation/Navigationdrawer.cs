@@ -9,18 +9,10 @@ namespace DevExpress.Android.Navigation.Navigationdrawer
 {
     public partial class ContentView : global::Java.Lang.Object
     {
-        protected ContentView(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 
     public partial class DrawerSizeCalculator : global::Java.Lang.Object
     {
-        protected DrawerSizeCalculator(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 
     public partial class DrawerView : global::Android.Views.ViewGroup
@@ -44,10 +36,6 @@ namespace DevExpress.Android.Navigation.Navigationdrawer.TransitionCalculators
 {
     public abstract partial class BaseTransitionController : global::Java.Lang.Object
     {
-        protected BaseTransitionController(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }
 

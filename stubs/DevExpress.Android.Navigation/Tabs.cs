@@ -9,11 +9,6 @@ namespace DevExpress.Android.Navigation.Tabcontrol
 {
     public partial class TabControlAppearance : global::Java.Lang.Object
     {
-        protected TabControlAppearance(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-
         // Told by the appearance when one of its properties changes.
         public partial interface IOnAppearancePropertyChangeListener : IJavaObject, IJavaPeerable
         {
@@ -102,54 +97,17 @@ namespace DevExpress.Android.Navigation.Tabs.Models
 {
     public partial class HeaderItemModel : global::Java.Lang.Object
     {
-        protected HeaderItemModel(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-
         public partial interface IOnHeaderChangeListener : IJavaObject, IJavaPeerable
-        {
-        }
-    }
-
-    public sealed partial class Padding : global::Java.Lang.Object
-    {
-        internal Padding(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
         {
         }
     }
 
     public sealed partial class SelectedStyleProperty : global::Java.Lang.Object
     {
-        internal SelectedStyleProperty(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 
     public sealed partial class StyleProperty : global::Java.Lang.Object
     {
-        internal StyleProperty(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-    }
-
-    public partial class TabItemSettings : global::Java.Lang.Object
-    {
-        protected TabItemSettings(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-    }
-
-    public partial class TabSize : global::Java.Lang.Object
-    {
-        protected TabSize(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }
 
@@ -157,10 +115,6 @@ namespace DevExpress.Android.Navigation.Tabs.Utils
 {
     public partial class SizeConverter : global::Java.Lang.Object
     {
-        protected SizeConverter(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }
 
@@ -236,7 +190,7 @@ namespace DevExpress.Android.Navigation.Tabs.Models
     }
 
     // The header settings every tab of a tab control starts from.
-    public partial class TabItemSettings
+    public partial class TabItemSettings : global::Java.Lang.Object
     {
         public TabItemSettings()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -250,7 +204,7 @@ namespace DevExpress.Android.Navigation.Tabs.Models
     }
 
     // A tab length: absolute (Size), star (fills what is left) or auto (fits its content), with limits.
-    public partial class TabSize
+    public partial class TabSize : global::Java.Lang.Object
     {
         public TabSize(float size, float minSize, float maxSize, bool isStar, bool isAuto)
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -269,7 +223,7 @@ namespace DevExpress.Android.Navigation.Tabs.Models
         public bool IsAuto { get; }
     }
 
-    public sealed partial class Padding
+    public sealed partial class Padding : global::Java.Lang.Object
     {
         public Padding()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
