@@ -159,19 +159,32 @@ namespace TCX.Configuration
         }
 
         /// <summary>
-        /// A ringing leg is answered; the caller's dialing leg of the same call connects with it.
+        /// A ringing leg is answered; the caller's dialing leg of the same call connects with it, and the
+        /// call's other ringing legs (its queue, other extensions) end. Any other leg is left as it is.
         /// </summary>
         internal void Answer(ActiveConnection connection)
         {
-            ActiveConnection[] changed;
+            ActiveConnection[] changed, ended;
             lock (_lock)
             {
+                if (connection.Status != ConnectionStatus.Ringing)
+                {
+                    return;
+                }
+
                 changed = _connections.Where(c => c.CallID == connection.CallID && (c == connection || c.Status == ConnectionStatus.Dialing)).ToArray();
+                ended = _connections.Where(c => c.CallID == connection.CallID && c != connection && c.Status == ConnectionStatus.Ringing).ToArray();
+                _connections.RemoveAll(c => ended.Contains(c));
                 foreach (var c in changed)
                 {
                     c.Status = ConnectionStatus.Connected;
                     c.LastChangeStatus = DateTime.UtcNow;
                 }
+            }
+
+            foreach (var c in ended)
+            {
+                Raise(Change.Deleted, c);
             }
 
             foreach (var c in changed)
@@ -180,14 +193,27 @@ namespace TCX.Configuration
             }
         }
 
+        /// <summary>
+        /// The leg ends; when the call has no leg left but the caller's own, that one ends too.
+        /// </summary>
         internal void Drop(ActiveConnection connection)
         {
-            bool removed;
-            lock (_lock) removed = _connections.Remove(connection);
-            if (removed)
+            var ended = new List<ActiveConnection>();
+            lock (_lock)
             {
-                Raise(Change.Deleted, connection);
+                if (_connections.Remove(connection))
+                {
+                    ended.Add(connection);
+                    var rest = _connections.Where(c => c.CallID == connection.CallID).ToArray();
+                    if (rest.All(c => c.IsOutbound))
+                    {
+                        _connections.RemoveAll(c => rest.Contains(c));
+                        ended.AddRange(rest);
+                    }
+                }
             }
+
+            ended.ForEach(c => Raise(Change.Deleted, c));
         }
 
         internal void Raise(Change change, object confObject)

@@ -73,21 +73,32 @@ public class TelephoneHubTests : IAsyncLifetime
     }
 
     [Fact]
-    public async Task CallControl_TransfersDropsMakesAndAnswersCalls()
+    public async Task CallControl_AnswersTransfersDropsAndMakesCalls()
     {
-        await _hub.InvokeAsync("TransferCall", "101", "103");
-        Assert.Empty(await CallsOn("101"));
-        Assert.Equal((1, "Ringing"), (await CallsOn("103")).Select(c => (c.CallId, c.Status)).Single());
+        // Answering the queue call on 101 ends its leg at queue 800.
+        await _hub.InvokeAsync("AnswerCall", "101", 1);
+        Assert.Equal([("101", "Connected")], (await CallsOn()).Select(c => (c.Extension, c.Status)));
+        Assert.Equal(0, (await _hub.InvokeAsync<QueueDto[]>("GetQueueInformation", new[] { "800" })).Single().Depth);
 
-        await _hub.InvokeAsync("DropCall", "103", 1);
-        Assert.Empty(await CallsOn("103"));
-
+        // The caller's own dialing leg can't be answered.
         await _hub.InvokeAsync("MakeCall", "101", "102");
         var ringing = Assert.Single(await CallsOn("102"));
         Assert.Equal(("Ringing", "in", "101"), (ringing.Status, ringing.Direction, ringing.Number));
+        await _hub.InvokeAsync("AnswerCall", "101", ringing.CallId);
+        Assert.Equal("Dialing", (await CallsOn("101")).Single(c => c.CallId == ringing.CallId).Status);
 
-        await _hub.InvokeAsync("AnswerCall", "102", ringing.CallId);
-        Assert.All(await CallsOn("101", "102"), c => Assert.Equal((ringing.CallId, "Connected"), (c.CallId, c.Status)));
+        await _hub.InvokeAsync("TransferCall", "102", "103");
+        Assert.Empty(await CallsOn("102"));
+        Assert.Equal((ringing.CallId, "Ringing"), (await CallsOn("103")).Select(c => (c.CallId, c.Status)).Single());
+
+        // Dropping the ringing leg leaves only the caller's, which ends too.
+        await _hub.InvokeAsync("DropCall", "103", ringing.CallId);
+        Assert.Equal([1], (await CallsOn()).Select(c => c.CallId));
+
+        await _hub.InvokeAsync("MakeCall", "102", "103");
+        var call = Assert.Single(await CallsOn("103"));
+        await _hub.InvokeAsync("AnswerCall", "103", call.CallId);
+        Assert.All(await CallsOn("102", "103"), c => Assert.Equal((call.CallId, "Connected"), (c.CallId, c.Status)));
     }
 
     [Fact]
