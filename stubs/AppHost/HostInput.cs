@@ -136,7 +136,7 @@ public sealed class HostInput(AppHost host, MainLoop loop)
     /// Waits until the app has been idle a moment: nothing queued or running on the main thread, and no
     /// web API call in flight.
     /// </summary>
-    private async Task Settle()
+    public async Task Settle()
     {
         var until = DateTime.UtcNow.AddSeconds(30);
         for (var quiet = 0; quiet < 5 && DateTime.UtcNow < until;)

@@ -21,10 +21,13 @@ return loop.Run(async () =>
 {
     var host = AppHost.Start(apiUri);
     var page = await host.WaitForFirstPage(TimeSpan.FromSeconds(30));
+    var input = new HostInput(host, loop);
+    // As after each command, the page shows once the app has finished what its start set off.
+    await input.Settle();
     Console.WriteLine($"Web API: {apiUri}");
     Screen.Print(host);
     if (page is null or Landador.Android.Client.Pages.LoadingPage)
         return 1;
-    await new HostInput(host, loop).Run(Console.In);
+    await input.Run(Console.In);
     return 0;
 });

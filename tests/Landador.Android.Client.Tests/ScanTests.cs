@@ -106,6 +106,11 @@ public class ScanTests : HostRun
             type Quantity = 5
             enter Quantity
             show
+            scan 600100000003
+            scan MTR00001
+            type Quantity = 1
+            enter Quantity
+            show
             uncheck Stock
             pick Stock Item = PUMP100
             type Quantity = 2
@@ -116,7 +121,9 @@ public class ScanTests : HostRun
         Assert.Contains("W01 | ST000001 | 2", output);
         Assert.Contains("Bin | A-01", output);
         Assert.Contains("Counted\n  FILTER20: 5", output.ReplaceLineEndings("\n"));
-        Assert.Contains("Counted\n  PUMP100: 2", output.ReplaceLineEndings("\n"));
+        // A scanned item goes with its own serial, a picked one with none.
+        Assert.Contains("Counted\n  MOTOR5: 1\n  Bin | A-01\n  Product | MOTOR5 | Motor 5 kW\n  Serial | MTR00001\n", output.ReplaceLineEndings("\n"));
+        Assert.Contains("Counted\n  PUMP100: 2\n  Bin | A-01\n  Product | PUMP100 | Water pump 100\n  Serial\n", output.ReplaceLineEndings("\n"));
     }
 
     [Fact]

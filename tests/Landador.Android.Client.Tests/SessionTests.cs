@@ -16,13 +16,16 @@ public class SessionTests : HostRun
             tap Login
             type Password = Scan-2024
             tap Login
+            answer KIC Factory
+            tap Select Company
             """, data);
         var again = await Run("", data);
 
         Assert.Contains("Page: LoginPage \"Login\"", output);
         Assert.Contains("[alert] Login failed: Invalid username or password", output);
         Assert.Contains("Page: HomePage \"KIC Warehouse Sam Scanner\"", output);
-        Assert.Contains("Page: HomePage \"KIC Warehouse Sam Scanner\"", again);
+        // The stored company applies from the first page on.
+        Assert.Contains("Page: HomePage \"KIC Factory Sam Scanner\"", again);
     }
 
     [Fact]

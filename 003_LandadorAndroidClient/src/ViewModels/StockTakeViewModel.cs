@@ -104,10 +104,12 @@ public partial class StockTakeViewModel : ScanPageViewModel
     }
 
     /// <summary>
-    /// A picked (not scanned) product can be counted straight away.
+    /// A picked (not scanned) product can be counted straight away, with no serial; a scanned one
+    /// gets its own serial after this.
     /// </summary>
     protected override void OnStockMasterChanged()
     {
+        SerialNumber = null;
         CountedEnabled = StockMaster != null && !ScanningSerial;
     }
 
