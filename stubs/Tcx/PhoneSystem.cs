@@ -207,7 +207,7 @@ namespace TCX.Configuration
                     var rest = _connections.Where(c => c.CallID == connection.CallID).ToArray();
                     if (rest.All(c => c.IsOutbound))
                     {
-                        _connections.RemoveAll(c => rest.Contains(c));
+                        _connections.RemoveAll(c => c.CallID == connection.CallID);
                         ended.AddRange(rest);
                     }
                 }
