@@ -53,36 +53,64 @@ namespace Landador.TCX.Server
 
         private void OnStarting()
         {
-            // Event handlers are async void lambdas; an exception inside one is not caught by the
-            // event source.
+            // Event handlers are async void lambdas; each catches its own exception, as the event
+            // source does not.
             _api.Deleted += async (object s, NotificationEventArgs e) =>
             {
-                if (e.ConfObject is Extension extension)
-                    await HandleExtension(extension, "Delete");
-                if (e.ConfObject is ActiveConnection connection)
-                    await HandleActiveConnection(connection, Status.Dropped);
+                try
+                {
+                    if (e.ConfObject is Extension extension)
+                        await HandleExtension(extension, "Delete");
+                    if (e.ConfObject is ActiveConnection connection)
+                        await HandleActiveConnection(connection, Status.Dropped);
+                }
+                catch (Exception ex)
+                {
+                    _logger.LogError(ex, "Deleted event failed");
+                }
             };
             _api.Inserted += async (object s, NotificationEventArgs e) =>
             {
-                if (e.ConfObject is Extension extension)
-                    await HandleExtension(extension, "New");
-                if (e.ConfObject is ActiveConnection connection)
-                    await HandleActiveConnection(connection);
+                try
+                {
+                    if (e.ConfObject is Extension extension)
+                        await HandleExtension(extension, "New");
+                    if (e.ConfObject is ActiveConnection connection)
+                        await HandleActiveConnection(connection);
+                }
+                catch (Exception ex)
+                {
+                    _logger.LogError(ex, "Inserted event failed");
+                }
             };
 
             _api.Updated += async (object s, NotificationEventArgs e) =>
             {
-                if (e.ConfObject is Extension extension)
-                    await HandleExtension(extension, "Update");
-                if (e.ConfObject is ActiveConnection connection)
-                    await HandleActiveConnection(connection);
+                try
+                {
+                    if (e.ConfObject is Extension extension)
+                        await HandleExtension(extension, "Update");
+                    if (e.ConfObject is ActiveConnection connection)
+                        await HandleActiveConnection(connection);
+                }
+                catch (Exception ex)
+                {
+                    _logger.LogError(ex, "Updated event failed");
+                }
             };
 
             // Pushes every queue to all clients once per second whether or not anything changed.
             _timer = new(1000);
             _timer.Elapsed += async (object? sender, ElapsedEventArgs e) =>
             {
-                await HandleQueues();
+                try
+                {
+                    await HandleQueues();
+                }
+                catch (Exception ex)
+                {
+                    _logger.LogError(ex, "Queue update failed");
+                }
             };
             _timer.Start();
         }
