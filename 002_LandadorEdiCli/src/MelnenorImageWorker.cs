@@ -68,10 +68,8 @@ namespace Landador.Edi.Cli
                   try
                   {
                      var attachment = export.Attachment;
-                     // Setting the EDI marker before uploading means the attachment is flagged as
-                     // sent even when the upload throws, because the single save at the end still
-                     // runs.
-                     attachment.EdiField1 = ediCounter;
+                     // The EDI marker is set only after the upload completes, so a failed upload
+                     // leaves the attachment pending for the next run.
                      var file = Path.Combine(root, attachment.Storage);
                      // The extension is the part of the MIME type after the last slash, so
                      // "image/jpeg" gives "jpeg".
@@ -79,7 +77,10 @@ namespace Landador.Edi.Cli
                      // Remote names take the form reference_U_attachmentId.ext, for example
                      // R123_U_77.jpeg.
                      var ftpName = $"{export.OurReferenceNumber}_U_{attachment.AttachmentID}.{ext}";
-                     await ftpClient.UploadFileAsync(file, ftpName);
+                     if (await ftpClient.UploadFileAsync(file, ftpName) != FtpStatus.Failed)
+                     {
+                        attachment.EdiField1 = ediCounter;
+                     }
                   }
                   catch (Exception e)
                   {

@@ -649,7 +649,10 @@ public class MelnenorJobWorker : BaseBackgroundService
                                 // cut short.
                                 await writer.FlushAsync();
                                 stream1.Position = 0;
-                                await ftpClient.UploadAsync(stream1, ediCounter + ".out", FtpRemoteExists.Overwrite);
+                                if (await ftpClient.UploadAsync(stream1, ediCounter + ".out", FtpRemoteExists.Overwrite) == FtpStatus.Failed)
+                                {
+                                    throw new FtpException($"Upload of {ediCounter}.out failed");
+                                }
 
                                 // The logs are read before the update below, which takes these
                                 // messages out of the filter.
