@@ -1,7 +1,8 @@
 // Additions to the Android stand-in (stubs/Android) that the scanner app (003) calls: its activity
 // and application attributes, the activity's permission, broadcast and intent calls, the public
-// Downloads folder, and the resource designer's base. Android is not here: permissions are never
-// granted, broadcasts and started activities reach nobody. Partial parts of the stand-in's classes.
+// Downloads folder, the manifest's permission names, and the resource designer's base. Android is
+// not here: permissions are never granted, broadcasts and started activities reach nobody. Partial
+// parts of the stand-in's classes.
 using System;
 using Android.Content;
 using Android.Content.PM;
@@ -91,6 +92,15 @@ namespace Android.Content.PM {
     public enum Permission {
         Denied = -1,
         Granted = 0
+    }
+}
+
+namespace Android {
+    public sealed partial class Manifest {
+        public static class Permission {
+            public const string ReadExternalStorage = "android.permission.READ_EXTERNAL_STORAGE";
+            public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
+        }
     }
 }
 

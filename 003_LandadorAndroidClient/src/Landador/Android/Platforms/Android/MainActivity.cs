@@ -55,14 +55,14 @@ public class MainActivity : MauiAppCompatActivity
     {
         var page = Microsoft.Maui.Controls.Application.Current.Windows[0].Page;
         viewModel.IsBusy = true;
-        if (this.CheckSelfPermission("READ_EXTERNAL_STORAGE") != Permission.Granted)
+        if (this.CheckSelfPermission(global::Android.Manifest.Permission.ReadExternalStorage) != Permission.Granted)
         {
-            this.RequestPermissions(new string[] { "WRITE_EXTERNAL_STORAGE", "READ_EXTERNAL_STORAGE" }, 1);
+            this.RequestPermissions(new string[] { global::Android.Manifest.Permission.WriteExternalStorage, global::Android.Manifest.Permission.ReadExternalStorage }, 1);
         }
         try
         {
             await page!.DisplaySnackbar("Starting download...");
-            var resp = await viewModel.WebApi.GetLatestApk(Microsoft.Maui.ApplicationModel.AppInfo.Current.VersionString).ConfigureAwait(false);
+            var resp = await viewModel.WebApi.GetLatestApk(Microsoft.Maui.ApplicationModel.AppInfo.Current.VersionString);
 
             if (resp.StatusCode == HttpStatusCode.NoContent)
             {
@@ -80,7 +80,7 @@ public class MainActivity : MauiAppCompatActivity
                     viewModel.Progress = 0;
                     var contentLength = resp.Content.Headers.ContentLength ?? 0;
 
-                    using (var stream = await resp.Content.ReadAsStreamAsync().ConfigureAwait(false))
+                    using (var stream = await resp.Content.ReadAsStreamAsync())
                     {
                         await this.CopyToAsync(stream, file, 81920, CancellationToken.None, contentLength, new Action<long, long>(delegate (long total, long length)
                         {
@@ -97,7 +97,13 @@ public class MainActivity : MauiAppCompatActivity
                 this.StartActivity(openIntent);
             }
         }
-        catch { }
+        catch (Exception ex)
+        {
+            if (page != null)
+            {
+                await page.DisplayAlert("Update failed", ex.Message, "Ok");
+            }
+        }
         finally
         {
             viewModel.IsBusy = false;
