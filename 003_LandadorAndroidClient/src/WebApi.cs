@@ -66,7 +66,7 @@ namespace Landador.Android.Client
         /// <summary>
         /// The tenant is stored before anything else so it survives a restart. Settings are cleared
         /// before the new Tenant is set, so lookups during the fetch see no settings rather than
-        /// the previous company's. TenantChanged has no null check and throws if nobody subscribed.
+        /// the previous company's. TenantChanged is raised only when a handler is subscribed.
         /// </summary>
         public async Task SetTenant(string tenant)
         {
@@ -74,7 +74,7 @@ namespace Landador.Android.Client
             ProductSettings = null;
             Tenant = tenant;
             ProductSettings = await _webApi.GetProductSettings();
-            TenantChanged.Invoke(this, EventArgs.Empty);
+            TenantChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public async Task<bool> HasValidSession()
@@ -406,7 +406,7 @@ namespace Landador.Android.Client
                         // PackSizeEntry is not "1". The fourth tuple value carries only the
                         // serial's entered pack size, so callers can tell it apart from defaults.
                         var enteredPackSize = stockMaster.Serials?.Select(s => s.PackQuantity > 0 ? s.PackQuantity : null).FirstOrDefault();
-                        var warehousePackSize = stockMaster.Warehouses?.Select(s => s.Packs > 0 ? s.PackSize : null).FirstOrDefault();
+                        var warehousePackSize = stockMaster.Warehouses?.Where(s => s.Packs > 0).Select(s => s.PackSize).FirstOrDefault();
                         int? masterPackSize = null;
                         if (stockMaster!.Packs == 1 && stockMaster.PackSizeEntry != "1")
                             masterPackSize = stockMaster.PackSize;
