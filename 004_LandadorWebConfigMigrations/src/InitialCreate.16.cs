@@ -19,7 +19,7 @@ namespace Landador.Web.Config.Migrations
                 columns: table => new
                 {
                     SkillCategoryID = table.Column<string>(type: "nvarchar(32)", maxLength: 32, nullable: false),
-                    ModelID = table.Column<string>(type: "nvarchar(32)", maxLength: 32, nullable: false),
+                    ModelID = table.Column<int>(type: "int", nullable: false),
                     CategoryID = table.Column<int>(type: "int", maxLength: 32, nullable: false)
                 },
                 constraints: table =>
