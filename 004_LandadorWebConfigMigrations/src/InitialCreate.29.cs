@@ -13,7 +13,7 @@ namespace Landador.Web.Config.Migrations
                 name: "SCM_ContractLine",
                 columns: table => new
                 {
-                    ContractID = table.Column<Guid>(type: "uniqueidentifier", nullable: false),
+                    ContractID = table.Column<int>(type: "int", nullable: false),
                     LineID = table.Column<int>(type: "int", nullable: false),
                 },
                 constraints: table =>
