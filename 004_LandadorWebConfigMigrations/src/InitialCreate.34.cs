@@ -17,8 +17,8 @@ namespace Landador.Web.Config.Migrations
                 {
                     SurveyID = table.Column<int>(type: "int", nullable: false),
                     QuestionID = table.Column<int>(type: "int", nullable: false),
-                    AnswerFrom = table.Column<string>(type: "nvarchar(max)", nullable: true),
-                    AnswerTo = table.Column<string>(type: "nvarchar(max)", nullable: true),
+                    AnswerFrom = table.Column<string>(type: "nvarchar(450)", maxLength: 450, nullable: false),
+                    AnswerTo = table.Column<string>(type: "nvarchar(450)", maxLength: 450, nullable: false),
                     DependancyID = table.Column<int>(type: "int", nullable: false)
                 },
                 constraints: table =>
