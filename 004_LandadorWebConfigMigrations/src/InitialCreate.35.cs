@@ -12,7 +12,7 @@ namespace Landador.Web.Config.Migrations
                 name: "SUR_QuestionOption",
                 columns: table => new
                 {
-                    SurveyID = table.Column<long>(type: "bigint", nullable: false),
+                    SurveyID = table.Column<int>(type: "int", nullable: false),
                     QuestionID = table.Column<int>(type: "int", nullable: false),
                     AnswerOptionID = table.Column<int>(type: "int", nullable: false)
                 },
