@@ -65,7 +65,7 @@ namespace Landador.Web.Config.Migrations
                     MinMarginOnMatl = table.Column<decimal>(type: "decimal(4,2)", nullable: true),
                     SendSMS = table.Column<int>(type: "int", nullable: false, defaultValue: 0),
                     SurchargeAmount = table.Column<decimal>(type: "decimal(16,2)", nullable: true),
-                    SurchargePercent = table.Column<decimal>(type: "decimal(3,5)", nullable: true),
+                    SurchargePercent = table.Column<decimal>(type: "decimal(5,3)", nullable: true),
                     TransportAuthCodesApply = table.Column<int>(type: "int", nullable: false, defaultValue: 0),
                     BillingSheetSchedule_StatusID = table.Column<int>(type: "int", nullable: false),
                     BillingSheetLimit_StatusID = table.Column<int>(type: "int", nullable: false),
