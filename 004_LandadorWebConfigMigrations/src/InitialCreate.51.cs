@@ -37,9 +37,9 @@ namespace Landador.Web.Config.Migrations
                 },
                 constraints: table =>
                 {
-                    // A line is identified by order and line together, so the same LineID may
-                    // recur across orders.
-                    table.PrimaryKey("PK_LSO_OrderLine", x => new { x.OrderID, x.LineID });
+                    // A line is identified by order and line number together, so the same
+                    // OrderLineNumber may recur across orders.
+                    table.PrimaryKey("PK_LSO_OrderLine", x => new { x.OrderID, x.OrderLineNumber });
                 });
 
             migrationBuilder.CreateTable(
