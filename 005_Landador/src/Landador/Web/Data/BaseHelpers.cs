@@ -272,7 +272,7 @@ namespace Landador.Web.Data
             var count = await query.CountAsync();
             // When the key has the parent prefix, ordering uses the parent's member through
             // parentPrefix. The page-size defaults are not applied here.
-            if (orderBy.StartsWith(isParent) || orderBy.StartsWith("!" + isParent))
+            if (orderBy != null && (orderBy.StartsWith(isParent) || orderBy.StartsWith("!" + isParent)))
             {
                 query = OrderBy(query, parentOrderBys, orderBy.Replace(isParent, string.Empty), parentPrefix, isParent);
             }
