@@ -122,9 +122,9 @@ namespace Landador.Web.Data.Equipment
       // value.
       var mmcat = Model.Categories.FirstOrDefault(c => c.LevelID == level).CategoryID;
 
-      // In SQL a null on either side may null the whole result, so concatenating works best when
-      // only one side has a value.
-      return cat + mmcat;
+      // The machine's own category takes precedence; the model's is used only when the machine has
+      // none at this level.
+      return cat ?? mmcat;
     }
   }
 }
