@@ -419,14 +419,15 @@ public static partial class JobHelpers
 
         // The header comes from the first line when sorted by resource supplier account, and
         // Field4 is read as the invoice date. When no line carries this invoice number the result
-        // is null, and setting Lines on it throws.
+        // is null and is returned without lines.
         var info = await jobLines.Select(j => new Invoice
         {
             InvoiceDate = Convert.ToDateTime(j.Field4),
             InvoiceNumber = j.Invoice,
             Resource = j.Job.Resource
         }).OrderBy(s => s.Resource.SupplierAccount).FirstOrDefaultAsync();
-        info.Lines = lines;
+        if (info != null)
+            info.Lines = lines;
         return info;
     }
 
@@ -767,9 +768,7 @@ public static partial class JobHelpers
     /// </summary>
     public static async Task<decimal?> GetPrice(this LandadorContext context, StockMaster item, Job job)
     {
-        var resource = job.Resource;
-        // job is read through job.Resource above this check, so a null job throws before reaching
-        // it.
+        var resource = job?.Resource;
         if (!string.IsNullOrEmpty(item.Priority) && job != null)
         {
             foreach (var priority in item.Priority)
@@ -848,7 +847,7 @@ public static partial class JobHelpers
                 j.Type.DefaultPaymentMode
             }).FirstOrDefaultAsync();
         // A payment mode of "Type" means the mode is taken from the job type.
-        var mode = item.DefaultPaymentMode == "Type" ? job.DefaultPaymentMode : item.DefaultPaymentMode;
+        var mode = item.DefaultPaymentMode == "Type" ? job?.DefaultPaymentMode : item.DefaultPaymentMode;
         if (!string.IsNullOrEmpty(item.Priority) && job != null)
         {
             foreach (var priority in item.Priority)
@@ -877,7 +876,7 @@ public static partial class JobHelpers
         }
 
         var ids = new List<string> {"00"};
-        if (job.RateID != null)
+        if (job?.RateID != null)
         {
             if (item.UserField4 == "JobType" && !string.IsNullOrEmpty(job.TypeID))
                 ids.Add(job.TypeID + "-" + job.RateID);
