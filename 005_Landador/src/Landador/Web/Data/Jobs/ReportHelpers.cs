@@ -357,9 +357,9 @@ public static class ReportHelpers
                 Days =
                     DbUtility.DateDiffDay(job.LoggedDate,
                         job.Closed >= 1 && job.Closed <= 8 ? job.FirstVisitedDate : today),
-                Days1 = job.CustomFields.Date1 < today.AddDays(-day1) ? 1 : 0,
-                Days2 = job.CustomFields.Date1 < today.AddDays(-day2) ? 1 : 0,
-                Days3 = job.CustomFields.Date1 < today.AddDays(-day3) ? 1 : 0,
+                Days1 = job.LoggedDate < today.AddDays(-day1) ? 1 : 0,
+                Days2 = job.LoggedDate < today.AddDays(-day2) ? 1 : 0,
+                Days3 = job.LoggedDate < today.AddDays(-day3) ? 1 : 0,
             });
     }
     
