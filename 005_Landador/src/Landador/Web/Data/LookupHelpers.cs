@@ -182,12 +182,12 @@ public static class LookupHelpers
         var displaySequence = entityType?.FindProperty(nameof(ILookup.DisplaySequence));
         var codeId = entityType?.FindProperty(nameof(ILookup.CodeID));
 
-        // DisplaySequence takes priority, with CodeID as the tie-break. The reverse branch is
-        // reached only when the entity maps no DisplaySequence property.
-        if (displaySequence is not null)
-            query = query.OrderBy(x => x.DisplaySequence).ThenBy(x => x.CodeID);
-        else if (reverse)
+        // DisplaySequence takes priority, with CodeID as the tie-break. The reverse flag sorts
+        // DisplaySequence in descending order when the entity maps that property.
+        if (displaySequence is not null && reverse)
             query = query.OrderByDescending(x => x.DisplaySequence).ThenBy(x => x.CodeID);
+        else if (displaySequence is not null)
+            query = query.OrderBy(x => x.DisplaySequence).ThenBy(x => x.CodeID);
         else if (codeId is not null)
             query = query.OrderBy(x => x.CodeID);
 
