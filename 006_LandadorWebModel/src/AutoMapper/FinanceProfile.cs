@@ -52,7 +52,7 @@ namespace Landador.Web.Model.AutoMapper
             CreateMap<CustomerMaster, BaseCustomerMasterDto>()
                 .IncludeBase<CustomerMaster, CoreCustomerMasterDto>()
                 .ForMember(d => d.InactiveContracts, o => { if (deepClone) o.Ignore(); else o.MapFrom(s => s.Contracts.Any() && s.Contracts.All(c => c.StatusID == "I")); })
-                .ForMember(d => d.OverdueContracts, o => { if (deepClone) o.Ignore(); else o.MapFrom(s => s.Contracts.SelectMany(c => c.Machines.Select(m => m.OverdueAmount)).FirstOrDefault()); })
+                .ForMember(d => d.OverdueContracts, o => { if (deepClone) o.Ignore(); else o.MapFrom(s => s.Contracts.SelectMany(c => c.Machines.Select(m => m.OverdueAmount)).Sum()); })
                 .ForMember(d => d.Contracts, o => { if (deepClone) o.Ignore(); else o.MapFrom(s => s.Contracts.Any(c => c.StatusID == "A")); })
                 .ForMember(d => d.Contacts, o => o.MapFrom(s => s.Contacts.OrderByDescending(c => c.IsPrimaryContact).ThenBy(c => c.ContactID)))
                 .ForMember(d => d.Addresses, o => o.MapFrom(s => s.Addresses.OrderByDescending(c => c.IsPrimaryAddress).ThenBy(c => c.AddressID)))
