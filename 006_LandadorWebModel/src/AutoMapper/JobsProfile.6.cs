@@ -27,11 +27,11 @@ namespace Landador.Web.Model.AutoMapper
             ;
 
             // Splits the combined key back at '_': the first part becomes DealerID and the second
-            // BranchID. A value with no '_' has no second part, so reading BranchID from it
-            // throws. An empty key gives empty strings, not null.
+            // BranchID. A value with no '_' has no second part, so BranchID is then empty.
+            // An empty key gives empty strings, not null.
             CreateMap<JobVisitDto, JobVisit>()
                     .ForMember(s => s.DealerID, m => m.MapFrom(s => string.IsNullOrEmpty(s.DealerBranchId) ? string.Empty : s.DealerBranchId.Split(new char[] {'_'}, StringSplitOptions.None)[0]))
-                    .ForMember(s => s.BranchID, m => m.MapFrom(s => string.IsNullOrEmpty(s.DealerBranchId) ? string.Empty : s.DealerBranchId.Split(new char[] { '_' }, StringSplitOptions.None)[1]))
+                    .ForMember(s => s.BranchID, m => m.MapFrom(s => string.IsNullOrEmpty(s.DealerBranchId) || !s.DealerBranchId.Contains("_") ? string.Empty : s.DealerBranchId.Split(new char[] { '_' }, StringSplitOptions.None)[1]))
             ;
 
             // A cleared date is sent only when Cleared is non-zero, so a date stored on an
@@ -69,7 +69,7 @@ namespace Landador.Web.Model.AutoMapper
             ;
             
             CreateMap<CompanyContactDto, JobDealerContact>()
-                .ForMember(s => s.FullContactId, m => m.MapFrom(s => s.CompanyName))
+                .ForMember(s => s.FullContactId, m => m.MapFrom(s => s.ContactId))
             ;
 
             CreateMap<JobContact, CustomerContactDto>()
