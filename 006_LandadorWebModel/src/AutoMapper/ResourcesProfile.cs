@@ -54,8 +54,8 @@ namespace Landador.Web.Model.AutoMapper
                 .ReverseMap();
             // Only ratings whose StartDate to EndDate range includes the current time reach the
             // data object, with both ends inclusive. DateTime.Now is read separately for each
-            // rating, so expired or future ratings never appear, and mapping back writes only the
-            // ratings the object carries.
+            // rating, so expired or future ratings never appear, and mapping back writes the
+            // object's ratings onto the stored current ones and keeps the others.
             CreateMap<ResourceMaster, ResourceMasterDto>()
                 .IncludeBase<ResourceMaster, BaseResourceMasterDto>()
                 .ForMember(d => d.TypeRatings, o => o
@@ -67,14 +67,17 @@ namespace Landador.Web.Model.AutoMapper
                 .ForMember(d => d.Collections, o =>
                     o.MapFrom(s => s.CustomFields.Numeric1 == 1))
                 .ReverseMap()
-                .ForMember(d => d.JobTypeRatings, o =>
-                    o.MapFrom(s => s.TypeRatings))
-                .ForMember(d => d.PostalCodeRatings, o =>
-                    o.MapFrom(s => s.PostalRatings))
-                .ForMember(d => d.SkillRatings, o =>
-                    o.MapFrom(s => s.SkillRatings))
+                .ForMember(d => d.JobTypeRatings, o => o.Ignore())
+                .ForMember(d => d.PostalCodeRatings, o => o.Ignore())
+                .ForMember(d => d.SkillRatings, o => o.Ignore())
                 .ForPath(d => d.CustomFields.Numeric1, o =>
-                    o.MapFrom(s => s.Collections == true ? 1 : 0));
+                    o.MapFrom(s => s.Collections == true ? 1 : 0))
+                .AfterMap((s, d, c) =>
+                {
+                    d.JobTypeRatings = MapCurrent(s.TypeRatings, d.JobTypeRatings, c);
+                    d.PostalCodeRatings = MapCurrent(s.PostalRatings, d.PostalCodeRatings, c);
+                    d.SkillRatings = MapCurrent(s.SkillRatings, d.SkillRatings, c);
+                });
             CreateMap<ResourceSkillCategory, ResourceSkillCategoryDto>()
                 .EqualityComparison((a, b) => a.CategoryID == b.CategoryId)
                 .ReverseMap();
@@ -125,6 +128,18 @@ namespace Landador.Web.Model.AutoMapper
             // trailing "Date" is dropped when names are matched.
             ReplaceMemberName("ID", "Id");
             ReplaceMemberName("Date", "");
+        }
+
+        // Maps the object's ratings onto the stored ratings current now, adding and removing
+        // among those only, so the stored ratings outside that range stay.
+        private static ICollection<T> MapCurrent<TDto, T>(IEnumerable<TDto> ratings, ICollection<T> stored, ResolutionContext c) where T : ResourceRating
+        {
+            stored ??= new List<T>();
+            var before = stored.Where(r => r.StartDate <= DateTime.Now && r.EndDate >= DateTime.Now).ToList();
+            var current = c.Mapper.Map(ratings ?? Enumerable.Empty<TDto>(), before.ToList());
+            foreach (var r in before.Except(current)) stored.Remove(r);
+            foreach (var r in current.Except(before)) stored.Add(r);
+            return stored;
         }
     }
 }
