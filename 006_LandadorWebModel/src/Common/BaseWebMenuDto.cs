@@ -35,9 +35,16 @@ namespace Landador.Web.Model.Common
          }
          set
          {
-            // The value must be valid JSON text, so a plain URL needs quotes; unquoted text
-            // throws.
-            Raw = JsonDocument.Parse(value).RootElement;
+            // JSON text is kept as that JSON value; plain text, such as a URL the getter gives
+            // back unquoted, is kept as a JSON string.
+            try
+            {
+               Raw = JsonDocument.Parse(value).RootElement;
+            }
+            catch (JsonException)
+            {
+               Raw = JsonSerializer.SerializeToElement(value);
+            }
          }
       }
    }

@@ -22,7 +22,16 @@ namespace Landador.Web.Model.Common
          }
          set
          {
-            Raw = JsonDocument.Parse(value).RootElement;
+            // JSON text is kept as that JSON value; plain text, such as a URL the getter gives
+            // back unquoted, is kept as a JSON string.
+            try
+            {
+               Raw = JsonDocument.Parse(value).RootElement;
+            }
+            catch (JsonException)
+            {
+               Raw = JsonSerializer.SerializeToElement(value);
+            }
          }
       }
    }
