@@ -13,6 +13,7 @@ namespace Landador.Web.Model.Jobs
     public class TotalsDto
     {
         public string TypeId { get; set; }
+        [PermissionFilter(true, new string[] { "JobCanViewPricing" })]
         public decimal? Amount { get; set; }
         public decimal? Ordered { get; set; }
     }
