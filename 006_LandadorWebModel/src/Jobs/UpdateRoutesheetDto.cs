@@ -9,9 +9,10 @@ public class UpdateRoutesheetDto
 {
     public string ResourceId { get; set; }
     /// <summary>
-    /// A field, not a property, so System.Text.Json skips it by default and BookedDate never
-    /// appears in JSON unless field serialization is enabled.
+    /// A field, not a property, so it is marked with JsonInclude for System.Text.Json to
+    /// serialize and deserialize it.
     /// </summary>
+    [JsonInclude]
     public DateTime? BookedDate;
     public List<string> Jobs { get; set; }
 }
