@@ -63,7 +63,7 @@ namespace Landador.Web.Model.Orders
         {
             get
             {
-                return ConfirmedDates[1];
+                return ConfirmedDates != null && ConfirmedDates.Count > 1 ? ConfirmedDates[1] : null;
             }
             // Setting this to the same value as ConfirmedDate stores null instead. A second date
             // equal to the first is never kept.
@@ -79,7 +79,7 @@ namespace Landador.Web.Model.Orders
 
         /// <summary>
         /// Starts with two null slots. Both date accessors index [0] and [1], so a list assigned
-        /// here needs at least two entries or those accessors throw.
+        /// here needs at least two entries or ConfirmedDate and the ConfirmedDate2 setter throw.
         /// </summary>
         public List<DateTime?> ConfirmedDates { get; set; } = new List<DateTime?>(new DateTime?[2]);
         public DateTime? DeliveredDate { get; set; }
