@@ -96,10 +96,10 @@ namespace Landador.Web.Model.Resources
         [JsonIgnore]
         public ResourceSkillCategoryDto[]? SkillList
         {
-            // Array index becomes LevelId, and empty or null slots are dropped. For example, ["",
-            // "A", "B"] gives levels 1:"A" and 2:"B".
+            // Array index plus one becomes LevelId, as the setter fills it, and empty or null slots
+            // are dropped. For example, ["A", "B", ""] gives levels 1:"A" and 2:"B".
             get => Skills?
-                .Select((v, i) => string.IsNullOrEmpty(v) ? null : new ResourceSkillCategoryDto() { LevelId = i, CategoryId = v })
+                .Select((v, i) => string.IsNullOrEmpty(v) ? null : new ResourceSkillCategoryDto() { LevelId = i + 1, CategoryId = v })
                 .Where(f => f!= null && !string.IsNullOrEmpty(f.CategoryId))
                 .ToArray();
 
