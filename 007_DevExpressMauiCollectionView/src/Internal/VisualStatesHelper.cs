@@ -11,23 +11,28 @@ namespace DevExpress.Maui.CollectionView.Internal {
 		public static void UpdateState(VisualElement element) {
 			bool hasNormalState = false;
 			bool hasSelectedState = false;
+			VisualStateGroup stateGroup = null;
 			var visualGroups = VisualStateManager.GetVisualStateGroups(element);
 			if(visualGroups != null) {
 				foreach(var visualGroup in visualGroups) {
 					foreach(var i in visualGroup.States) {
 						hasNormalState = hasNormalState || i.Name == NormalStateName;
 						hasSelectedState = hasSelectedState || i.Name == SelectedStateName;
+						if(i.Name == NormalStateName || i.Name == SelectedStateName)
+							stateGroup = visualGroup;
 					}
 					if(hasNormalState && hasSelectedState)
 						break;
 				}
 			}
-			// The new list replaces the element's existing groups rather than merging into them.
+			// A missing state goes into the group that holds the other one (so Normal resets Selected),
+			// else into the element's first existing group, or into a new list when it has none.
 			if(!hasNormalState || !hasSelectedState) {
+				bool hasGroups = visualGroups != null && visualGroups.Count > 0;
 				var visualGroups2 = new VisualStateGroupList(true);
-				var visualGroup = new VisualStateGroup() {
+				var visualGroup = stateGroup ?? (hasGroups ? visualGroups[0] : new VisualStateGroup() {
 					TargetType = element.GetType()
-				};
+				});
 				if(!hasNormalState) {
 					visualGroup.States.Add(new VisualState() {
 						Name = NormalStateName
@@ -39,8 +44,10 @@ namespace DevExpress.Maui.CollectionView.Internal {
 					};
 					visualGroup.States.Add(selectedVisualState);
 				}
-				visualGroups2.Add(visualGroup);
-				VisualStateManager.SetVisualStateGroups(element, visualGroups2);
+				if(!hasGroups) {
+					visualGroups2.Add(visualGroup);
+					VisualStateManager.SetVisualStateGroups(element, visualGroups2);
+				}
 			}
 		}
 	}
