@@ -61,14 +61,13 @@ namespace DevExpress.Maui.Controls {
             return viewModel;
         }
         /// <summary>
-        /// The passed-in instance is not used: a fresh view model is resolved from the container
-        /// and bound to the popup instead.
+        /// The passed-in instance is given a handle to its popup and bound to the popup.
         /// </summary>
         Task IDXPopupService.ShowPopup<TPopupViewModel>(TPopupViewModel viewModel) {
             Type viewModelType = typeof(TPopupViewModel);
             DXPopupBase? popup = GetPopup(viewModelType);
-            IDXPopupViewModel popupViewModel = (IDXPopupViewModel)GetPopupViewModel(viewModelType, popup);
-            return Show(popup, popupViewModel);
+            viewModel.Popup = new IDXPopupImpl(popup);
+            return Show(popup, viewModel);
         }
 
         /// <summary>
