@@ -218,15 +218,27 @@ namespace DevExpress.Maui.Controls.Internal {
             }
         }
         internal void Close(Action completionHandler = null) {
-            // Only one close callback is kept. A second Close before dismissal replaces the first.
-            bottomSheetDismissedHandler = completionHandler;
+            // A second Close before dismissal adds its callback to the pending ones. A sheet that
+            // is not showing is already closed.
+            if(BottomSheetDialog.IsDisposed() || !BottomSheetDialog.IsShowing) {
+                VirtualView.State = BottomSheetState.Hidden;
+                completionHandler?.Invoke();
+                return;
+            }
+            bottomSheetDismissedHandler += completionHandler;
             // Closing only sets the state. The callback runs later, from OnDismiss, once the
             // native dialog has actually closed.
             VirtualView.State = BottomSheetState.Hidden;
         }
         internal Task CloseAsync() {
-            // A second CloseAsync before dismissal replaces the source, so the earlier task is
-            // never completed.
+            // A second CloseAsync before dismissal shares the pending task. A sheet that is not
+            // showing is already closed.
+            if(bottomSheetDismissedCompletionSource != null)
+                return bottomSheetDismissedCompletionSource.Task;
+            if(BottomSheetDialog.IsDisposed() || !BottomSheetDialog.IsShowing) {
+                VirtualView.State = BottomSheetState.Hidden;
+                return Task.CompletedTask;
+            }
             bottomSheetDismissedCompletionSource = new TaskCompletionSource();
             VirtualView.State = BottomSheetState.Hidden;
             return bottomSheetDismissedCompletionSource.Task;
