@@ -335,17 +335,21 @@ namespace DevExpress.Maui.Core {
 			return Column.GetDisplayText(value);
 		}
 
-		Task<UniqueValues> GetUniqueValuesAsync(Maui.Core.Internal.CountsIncludeMode countsIncludeMode, bool showValuesOutOfFilter) {
+		async Task<UniqueValues> GetUniqueValuesAsync(Maui.Core.Internal.CountsIncludeMode countsIncludeMode, bool showValuesOutOfFilter) {
 			IsLoading = true;
 			Task<UniqueValues> task = null;
 			using(var cts = GetFilterValuesCancellationTokenSource = new CancellationTokenSource()) {
 				try {
-					task = Client.GetUniqueValues(countsIncludeMode, showValuesOutOfFilter).AddCancellation(GetFilterValuesCancellationTokenSource.Token);
-				} catch { }
+					try {
+						task = Client.GetUniqueValues(countsIncludeMode, showValuesOutOfFilter).AddCancellation(GetFilterValuesCancellationTokenSource.Token);
+					} catch { }
+					return await task;
+				} finally {
+					if(GetFilterValuesCancellationTokenSource == cts)
+						GetFilterValuesCancellationTokenSource = null;
+					IsLoading = false;
+				}
 			}
-			GetFilterValuesCancellationTokenSource = null;
-			IsLoading = false;
-			return task;
 		}
 
 		void CheckFilterChanged(CriteriaOperator oldFilter, CriteriaOperator newFilter) {
