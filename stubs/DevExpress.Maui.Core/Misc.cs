@@ -11,14 +11,14 @@ using Microsoft.Maui.Controls;
 
 namespace DevExpress.Maui.Core.Internal {
     /// <summary>The image source a user set (OriginalSource) and the private copy shown (Source).</summary>
-    public readonly struct DXActualImageSource : IEquatable<DXActualImageSource> {
+    public sealed class DXActualImageSource : IEquatable<DXActualImageSource> {
         public DXActualImageSource(ImageSource originalSource, ImageSource source) {
             OriginalSource = originalSource;
             Source = source;
         }
         public ImageSource OriginalSource { get; }
         public ImageSource Source { get; }
-        public bool Equals(DXActualImageSource other) => ReferenceEquals(OriginalSource, other.OriginalSource) && ReferenceEquals(Source, other.Source);
+        public bool Equals(DXActualImageSource other) => other != null && ReferenceEquals(OriginalSource, other.OriginalSource) && ReferenceEquals(Source, other.Source);
         public override bool Equals(object obj) => obj is DXActualImageSource other && Equals(other);
         public override int GetHashCode() => HashCode.Combine(OriginalSource, Source);
     }

@@ -106,9 +106,9 @@ namespace DevExpress.Maui.Core.Internal {
         #endregion
 
         /// <summary>
-        /// Throws if Source has never been assigned, since Source is then null.
+        /// False while Source has never been assigned (Source is then null).
         /// </summary>
-        public bool ActualIsVisible { get { return IsVisible && Source.Source != null; } }
+        public bool ActualIsVisible { get { return IsVisible && Source?.Source != null; } }
 
         DXImage Image { get; set; }
 
@@ -175,7 +175,7 @@ namespace DevExpress.Maui.Core.Internal {
             if (Image == null) {
                 // The image is created only once there is something to show; with no source no
                 // view is added.
-                if (Source.Source != null) {
+                if (Source?.Source != null) {
                     Image = new DXImage();
                     // Cleared so the image does not take its data context from the parent it is
                     // added to.
@@ -183,7 +183,7 @@ namespace DevExpress.Maui.Core.Internal {
                     addView(Image);
                 }
             }
-            if (Image != null) Image.IsVisible = Source.Source != null ? IsVisible : false;
+            if (Image != null) Image.IsVisible = Source?.Source != null ? IsVisible : false;
         }
         void UpdateImageSource() {
             if (Image != null) Image.Source = Source.Source;
