@@ -840,7 +840,7 @@ namespace DevExpress.Maui.Core.Internal
 				return Size.Zero;
 			Size csize = Correct(s);
 			((IView)child).Measure(csize.Width, csize.Height);
-			return GetDesiredSize(child);
+			return GetDesiredSize(child, !measureInvisibleChild);
 		}
 		protected void ArrangeChild(VisualElement child, Rect r, bool arrangeInvisibleChild = false) {
 			if(!child.IsVisible && !arrangeInvisibleChild)
