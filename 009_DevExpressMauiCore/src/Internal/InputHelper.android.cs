@@ -72,6 +72,8 @@ namespace DevExpress.Maui.Core.Internal {
             if (element is null)
                 return false;
             View view = element.GetPlatformChildrenInTree().FirstOrDefault(x => x.Focusable && x.FocusableInTouchMode);
+            if (view is null)
+                return false;
             var inputMethodManager = view.Context.GetSystemService(Context.InputMethodService) as InputMethodManager;
             inputMethodManager?.ShowSoftInput(view, ShowFlags.Implicit);
             return true;
