@@ -14,11 +14,12 @@ namespace DevExpress.Maui.Core.Internal {
         public static double MeasureText(string text, Font font, Element element) {
             if(string.IsNullOrEmpty(text))
                 return 0;
-            if(Paint == null)
+            bool isNewPaint = Paint == null;
+            if(isNewPaint)
                 Paint = new Paint();
-            // The typeface and size are recomputed only when the font differs from the previous
-            // call, so element is read only then.
-            if(Font != font) {
+            // The typeface and size are recomputed only when the Paint is new or the font differs
+            // from the previous call, so element is read only then.
+            if(isNewPaint || Font != font) {
                 Font = font;
                 Paint.SetTypeface(CustomViewExtensions.ConvertToTypeface(font, element));
                 Paint.TextSize = (float)CustomViewExtensions.GetFontSize(font, element).Value;
