@@ -139,7 +139,7 @@ namespace DevExpress.Maui.Core.Internal {
             // Only an item that already has a view is moved to its new index.
             if(Cache.TryGetValue(oldItem, out View value)) {
                 RemoveItem(oldItem);
-                InsertItem(newItem, e.NewStartingIndex);
+                InsertItem(newItem, Math.Min(e.NewStartingIndex, Owner.Children.Count));
             }
         }
         void OnItemsReplace(NotifyCollectionChangedEventArgs e) {
@@ -147,7 +147,7 @@ namespace DevExpress.Maui.Core.Internal {
                 return;
             // Only the first old and new item of a replace are handled.
             RemoveItem(e.OldItems[0]);
-            InsertItem(e.NewItems[0], e.NewStartingIndex);
+            InsertItem(e.NewItems[0], Math.Min(e.NewStartingIndex, Owner.Children.Count));
         }
         void RemoveItem(object item) {
             // Items without a view are ignored.
