@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
+#if ANDROID
 using AndroidX.AppCompat.Widget;
 using DevExpress.Maui.Core.Android.Internal;
+#endif
 using Microsoft.Maui;
 using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Handlers;
