@@ -248,7 +248,7 @@ public class ThemeColorScheme {
     public Color OnSurfaceVariant {
         get {
             if (!ThemeManager.IsLightTheme) {
-                return theme.NeutralVariant[90];
+                return theme.NeutralVariant[80];
             }
             return theme.NeutralVariant[30];
         }
