@@ -142,7 +142,7 @@ namespace DevExpress.Maui.DataGrid.Android.Internal {
 			var editor = gridColumn.CreateEditor(rowHandle);
 			// Parented to the grid so the editor inherits its resources and binding context.
 			editor.Parent = dataGridView;
-			if (rowHandle == HeaderRowHandle)
+			if (rowIndex == HeaderRowHandle)
 				autoFilterEditor = editor;
 			else
 				this.editor = editor;
@@ -173,7 +173,7 @@ namespace DevExpress.Maui.DataGrid.Android.Internal {
 		}
 		public void UpdateContent(int rowIndex) {
 			object editValue;
-			if (dataGridView.GetRowHandleByVisibleIndex(rowIndex) == HeaderRowHandle) {
+			if (rowIndex == HeaderRowHandle) {
 				editValue = gridColumn.AutoFilterValue;
 				gridColumn.UpdateEditableViewContent(autoFilterEditor, editValue);
 			} else {
@@ -182,8 +182,8 @@ namespace DevExpress.Maui.DataGrid.Android.Internal {
 			}
 		}
 		/// <summary>
-		/// Compares the raw index with the filter handle, while GetEditableView and UpdateContent
-		/// first convert the index to a row handle.
+		/// The grid passes the filter row as the filter handle itself, so the raw index is compared,
+		/// as in GetEditableView and UpdateContent.
 		/// </summary>
 		VisualElement GetActualEditor(int rowIndex) => rowIndex == HeaderRowHandle ? autoFilterEditor : editor;
 	}
