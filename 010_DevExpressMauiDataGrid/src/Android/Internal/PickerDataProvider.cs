@@ -33,7 +33,7 @@ namespace DevExpress.Maui.DataGrid.Android.Internal {
         public int GetRowIndex(object value, int rowIndex) {
             // A filter row with no filter selects the blank entry at index 0.
             if (rowIndex < 0 && value == null) return 0;
-            var count = GetItemCount(rowIndex);
+            var count = pickerColumn.ActualValues.Cast<object>().Count();
             for (int i = 0; i < count; i++) {
                 var itemValue = GetValue(i);
                 // In the filter row every item is shifted by one because of the blank entry. A
