@@ -28,9 +28,9 @@ namespace DevExpress.Maui.DataGrid.Android.Internal {
         }
 
         public void OnTap(int rowIndex) {
-            // If the item has been collected, SwipeItem is null and this line throws. Only the
-            // delegate is guarded with ?.
-            SwipeItem.ExecuteDelegate?.Invoke(rowIndex);
+            // If the item has been collected, SwipeItem is null and the tap is ignored. Both the
+            // item and the delegate are guarded with ?.
+            SwipeItem?.ExecuteDelegate?.Invoke(rowIndex);
         }
     }
 }
