@@ -104,9 +104,9 @@ namespace DevExpress.Maui.DataGrid.Internal {
                 result = new DataFormCustomItem {
                     EditorView = view,
                 };
-                // One-way binding from cellData.Value, with cellData as the source, so the form
-                // reads the editor's value.
-                result.SetBinding(DataFormCustomItem.EditorValueProperty, new Binding("Value", BindingMode.OneWay, null, null, null, cellData));
+                // Two-way binding to cellData.Value, with cellData as the source, so the form
+                // reads the editor's value and its own value reaches the editor.
+                result.SetBinding(DataFormCustomItem.EditorValueProperty, new Binding("Value", BindingMode.TwoWay, null, null, null, cellData));
             } else
                 result = new DataFormMultilineItem() { IsReadOnly = column.IsReadOnly };
         }
