@@ -56,7 +56,7 @@ namespace DevExpress.Maui.DataGrid.Internal {
                         sb.Append(valueSymbol);
                         maskIndex++;
                         valueIndex++;
-                        continue;
+                        break;
                     }
                     // Any other mismatch drops the rest of the value. For example, mask "000" with
                     // value "1a2" gives "1__".
