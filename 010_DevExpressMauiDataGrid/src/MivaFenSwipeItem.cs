@@ -78,10 +78,10 @@ namespace DevExpress.Maui.DataGrid {
 		internal new DataGridView Parent { get => (DataGridView)base.Parent; set => base.Parent = value; }
 		internal SwipeButtonLocation Location { get; set; }
 		/// <summary>
-		/// Passes the whole tap args to CanExecute, while ExecuteDelegateAction passes only the row
-		/// item, so a command may see two different parameter types.
+		/// Passes the row item to CanExecute, as ExecuteDelegateAction does; an item without a
+		/// command stays enabled so Tap can still be raised.
 		/// </summary>
-		internal Func<int, bool> CanExecuteDelegate { get => (visibleRowIndex) => Command.CanExecute(GetTapArgs(visibleRowIndex)); }
+		internal Func<int, bool> CanExecuteDelegate { get => (visibleRowIndex) => Command?.CanExecute(GetTapArgs(visibleRowIndex).Item) ?? true; }
 		internal Action<int> ExecuteDelegate { get; }
 		internal static void Init() { }
 		static void OnAppearanceChanged(BindableObject obj, object oldValue, object newValue) {
