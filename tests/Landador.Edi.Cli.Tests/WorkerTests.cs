@@ -152,14 +152,16 @@ public sealed class WorkerTests : IDisposable, IGetUsername
         using (var context = Context())
         {
             context.Jobs.Add(new Job { JobID = "J1", StatusID = "LOG", OurReferenceNumber = "R1", Attachments = [
-                new() { AttachmentID = "7", Type = "image/jpeg", Storage = "a.jpg", Link = "a.jpg", Object = [] }] });
+                new() { AttachmentID = "7", Type = "image/jpeg", Storage = "a.jpg", Link = "a.jpg", Object = [] },
+                new() { AttachmentID = "8", Type = "image/jpeg", Storage = "missing.jpg", Link = "missing.jpg", Object = [] }] });
             await context.SaveChangesAsync();
         }
 
         using var reader = Context();
-        await RunNow("MelnenorImageWorker", () => reader.Jobs.AsNoTracking().Single().Attachments.Single().EdiField1 != "");
+        await RunNow("MelnenorImageWorker", () => reader.Jobs.AsNoTracking().Single().Attachments.Single(a => a.AttachmentID == "7").EdiField1 != "");
 
         Assert.Equal("image", File.ReadAllText(Ftp("imageout/R1_U_7.jpeg")));
+        Assert.Equal("", reader.Jobs.AsNoTracking().Single().Attachments.Single(a => a.AttachmentID == "8").EdiField1);
     }
 
     [Fact]
