@@ -1,7 +1,9 @@
 using System.Security.Cryptography;
 using Landador.Web.Data.Common;
+using Landador.Web.Data.Equipment;
 using Landador.Web.Data.Internals;
 using Landador.Web.Data.Jobs;
+using Landador.Web.Data.Logistics;
 using Landador.Web.Data.System;
 using Landador.Web.Data.Wallboard;
 using Microsoft.Data.Sqlite;
@@ -158,5 +160,73 @@ public class DataTests : IDisposable, IGetUsername
         var cipher = EncryptionHelper.Encrypt("s3cret");
         Assert.NotEqual("s3cret", cipher);
         Assert.Equal("s3cret", EncryptionHelper.Decrypt(cipher));
+    }
+
+    [Fact]
+    public async Task LinesPageWithoutAnOrdering()
+    {
+        using var context = NewContext();
+        context.Jobs.Add(new Job { JobID = "J1", StatusID = "LOG", Lines = new List<JobLine> { new() { LineID = "1" } } });
+        await context.SaveChangesAsync();
+
+        var (count, page) = await context.Jobs.SelectMany(j => j.Lines)
+            .PageResults<JobLine, Job>(_ => null, _ => null, "job.", l => l.Job, 1, 10, null);
+        Assert.Equal(1, count);
+        Assert.Equal("1", (await page.SingleAsync()).LineID);
+    }
+
+    [Fact]
+    public async Task UnknownInvoiceAndJobGiveNoInvoiceAndTheListPrice()
+    {
+        using var context = NewContext();
+        context.ProductSettings.Add(new ProductSetting { SettingID = "ZeroPriceSJO_STK", StringValue = "false" });
+        await context.SaveChangesAsync();
+        var item = new StockMaster
+        {
+            CodeID = "S1", TypeID = "STK", DefaultPaymentMode = "Cash", PriceLists = new List<StockPriceList>
+                { new() { PriceListID = "00", Price = 12, StartDate = DateTime.Today, EndDate = DateTime.Today } }
+        };
+
+        Assert.Null(await context.GetInvoice("INV1"));
+        Assert.Equal((12m, "Cash"), await context.GetPrice(item, "J1"));
+        Assert.Equal(12m, await context.GetPrice(item, (Job)null));
+    }
+
+    [Fact]
+    public async Task OpenJobsDetailAgesJobsByTheirLoggedDate()
+    {
+        using (var context = NewContext())
+        {
+            context.ProductSettings.Add(new ProductSetting { SettingID = "JobGlobalFilter", StringValue = "" });
+            context.ProductSettings.Add(new ProductSetting { SettingID = "JobSummaryDays1", NumericValue = 1 });
+            context.ProductSettings.Add(new ProductSetting { SettingID = "JobSummaryDays2", NumericValue = 5 });
+            context.ProductSettings.Add(new ProductSetting { SettingID = "JobSummaryDays3", NumericValue = 30 });
+            context.MachineMasters.Add(new MachineMaster { MachineID = "M1" });
+            context.Jobs.Add(new Job
+            {
+                JobID = "J1", StatusID = "LOG", MachineID = "M1", LoggedDate = DateTime.Today.AddDays(-3),
+                CustomFields = new JobUserCustomField()
+            });
+            await context.SaveChangesAsync();
+        }
+
+        using var reader = NewContext();
+        var row = await (await reader.GetOpenJobsDetail(null, "Suburb", null, null, null)).SingleAsync();
+        Assert.Equal((1, 0, 0), (row.Days1, row.Days2, row.Days3));
+    }
+
+    [Fact]
+    public async Task PriceListLookupPutsTheDefaultListFirst()
+    {
+        using (var context = NewContext())
+        {
+            context.PriceLists.Add(new PriceList { CodeID = "A", Description = "Other", CodeStatus = "A" });
+            context.PriceLists.Add(new PriceList { CodeID = "B", Description = "Default", DisplaySequence = 1, CodeStatus = "A" });
+            await context.SaveChangesAsync();
+        }
+
+        using var reader = NewContext();
+        var (lookup, _) = await LookupHelpers.LookupQuery["pricelist"](reader, null, "tester", null);
+        Assert.Equal(new[] { "B", "A" }, await lookup.Select(l => l.CodeID).ToListAsync());
     }
 }
