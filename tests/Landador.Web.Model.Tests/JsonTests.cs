@@ -1,6 +1,8 @@
 using System.Globalization;
 using System.Text.Json;
 using Landador.Web.Model.Customers;
+using Landador.Web.Model.Jobs;
+using Landador.Web.Model.Orders;
 using Landador.Web.Model.Stock;
 
 namespace Landador.Web.Model.Tests;
@@ -32,6 +34,17 @@ public class JsonTests
         Assert.Contains("\"branches\":{\"250655\":\"Main\"}", bankJson);
         var branch = JsonSerializer.Deserialize<CodeBankDto>(bankJson, Web).Branches.Single();
         Assert.Equal(("250655", "Main"), (branch.BranchId, branch.Description));
+    }
+
+    [Fact]
+    public void Routesheet_and_pick_list_dates_travel_as_json()
+    {
+        var sheet = JsonSerializer.Deserialize<UpdateRoutesheetDto>("""{"resourceId":"R1","bookedDate":"2024-05-02T00:00:00","jobs":["J1"]}""", Web);
+        Assert.Equal(new DateTime(2024, 5, 2), sheet.BookedDate);
+        Assert.Contains("\"bookedDate\":\"2024-05-02T00:00:00\"", JsonSerializer.Serialize(sheet, Web));
+
+        var pick = JsonSerializer.Deserialize<PickListDto>("""{"pickListId":"P1","confirmedDates":["2024-03-05T00:00:00"]}""", Web);
+        Assert.Contains("\"confirmedDate2\":null", JsonSerializer.Serialize(pick, Web));
     }
 
     [Fact]

@@ -96,6 +96,9 @@ public class MappingTests
         Assert.Equal(("C1", "Acme Ltd"), (back.CustomerID, back.CustomerName));
         Assert.Equal("083", back.Contacts.Single(c => c.ContactID == "2").TelephoneMobile);
 
+        var overdue = new CustomerMaster { Contracts = [new Contract { Machines = [new ContractMachine(), new ContractMachine { OverdueAmount = 50 }, new ContractMachine { OverdueAmount = 20 }] }], Contacts = [], Addresses = [], BankAccounts = [] };
+        Assert.Equal(70m, Mapper.Map<CustomerMasterDto>(overdue).OverdueContracts);
+
         Assert.Equal(("S1", "Parts Co"), Map(Mapper.Map<CustomerMasterDto>(new SupplierMaster { SupplierID = "S1", CustomerName = "Parts Co", Contacts = [], Addresses = [] }), s => (s.Id, s.Name)));
     }
 
@@ -183,6 +186,22 @@ public class MappingTests
         var day = Mapper.Map<WorkDayDto>(new BaseCalendarWorkDay { DayOfWeek = 1, StartHour = new DateTime(1, 1, 1, 8, 0, 0), EndHour = new DateTime(1, 1, 1, 17, 0, 0) });
         Assert.Equal((7, "08:00-17:00"), (day.DayOfWeek.Value, day.Slot));
         Assert.Equal(1, Mapper.Map<BaseCalendarWorkDay>(day).DayOfWeek);
+    }
+
+    [Fact]
+    public void Resources_map_back_onto_their_stored_ratings_and_skill_levels()
+    {
+        var expired = new ResourceJobTypeRating { JobTypeID = "REP", Rating = 2, StartDate = DateTime.Today.AddYears(-1), EndDate = DateTime.Today.AddDays(-1) };
+        var skill = new ResourceSkill { RatingID = "S1", Skills = [new ResourceSkillCategory { LevelID = 1, CategoryID = "ELEC" }, new ResourceSkillCategory { LevelID = 2, CategoryID = "GAS" }] };
+        var resource = new ResourceMaster { CodeID = "R1", CustomFields = new(), JobTypeRatings = [expired, new ResourceJobTypeRating { JobTypeID = "REP", Rating = 3 }], PostalCodeRatings = [], SkillRatings = [skill] };
+        var dto = Mapper.Map<ResourceMasterDto>(resource);
+        Assert.Equal(["ELEC", "GAS", ""], dto.SkillRatings.Single().Skills);
+
+        dto.TypeRatings.Single().Rating = 4;
+        Mapper.Map(dto, resource);
+        Assert.Equal([("REP", 2), ("REP", 4)], resource.JobTypeRatings.Select(r => (r.JobTypeID, r.Rating)));
+        Assert.Same(expired, resource.JobTypeRatings.First());
+        Assert.Equal([(1, "ELEC"), (2, "GAS")], resource.SkillRatings.Single().Skills.Select(c => (c.LevelID, c.CategoryID)));
     }
 
     [Fact]
