@@ -15,10 +15,10 @@ namespace DevExpress.Maui.CollectionView.Internal {
 			var visualGroups = VisualStateManager.GetVisualStateGroups(element);
 			if(visualGroups != null) {
 				foreach(var visualGroup in visualGroups) {
-					foreach(var i in visualGroup.States) {
-						hasNormalState = hasNormalState || i.Name == NormalStateName;
-						hasSelectedState = hasSelectedState || i.Name == SelectedStateName;
-						if(i.Name == NormalStateName || i.Name == SelectedStateName)
+					foreach(var state in visualGroup.States) {
+						hasNormalState = hasNormalState || state.Name == NormalStateName;
+						hasSelectedState = hasSelectedState || state.Name == SelectedStateName;
+						if(state.Name == NormalStateName || state.Name == SelectedStateName)
 							stateGroup = visualGroup;
 					}
 					if(hasNormalState && hasSelectedState)
@@ -29,7 +29,7 @@ namespace DevExpress.Maui.CollectionView.Internal {
 			// else into the element's first existing group, or into a new list when it has none.
 			if(!hasNormalState || !hasSelectedState) {
 				bool hasGroups = visualGroups != null && visualGroups.Count > 0;
-				var visualGroups2 = new VisualStateGroupList(true);
+				var newVisualGroups = new VisualStateGroupList(true);
 				var visualGroup = stateGroup ?? (hasGroups ? visualGroups[0] : new VisualStateGroup() {
 					TargetType = element.GetType()
 				});
@@ -45,8 +45,8 @@ namespace DevExpress.Maui.CollectionView.Internal {
 					visualGroup.States.Add(selectedVisualState);
 				}
 				if(!hasGroups) {
-					visualGroups2.Add(visualGroup);
-					VisualStateManager.SetVisualStateGroups(element, visualGroups2);
+					newVisualGroups.Add(visualGroup);
+					VisualStateManager.SetVisualStateGroups(element, newVisualGroups);
 				}
 			}
 		}
