@@ -854,8 +854,7 @@ public static class LookupHelpers
     /// </summary>
     public static async Task<IQueryable<ILookup>> GetSet<T>(LandadorContext context, string[] levels) where T : class, ILookup
     {
-        var q = await Task.FromResult(context.Set<T>());
-        return q;
+        return await Task.FromResult(context.Set<T>());
     }
 
     public delegate Task<IQueryable<ILookup>> OnLookupQueryable(

@@ -786,9 +786,9 @@ public static partial class JobHelpers
                 };
 
                 // Lists picked by priority do not have their start and end dates checked.
-                var item2 = item.PriceLists.FirstOrDefault(p => p.PriceListID == pId);
-                if (item2 != null)
-                    return item2.Price;
+                var priceList = item.PriceLists.FirstOrDefault(p => p.PriceListID == pId);
+                if (priceList != null)
+                    return priceList.Price;
             }
 
             return item.PriceLists.FirstOrDefault(p => p.PriceListID == "00")?.Price ?? (decimal) 0;
@@ -863,9 +863,9 @@ public static partial class JobHelpers
                     _ => string.Empty
                 };
 
-                var item2 = item.PriceLists.FirstOrDefault(p => p.PriceListID == pId);
-                if (item2 != null)
-                    return (item2.Price, mode);
+                var priceList = item.PriceLists.FirstOrDefault(p => p.PriceListID == pId);
+                if (priceList != null)
+                    return (priceList.Price, mode);
             }
 
             // Unlike the entity overload, the fallback to "00" here checks that the list is within
