@@ -60,8 +60,8 @@ namespace Landador.Edi.Cli
             {
                var ediCounter = await CommonHelpers.NextCounter(context, "ExportJobImage");
                Logger.LogInformation("{Worker} Export Start. {ExportCount} Melnenor images {EdiCounter}", WorkerName, exports.Count, ediCounter);
-               var fc = new ErrorLog { Date = DateTime.Now, Action = "Export", Module = "FTP", OrderNumber = "ExportJobImage", DocNumber = ediCounter, Code = 0, Data = string.Empty, Text = "Export Start" };
-               context.ErrorLogs.Add(fc);
+               var errorLog = new ErrorLog { Date = DateTime.Now, Action = "Export", Module = "FTP", OrderNumber = "ExportJobImage", DocNumber = ediCounter, Code = 0, Data = string.Empty, Text = "Export Start" };
+               context.ErrorLogs.Add(errorLog);
                await ftpClient.ConnectAsync();
                await ftpClient.SetWorkingDirectoryAsync("/imageout");
                foreach (var export in exports)
@@ -86,8 +86,8 @@ namespace Landador.Edi.Cli
                   {
                      Logger.LogError(e, "{Worker} Export for {JobId} - {AttachmentId} failed {EdiCounter}", WorkerName, export.JobID, export.Attachment.AttachmentID, ediCounter);
                   }
-               fc = new ErrorLog { Date = DateTime.Now, Action = "Export", Module = "FTP", OrderNumber = "ExportJobImage", DocNumber = ediCounter, Code = 0, Data = string.Empty, Text = "Export End" };
-               context.ErrorLogs.Add(fc);
+               errorLog = new ErrorLog { Date = DateTime.Now, Action = "Export", Module = "FTP", OrderNumber = "ExportJobImage", DocNumber = ediCounter, Code = 0, Data = string.Empty, Text = "Export End" };
+               context.ErrorLogs.Add(errorLog);
                Logger.LogInformation("{Worker} Export End. {ExportCount} {EdiCounter}", WorkerName, exports.Count, ediCounter);
                await context.SaveChangesAsync();
             }
@@ -114,8 +114,8 @@ namespace Landador.Edi.Cli
                {
                   var ediCounter = await CommonHelpers.NextCounter(context, "ExportJobImage");
                   Logger.LogInformation("{Worker} Import Start. {ImportCount} {EdiCounter}", WorkerName, files.Length, ediCounter);
-                  var fc = new ErrorLog { Date = DateTime.Now, Action = "Import", Module = "FTP", OrderNumber = "ImportJobImage", DocNumber = ediCounter, Code = 0, Data = string.Empty, Text = "Import Start" };
-                  context.ErrorLogs.Add(fc);
+                  var errorLog = new ErrorLog { Date = DateTime.Now, Action = "Import", Module = "FTP", OrderNumber = "ImportJobImage", DocNumber = ediCounter, Code = 0, Data = string.Empty, Text = "Import Start" };
+                  context.ErrorLogs.Add(errorLog);
                   Job lastJob = null;
                   foreach (var file in files)
                   {
@@ -192,8 +192,8 @@ namespace Landador.Edi.Cli
                         toDelete.Clear();
                      }
                   }
-                  fc = new ErrorLog { Date = DateTime.Now, Action = "Import", Module = "FTP", OrderNumber = "ImportJobImage", DocNumber = ediCounter, Code = 0, Data = string.Empty, Text = "Import End" };
-                  context.ErrorLogs.Add(fc);
+                  errorLog = new ErrorLog { Date = DateTime.Now, Action = "Import", Module = "FTP", OrderNumber = "ImportJobImage", DocNumber = ediCounter, Code = 0, Data = string.Empty, Text = "Import End" };
+                  context.ErrorLogs.Add(errorLog);
                   await context.SaveChangesAsync();
                   // Deletion follows the final save for the same reason: if saving throws, the
                   // files stay on the server and are picked up again next run.
