@@ -303,7 +303,7 @@ namespace Landador.Android.Client
                 // Error responses are cast to ValidationApiException to read the problem detail.
                 // An error of any other type throws here and lands in the catch, which stores the
                 // exception message.
-                LastError = ((Refit.ValidationApiException)(object)order.Error).Content.Detail ?? String.Empty;
+                LastError = ((Refit.ValidationApiException)order.Error).Content.Detail ?? String.Empty;
                 return (null, null, null);
             }
             catch (Exception ex)
@@ -333,7 +333,7 @@ namespace Landador.Android.Client
             {
                 // When the error isn't a validation problem, the cast throws and the raw error
                 // body is used instead.
-                LastError = ((Refit.ValidationApiException)(object)response.Error).Content.Detail ?? String.Empty;
+                LastError = ((Refit.ValidationApiException)response.Error).Content.Detail ?? String.Empty;
 
             }
             catch
@@ -412,7 +412,7 @@ namespace Landador.Android.Client
                             masterPackSize = stockMaster.PackSize;
                         return (stockMaster, serial, enteredPackSize ?? warehousePackSize ?? masterPackSize, enteredPackSize);
                     }
-                    LastError = ((Refit.ValidationApiException)(object)response.Error).Content.Detail ?? String.Empty;
+                    LastError = ((Refit.ValidationApiException)response.Error).Content.Detail ?? String.Empty;
                     return (null, null, null, null);
                 }
                 LastError = "Barcode to short for Stock Lookup";
