@@ -18,7 +18,7 @@ namespace Landador.Web.Config.Migrations
         [Serializable]
         private sealed partial class ContractTextTableConstraints
         {
-            internal void Configure(CreateTableBuilder<ho<OperationBuilder<AddColumnOperation>, OperationBuilder<AddColumnOperation>, OperationBuilder<AddColumnOperation>, OperationBuilder<AddColumnOperation>, OperationBuilder<AddColumnOperation>, OperationBuilder<AddColumnOperation>, OperationBuilder<AddColumnOperation>, OperationBuilder<AddColumnOperation>, OperationBuilder<AddColumnOperation>>> table)
+            internal void Configure(CreateTableBuilder<ContractTextColumns<OperationBuilder<AddColumnOperation>, OperationBuilder<AddColumnOperation>, OperationBuilder<AddColumnOperation>, OperationBuilder<AddColumnOperation>, OperationBuilder<AddColumnOperation>, OperationBuilder<AddColumnOperation>, OperationBuilder<AddColumnOperation>, OperationBuilder<AddColumnOperation>, OperationBuilder<AddColumnOperation>>> table)
             {
                 table.PrimaryKey("PK_SCM_ContractText", x => new { x.ContractID, x.TextID });
                 table.ForeignKey(
