@@ -144,9 +144,9 @@ namespace Java.Interop {
 				// Kotlin companion objects never appear in this root package; only top-level
 				// classes are mapped here.
 				package_com_devexpress_mivafen_mappings = new string[] {
-					"com/devexpress/mivafen/MivaFenViewScrolledEventArgs:DevExpress.Android.Grid.MivaFenViewScrolledEventArgs",
 					"com/devexpress/mivafen/EndlessScrollMode:DevExpress.Android.Grid.EndlessScrollMode",
 					"com/devexpress/mivafen/GridControl:DevExpress.Android.Grid.GridControl",
+					"com/devexpress/mivafen/MivaFenViewScrolledEventArgs:DevExpress.Android.Grid.MivaFenViewScrolledEventArgs",
 				};
 			}
 			return Lookup (package_com_devexpress_mivafen_mappings, klass);
