@@ -1,5 +1,7 @@
 using AutoMapper;
 using AutoMapper.EquivalencyExpression;
+using AutoMapper.QueryableExtensions;
+using Landador.Web.Data;
 using Landador.Web.Data.Common;
 using Landador.Web.Data.Contracts;
 using Landador.Web.Data.Equipment;
@@ -20,11 +22,14 @@ using Landador.Web.Model.Resources;
 using Landador.Web.Model.Stock;
 using Landador.Web.Model.Surveys;
 using Landador.Web.Model.User;
+using Microsoft.EntityFrameworkCore;
 
 namespace Landador.Web.Model.Tests;
 
-public class MappingTests
+public class MappingTests : IGetUsername
 {
+    public string Value => "tester";
+
     // As a caller sets it up: the collection mappers, then every profile of the assembly.
     private static readonly IMapper Mapper = new MapperConfiguration(cfg =>
     {
@@ -72,6 +77,32 @@ public class MappingTests
         Assert.Equal(("CL1", true, true), (checklist.Code, checklist.LinkedToJob, checklist.Active.Value));
         checklist.LinkedToJob = false;
         Assert.Equal(string.Empty, Mapper.Map<Checklist>(checklist).Table);
+    }
+
+    [Fact]
+    public async Task Job_statuses_project_with_the_translations_the_lookup_hands_on()
+    {
+        var dir = Directory.CreateTempSubdirectory("landador-model-").FullName;
+        var options = LandadorContext.BuildOptions(new DbContextOptionsBuilder(), $"Data Source={Path.Combine(dir, "tenant.db")};Foreign Keys=False;Pooling=False", "core", "wallboard");
+        using (var context = new LandadorContext(options.Options, this))
+        {
+            context.Database.EnsureCreated();
+            context.CodesJobStatus.Add(new CodeJobStatus
+            {
+                CodeID = "OPEN", Description = "Open", Grouping = "", Role = "", SMSTemplate = new JobStatusSMSTemplate(),
+                Validation = new JobStatusValidation { Rating = "1", YesLabel = "Yes", NoLabel = "No", YesConfirmation = "Sure?", NoConfirmation = "Not sure?" },
+            });
+            context.JobTypeStatuses.Add(new JobTypeStatus { TypeID = "*", StatusID = "OPEN", Label = "Open job", Style = "" });
+            foreach (var (table, column, key1, key2, value) in new[] { ("SJO_StatusChangeValidation", "YesLabel", "OPEN", "1", "Ja"), ("SJO_StatusChangeValidation", "NoLabel", "OPEN", "1", "Nee"), ("SJO_JobTypeStatus", "Label", "*", "OPEN", "Oop werk") })
+                context.LanguageTables.Add(new LanguageTable { TableID = table, ColumnID = column, LanguageID = "af", Key1ID = key1, Key2ID = key2, Key3ID = "", Value = value });
+            await context.SaveChangesAsync();
+
+            var (query, parameters) = await LookupHelpers.LookupQuery["codejobstatus"](context, "af", LookupHelpers.AllItems, null);
+            var dto = await query.ProjectTo<CodeJobStatusDto>(Mapper.ConfigurationProvider, parameters).SingleAsync();
+            // Translated where a translation exists, else the status's own text.
+            Assert.Equal(("Oop werk", "Ja", "Nee", "Sure?", "Not sure?"), (dto.Label, dto.YesLabel, dto.NoLabel, dto.YesConfirmation, dto.NoConfirmation));
+        }
+        Directory.Delete(dir, true);
     }
 
     [Fact]

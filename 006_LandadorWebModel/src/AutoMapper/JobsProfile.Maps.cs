@@ -28,13 +28,13 @@ namespace Landador.Web.Model.AutoMapper
 
             CreateMap<ScheduleHelperResources, ResourceScheduleDto>();
 
-            // All of these stay null. A member whose expression is null keeps AutoMapper's
-            // mapping by name (Label from CodeJobStatus.Label), since MapFrom takes no null.
-            Expression<Func<CodeJobStatus, string>> yesLbls = null;
-            Expression<Func<CodeJobStatus, string>> noLbls = null;
-            Expression<Func<CodeJobStatus, string>> yesConfs = null;
-            Expression<Func<CodeJobStatus, string>> noCons = null;
-            Expression<Func<CodeJobStatus, string>> lables = null;
+            // Parameters of the job status projection: the translation queries that the lookup
+            // hands on under these names. They are null when the map is built.
+            IQueryable<LanguageTable> yesLbls = null;
+            IQueryable<LanguageTable> noLbls = null;
+            IQueryable<LanguageTable> yesConfs = null;
+            IQueryable<LanguageTable> noCons = null;
+            IQueryable<LanguageTable> lables = null;
 
             CreateMap<Checklist, LookupObjectDto>()
                 .ForMember(d => d.Code, o => o.MapFrom(s => s.CodeID))
@@ -106,11 +106,11 @@ namespace Landador.Web.Model.AutoMapper
                 .ForMember(d => d.Active, o => o.MapFrom(s => true))
                 .ForMember(d => d.Labels, o => o.Ignore())
                 .ForMember(d => d.Confirmations, o => o.Ignore())
-                .ForMember(d => d.YesLabel, o => { if (yesLbls != null) o.MapFrom(yesLbls); })
-                .ForMember(d => d.NoLabel, o => { if (noLbls != null) o.MapFrom(noLbls); })
-                .ForMember(d => d.YesConfirmation, o => { if (yesConfs != null) o.MapFrom(yesConfs); })
-                .ForMember(d => d.NoConfirmation, o => { if (noCons != null) o.MapFrom(noCons); })
-                .ForMember(d => d.Label, o => { if (lables != null) o.MapFrom(lables); })
+                .ForMember(d => d.YesLabel, o => o.MapFrom(s => Key1.Invoke(yesLbls, s.CodeID, s.Validation.YesLabel)))
+                .ForMember(d => d.NoLabel, o => o.MapFrom(s => Key1.Invoke(noLbls, s.CodeID, s.Validation.NoLabel)))
+                .ForMember(d => d.YesConfirmation, o => o.MapFrom(s => Key1.Invoke(yesConfs, s.CodeID, s.Validation.YesConfirmation)))
+                .ForMember(d => d.NoConfirmation, o => o.MapFrom(s => Key1.Invoke(noCons, s.CodeID, s.Validation.NoConfirmation)))
+                .ForMember(d => d.Label, o => o.MapFrom(s => Key2.Invoke(lables, s.CodeID, s.Label)))
                 .ReverseMap();
 
             CreateMap<Job, BaseJobDto>()
