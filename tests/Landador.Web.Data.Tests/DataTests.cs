@@ -64,6 +64,14 @@ public class DataTests : IDisposable, IGetUsername
                 CounterID = "Job", PreFix = "J", Length = 6, Step = 2, Value = 10,
                 StartDate = DateTime.Today.AddDays(-1), EndDate = DateTime.Today.AddDays(1)
             });
+            // Counters behind the keys that are already there: the prefix's digits recur in "100110".
+            foreach (var prefix in new[] { "1", "" })
+                context.ProductCounters.Add(new ProductCounter
+                {
+                    CounterID = "Ref" + prefix, PreFix = prefix, Length = 6, Step = 1, Value = 10,
+                    StartDate = DateTime.Today.AddDays(-1), EndDate = DateTime.Today.AddDays(1)
+                });
+            context.Jobs.Add(new Job { JobID = "100110", StatusID = "LOG" });
             await context.SaveChangesAsync();
         }
 
@@ -72,6 +80,10 @@ public class DataTests : IDisposable, IGetUsername
         Assert.Equal("J00014", await CommonHelpers.NextCounter(worker, "Job"));
         // A counter with no row in its date window gives a GUID.
         Assert.True(Guid.TryParse(await CommonHelpers.NextCounter(worker, "Unknown"), out _));
+        // Given the keys, the number goes on from the highest one.
+        var keys = worker.Jobs.Select(j => j.JobID);
+        Assert.Equal("100111", await CommonHelpers.NextCounter(worker, "Ref1", keys));
+        Assert.Equal("100111", await CommonHelpers.NextCounter(worker, "Ref", keys));
     }
 
     [Fact]

@@ -363,8 +363,8 @@ namespace Landador.Web.Data.Common
                 k.StartsWith(counter.PreFix) && k.Length == counter.Length).MaxAsync();
             if (!string.IsNullOrEmpty(maxVal))
             {
-                maxVal = maxVal.Replace(counter.PreFix, string.Empty);
-                // Throws if the part left after removing PreFix is not an integer.
+                maxVal = maxVal.Substring(counter.PreFix.Length);
+                // Throws if the part left after the PreFix is not an integer.
                 int maxInt = Convert.ToInt32(maxVal);
                 if (maxInt >= value)
                     return maxInt;
@@ -424,7 +424,7 @@ namespace Landador.Web.Data.Common
             if (counter is not null)
             {
                 if (maxQuery != null)
-                    value = await MaxFromQuery(maxQuery, counter, value);
+                    value = await MaxFromQuery(maxQuery, counter, value - counter.Step) + counter.Step;
                 // Width of the numeric part is Length minus the prefix length. For example, PreFix
                 // "INV" with Length 8 and value 42 gives "INV00042".
                 return counter.PreFix + value.ToString("D" + (counter.Length - counter.PreFix.Length).ToString());  
