@@ -145,14 +145,21 @@ public class DataTests : IDisposable, IGetUsername
         using (var first = NewContext("tenant1"))
         {
             first.Logins.Add(new Login { LoginID = "admin", Username = "admin" });
-            first.CallGroups.Add(new CallGroup { GroupID = "G1", Description = "Group" });
+            // Two groups, each with a team of the same code and an operator of its own.
+            foreach (var id in new[] { "G1", "G2" })
+                first.CallGroups.Add(new CallGroup
+                {
+                    GroupID = id, Description = "Group", Queues = [],
+                    Teams = [new CallTeam { CodeID = "T1", Description = "Team", Operators = [new CallOperator { CodeID = "OP" + id, Description = "Operator" }] }]
+                });
             await first.SaveChangesAsync();
         }
 
         // The second tenant's own database holds no tables at all.
         using var second = NewContext("tenant2", create: false);
         Assert.Equal("admin", (await second.Logins.SingleAsync()).Username);
-        Assert.Equal("Group", (await second.CallGroups.SingleAsync()).Description);
+        var groups = await second.CallGroups.OrderBy(g => g.GroupID).ToListAsync();
+        Assert.Equal(["OPG1", "OPG2"], groups.Select(g => g.Teams.Single().Operators.Single().CodeID));
     }
 
     [Fact]

@@ -42,19 +42,17 @@ namespace Landador.Web.Data.Wallboard
                 .HasKey("GroupID", nameof(CallTeam.CodeID));
                 
 
-                // Operators hang off a team. Their shadow TeamID references CallTeam.CodeID rather
-                // than the team's full composite key.
+                // Operators hang off a team. Their shadow GroupID and TeamID reference the team's
+                // full composite key, so two groups may each have a team of the same code.
                 tt.OwnsMany(c => c.Operators, t =>
                 {
                     // Declared as a shadow property because CallOperator has no TeamID member.
                     t.Property<string>("TeamID");
 
-                    // Because only TeamID links operators, two groups sharing a team code would
-                    // share the same operator rows.
-                    t.WithOwner().HasForeignKey("TeamID").HasPrincipalKey(nameof(CallTeam.CodeID));
+                    t.WithOwner().HasForeignKey("GroupID", "TeamID");
 
                     t.ToTable("BWB_CallOperator", "~wallboard~")
-                        .HasKey("TeamID", nameof(CallOperator.CodeID));
+                        .HasKey("GroupID", "TeamID", nameof(CallOperator.CodeID));
 
                     t.Property(c => c.CodeID)
                         .HasColumnName("OperatorID");
