@@ -159,6 +159,7 @@ public class DataTests : IDisposable, IGetUsername
         using var second = NewContext("tenant2", create: false);
         Assert.Equal("admin", (await second.Logins.SingleAsync()).Username);
         var groups = await second.CallGroups.OrderBy(g => g.GroupID).ToListAsync();
+        Assert.All(groups, g => Assert.Equal("Group", g.Description));
         Assert.Equal(["OPG1", "OPG2"], groups.Select(g => g.Teams.Single().Operators.Single().CodeID));
     }
 
